@@ -7,7 +7,7 @@ using Android.Support.V7.App;
 using Android.Util;
 using Android.Views;
 using Android.Widget;
-using Com.Client.Sdk.Android.Common;
+using Com.Client.Sdk.Android.Core.Common;
 using Com.Client.Sdk.Android.Core;
 using Com.Client.Sdk.Android.Core.Newdevices;
 using Com.Client.Sdk.Android.Internal.Utils;

@@ -67,7 +67,7 @@ namespace Com.Client.Sdk.Android.UI
 				try {
 					// TransferLocalRef releases the local reference after the string is copied, so
 					// the caller owns nothing on the Java side. A null Java return gives null.
-					return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getTitle), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getTitle), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}

@@ -274,7 +274,7 @@ namespace Sdk.Core.Services.User
 		{
 			global::Sdk.Core.Services.User.UserService __this = global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.User.UserService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Sdk.Core.Services.User.UserDetailsEntity p0 = global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.User.UserDetailsEntity> (native_p0, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.LoginUserWtihDeviceInfo (p0));
+			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.LoginUserWithDeviceInfo (p0));
 			return __ret;
 		}
 

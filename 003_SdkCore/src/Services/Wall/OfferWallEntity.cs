@@ -156,7 +156,7 @@ namespace Sdk.Core.Services.Wall {
 					if (GetType () == ThresholdType)
 						JNIEnv.CallVoidMethod (Handle, id_setAdProviderCodeName_Ljava_lang_String_, new JValue (native_value));
 					else
-						JNIEnv.CallVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAdProviderCodeName", "(Ljava/lang/String;)V"), new JValue (native_value));
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAdProviderCodeName", "(Ljava/lang/String;)V"), new JValue (native_value));
 				} finally {
 					// The local reference for the argument is deleted in finally, so it is
 					// released even if the Java call throws. If these were left to pile up across
@@ -231,7 +231,7 @@ namespace Sdk.Core.Services.Wall {
 					if (GetType () == ThresholdType)
 						JNIEnv.CallVoidMethod (Handle, id_setGenerationTime_Ljava_util_Date_, new JValue (native_value));
 					else
-						JNIEnv.CallVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setGenerationTime", "(Ljava/util/Date;)V"), new JValue (native_value));
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setGenerationTime", "(Ljava/util/Date;)V"), new JValue (native_value));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -297,7 +297,7 @@ namespace Sdk.Core.Services.Wall {
 					if (GetType () == ThresholdType)
 						JNIEnv.CallVoidMethod (Handle, id_setId_Ljava_lang_String_, new JValue (native_value));
 					else
-						JNIEnv.CallVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setId", "(Ljava/lang/String;)V"), new JValue (native_value));
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setId", "(Ljava/lang/String;)V"), new JValue (native_value));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -370,7 +370,7 @@ namespace Sdk.Core.Services.Wall {
 					if (GetType () == ThresholdType)
 						JNIEnv.CallVoidMethod (Handle, id_setNumberOfGeneratedOffers_Ljava_lang_String_, new JValue (native_value));
 					else
-						JNIEnv.CallVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setNumberOfGeneratedOffers", "(Ljava/lang/String;)V"), new JValue (native_value));
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setNumberOfGeneratedOffers", "(Ljava/lang/String;)V"), new JValue (native_value));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -439,7 +439,7 @@ namespace Sdk.Core.Services.Wall {
 					if (GetType () == ThresholdType)
 						JNIEnv.CallVoidMethod (Handle, id_setNumberOfOffersInSelectionPool_Ljava_lang_String_, new JValue (native_value));
 					else
-						JNIEnv.CallVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setNumberOfOffersInSelectionPool", "(Ljava/lang/String;)V"), new JValue (native_value));
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setNumberOfOffersInSelectionPool", "(Ljava/lang/String;)V"), new JValue (native_value));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -509,7 +509,7 @@ namespace Sdk.Core.Services.Wall {
 					if (GetType () == ThresholdType)
 						JNIEnv.CallVoidMethod (Handle, id_setNumberOfRequestedStats_Ljava_lang_String_, new JValue (native_value));
 					else
-						JNIEnv.CallVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setNumberOfRequestedStats", "(Ljava/lang/String;)V"), new JValue (native_value));
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setNumberOfRequestedStats", "(Ljava/lang/String;)V"), new JValue (native_value));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -575,7 +575,7 @@ namespace Sdk.Core.Services.Wall {
 					if (GetType () == ThresholdType)
 						JNIEnv.CallVoidMethod (Handle, id_setOfferWallName_Ljava_lang_String_, new JValue (native_value));
 					else
-						JNIEnv.CallVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOfferWallName", "(Ljava/lang/String;)V"), new JValue (native_value));
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOfferWallName", "(Ljava/lang/String;)V"), new JValue (native_value));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -648,7 +648,7 @@ namespace Sdk.Core.Services.Wall {
 					if (GetType () == ThresholdType)
 						JNIEnv.CallVoidMethod (Handle, id_setOffers_Ljava_util_List_, new JValue (native_value));
 					else
-						JNIEnv.CallVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOffers", "(Ljava/util/List;)V"), new JValue (native_value));
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOffers", "(Ljava/util/List;)V"), new JValue (native_value));
 				} finally {
 					// The list's local reference is released in finally, even when setOffers
 					// throws on the Java side.

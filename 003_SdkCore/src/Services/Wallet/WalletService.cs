@@ -51,7 +51,7 @@ namespace Sdk.Core.Services.Wallet
 		static IntPtr id_getApplicationRewards_Lsdk_core_services_wallet_ApplicationRewardDetailsEntity_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core.services.wallet']/class[@name='WalletService']/method[@name='getApplicationRewards' and count(parameter)=1 and parameter[1][@type='sdk.core.services.wallet.ApplicationRewardDetailsEntity']]"
 		[Register ("getApplicationRewards", "(Lsdk/core/services/wallet/ApplicationRewardDetailsEntity;)Lsdk/core/services/wallet/ApplicationRewardDetailsResultEntity;", "GetGetApplicationRewards_Lsdk_core_services_wallet_ApplicationRewardDetailsEntity_Handler")]
-		public virtual unsafe global::Sdk.Core.Services.Wallet.ApplicationRewardDetailsResultEntity GetApplicationRewards (global::Sdk.Core.Services.Wallet.ApplicationRewardDetailsEntity entity)
+		public virtual unsafe global::Sdk.Core.Services.Wallet.ApplicationRewardResultEntity GetApplicationRewards (global::Sdk.Core.Services.Wallet.ApplicationRewardDetailsEntity entity)
 		{
 			// The ID is resolved against class_ref on the first call and reused afterwards.
 			if (id_getApplicationRewards_Lsdk_core_services_wallet_ApplicationRewardDetailsEntity_ == IntPtr.Zero)
@@ -69,9 +69,9 @@ namespace Sdk.Core.Services.Wallet
 				// every call. In both paths the returned local reference is handed to the wrapper
 				// (TransferLocalRef), which releases it.
 				if (GetType () == ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.Wallet.ApplicationRewardDetailsResultEntity> (JNIEnv.CallObjectMethod (Handle, id_getApplicationRewards_Lsdk_core_services_wallet_ApplicationRewardDetailsEntity_, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.Wallet.ApplicationRewardResultEntity> (JNIEnv.CallObjectMethod (Handle, id_getApplicationRewards_Lsdk_core_services_wallet_ApplicationRewardDetailsEntity_, __args), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.Wallet.ApplicationRewardDetailsResultEntity> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getApplicationRewards", "(Lsdk/core/services/wallet/ApplicationRewardDetailsEntity;)Lsdk/core/services/wallet/ApplicationRewardDetailsResultEntity;"), __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.Wallet.ApplicationRewardResultEntity> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getApplicationRewards", "(Lsdk/core/services/wallet/ApplicationRewardDetailsEntity;)Lsdk/core/services/wallet/ApplicationRewardDetailsResultEntity;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -115,7 +115,7 @@ namespace Sdk.Core.Services.Wallet
 		static IntPtr id_getWalletData_Lsdk_core_services_wallet_WalletDataDetailsEntity_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core.services.wallet']/class[@name='WalletService']/method[@name='getWalletData' and count(parameter)=1 and parameter[1][@type='sdk.core.services.wallet.WalletDataDetailsEntity']]"
 		[Register ("getWalletData", "(Lsdk/core/services/wallet/WalletDataDetailsEntity;)Lsdk/core/services/wallet/WalletDataDetailsResultEntity;", "GetGetWalletData_Lsdk_core_services_wallet_WalletDataDetailsEntity_Handler")]
-		public virtual unsafe global::Sdk.Core.Services.Wallet.WalletDataDetailsResultEntity GetWalletData (global::Sdk.Core.Services.Wallet.WalletDataDetailsEntity entity)
+		public virtual unsafe global::Sdk.Core.Services.Wallet.WalletDataResultEntity GetWalletData (global::Sdk.Core.Services.Wallet.WalletDataDetailsEntity entity)
 		{
 			if (id_getWalletData_Lsdk_core_services_wallet_WalletDataDetailsEntity_ == IntPtr.Zero)
 				id_getWalletData_Lsdk_core_services_wallet_WalletDataDetailsEntity_ = JNIEnv.GetMethodID (class_ref, "getWalletData", "(Lsdk/core/services/wallet/WalletDataDetailsEntity;)Lsdk/core/services/wallet/WalletDataDetailsResultEntity;");
@@ -123,9 +123,9 @@ namespace Sdk.Core.Services.Wallet
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue ((entity == null) ? IntPtr.Zero : ((global::Java.Lang.Object) entity).Handle);
 				if (GetType () == ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.Wallet.WalletDataDetailsResultEntity> (JNIEnv.CallObjectMethod (Handle, id_getWalletData_Lsdk_core_services_wallet_WalletDataDetailsEntity_, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.Wallet.WalletDataResultEntity> (JNIEnv.CallObjectMethod (Handle, id_getWalletData_Lsdk_core_services_wallet_WalletDataDetailsEntity_, __args), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.Wallet.WalletDataDetailsResultEntity> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getWalletData", "(Lsdk/core/services/wallet/WalletDataDetailsEntity;)Lsdk/core/services/wallet/WalletDataDetailsResultEntity;"), __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.Wallet.WalletDataResultEntity> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getWalletData", "(Lsdk/core/services/wallet/WalletDataDetailsEntity;)Lsdk/core/services/wallet/WalletDataDetailsResultEntity;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -163,7 +163,7 @@ namespace Sdk.Core.Services.Wallet
 		static IntPtr id_getWalletPayoutCarriersConversionCheck_Lsdk_core_services_wallet_WalletCarrierConversionDetailsEntity_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core.services.wallet']/class[@name='WalletService']/method[@name='getWalletPayoutCarriersConversionCheck' and count(parameter)=1 and parameter[1][@type='sdk.core.services.wallet.WalletCarrierConversionDetailsEntity']]"
 		[Register ("getWalletPayoutCarriersConversionCheck", "(Lsdk/core/services/wallet/WalletCarrierConversionDetailsEntity;)Lsdk/core/services/wallet/WalletCarrierConversionDetailsResultEntity;", "GetGetWalletPayoutCarriersConversionCheck_Lsdk_core_services_wallet_WalletCarrierConversionDetailsEntity_Handler")]
-		public virtual unsafe global::Sdk.Core.Services.Wallet.WalletCarrierConversionDetailsResultEntity GetWalletPayoutCarriersConversionCheck (global::Sdk.Core.Services.Wallet.WalletCarrierConversionDetailsEntity entity)
+		public virtual unsafe global::Sdk.Core.Services.Wallet.WalletCarrierConversionResultEntity GetWalletPayoutCarriersConversionCheck (global::Sdk.Core.Services.Wallet.WalletCarrierConversionDetailsEntity entity)
 		{
 			if (id_getWalletPayoutCarriersConversionCheck_Lsdk_core_services_wallet_WalletCarrierConversionDetailsEntity_ == IntPtr.Zero)
 				id_getWalletPayoutCarriersConversionCheck_Lsdk_core_services_wallet_WalletCarrierConversionDetailsEntity_ = JNIEnv.GetMethodID (class_ref, "getWalletPayoutCarriersConversionCheck", "(Lsdk/core/services/wallet/WalletCarrierConversionDetailsEntity;)Lsdk/core/services/wallet/WalletCarrierConversionDetailsResultEntity;");
@@ -171,9 +171,9 @@ namespace Sdk.Core.Services.Wallet
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue ((entity == null) ? IntPtr.Zero : ((global::Java.Lang.Object) entity).Handle);
 				if (GetType () == ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.Wallet.WalletCarrierConversionDetailsResultEntity> (JNIEnv.CallObjectMethod (Handle, id_getWalletPayoutCarriersConversionCheck_Lsdk_core_services_wallet_WalletCarrierConversionDetailsEntity_, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.Wallet.WalletCarrierConversionResultEntity> (JNIEnv.CallObjectMethod (Handle, id_getWalletPayoutCarriersConversionCheck_Lsdk_core_services_wallet_WalletCarrierConversionDetailsEntity_, __args), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.Wallet.WalletCarrierConversionDetailsResultEntity> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getWalletPayoutCarriersConversionCheck", "(Lsdk/core/services/wallet/WalletCarrierConversionDetailsEntity;)Lsdk/core/services/wallet/WalletCarrierConversionDetailsResultEntity;"), __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.Wallet.WalletCarrierConversionResultEntity> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getWalletPayoutCarriersConversionCheck", "(Lsdk/core/services/wallet/WalletCarrierConversionDetailsEntity;)Lsdk/core/services/wallet/WalletCarrierConversionDetailsResultEntity;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -305,7 +305,7 @@ namespace Sdk.Core.Services.Wallet
 		static IntPtr id_ctor_Lsdk_core_Client_;
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='sdk.core.services.wallet']/class[@name='WalletService']/constructor[@name='WalletService' and count(parameter)=1 and parameter[1][@type='sdk.core.Client']]"
 		[Register (".ctor", "(Lsdk/core/Client;)V", "")]
-		protected WalletService (global::Sdk.Core.Client p0)
+		protected WalletService (global::Sdk.Core.IClient p0)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// The base call passed IntPtr.Zero, so a non-zero Handle means the Java object already

@@ -5,7 +5,6 @@ namespace Com.Client.Sdk.Android.Internal.Utils {
 	/// <java-name>
 	/// com/client/sdk/android/internal/utils/ThrowableListener
 	/// </java-name>
-	[global::Android.Runtime.Register ("com/client/sdk/android/internal/utils/ThrowableListener", "", "Com.Client.Sdk.Android.Internal.Utils.IThrowableListenerInvoker")]
 	public partial interface IThrowableListener : global::Com.Client.Sdk.Android.Internal.Utils.IBrivadorListener
 	{
 	}

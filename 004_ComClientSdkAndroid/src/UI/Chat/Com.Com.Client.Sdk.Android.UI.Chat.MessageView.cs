@@ -252,7 +252,6 @@ namespace Com.Client.Sdk.Android.UI.Chat {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.client.sdk.android.ui.chat']/class[@name='MessageView.AttachmentListener']"
-		[global::Android.Runtime.Register ("com/client/sdk/android/ui/chat/MessageView$AttachmentListener", DoNotGenerateAcw=true)]
 		[global::Android.Runtime.RegisterAttribute ("com/client/sdk/android/ui/chat/MessageView$AttachmentListener", "", "Com.Client.Sdk.Android.UI.Chat.MessageView/IAttachmentListenerInvoker")]
 		public interface IAttachmentListener : global::Android.Runtime.IJavaObject, IDisposable {
 

@@ -6,7 +6,7 @@ namespace Com.Client.Sdk.Android.UI.Richmessage {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.client.sdk.android.ui.richmessage']/class[@name='RichMessageDetailActivity']"
 	[Register ("com/client/sdk/android/ui/richmessage/RichMessageDetailActivity", DoNotGenerateAcw=true)]
-	public partial class RichMessageDetailActivity : global::Com.Client.Sdk.Android.UI.Activity.ToAndReplyActivity {
+	public partial class RichMessageDetailActivity : global::Com.Client.Sdk.Android.UI.ToAndReplyActivity {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.client.sdk.android.ui.richmessage']/class[@name='RichMessageDetailActivity']/field[@name='EXTRA_RICH_MESSAGE_FORWARD']"
 		[Register ("EXTRA_RICH_MESSAGE_FORWARD")]
 		public const string ExtraRichMessageForward = (string) "forward";

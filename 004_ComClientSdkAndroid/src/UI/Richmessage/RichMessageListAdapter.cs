@@ -6,7 +6,7 @@ namespace Com.Client.Sdk.Android.UI.Richmessage {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.client.sdk.android.ui.richmessage']/class[@name='RichMessageListAdapter']"
 	[Register ("com/client/sdk/android/ui/richmessage/RichMessageListAdapter", DoNotGenerateAcw=true)]
-	public partial class RichMessageListAdapter : global::Com.Client.Sdk.Android.UI.Adapter.BrivadorListAdapter {
+	public partial class RichMessageListAdapter : global::Com.Client.Sdk.Android.UI.BrivadorListAdapter {
 
 		/// <summary>
 		/// FindClass caches the class handle on first use. The new modifier keeps this separate

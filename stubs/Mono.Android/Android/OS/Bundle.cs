@@ -20,5 +20,8 @@ namespace Android.OS {
 		public int GetInt (string key, int defaultValue = 0) => Get (key) is int i ? i : defaultValue;
 		public void PutBoolean (string key, bool value) => values [key] = value;
 		public bool GetBoolean (string key, bool defaultValue = false) => Get (key) is bool b ? b : defaultValue;
+		public void PutParcelable (string key, IParcelable value) => values [key] = value;
+		public void PutAll (Bundle other) { foreach (var kv in other.values) values [kv.Key] = kv.Value; }
+		public int Size () => values.Count;
 	}
 }

@@ -92,6 +92,9 @@ namespace Java.Lang {
 			void UncaughtException (Thread thread, Throwable ex);
 		}
 
+		public Thread () { }
+		protected Thread (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
 		static readonly Thread main = new Thread ();
 
 		public static Thread CurrentThread () => main;

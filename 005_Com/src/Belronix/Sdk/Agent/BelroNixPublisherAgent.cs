@@ -11,7 +11,7 @@ namespace Com.Belronix.Sdk.Agent {
 	///   <para>This class represents the sdk core, it holds the main functionality which is basically the WebView initiation. This class also hold the activity and application context needed for sdk and routes the communication to and from the WebView component. Communication to the SDK Controller is done by addProductVerificationListener.  </para>
 	/// </remarks>
 	[global::Android.Runtime.Register ("com/belronix/sdk/agent/BelroNixPublisherAgent", DoNotGenerateAcw=true)]
-	public sealed partial class BelroNixPublisherAgent : global::Java.Lang.Object, global::Com.Belronix.Sdk.Agent.ISSAPublisher {
+	public sealed partial class BelroNixPublisherAgent : global::Java.Lang.Object, global::Com.Belronix.Sdk.ISSAPublisher {
 		/// <summary>
 		/// The new modifier hides the base class's handle on purpose, so each bound type keeps its
 		/// own class reference.

@@ -4,7 +4,6 @@ using Android.Webkit;
 
 namespace Com.Belronix.Sdk.Controller
 {
-    [Register("com/belronix/sdk/controller/DraveviaWebView", DoNotGenerateAcw = true)]
     public partial class DraveviaWebView : WebView, IDownloadListener, Precache.DownloadManager.IOnPreCacheCompletion
     {
         [Register("com/belronix/sdk/controller/DraveviaWebView$JSInterface", DoNotGenerateAcw = true)]
@@ -318,101 +317,53 @@ namespace Com.Belronix.Sdk.Controller
             /// parameter. Renaming a field does not change the Java method it refers to, so keep
             /// the suffix in step with the Java name.
             /// </summary>
-            private static Delegate cb_getCachedFilesMap_Ljava_lang_String_;
             private static IntPtr id_getCachedFilesMap_Ljava_lang_String_;
-            private static Delegate cb_getDeviceStatus_Ljava_lang_String_;
             private static IntPtr id_getDeviceStatus_Ljava_lang_String_;
-            private static Delegate cb_getOrientation_Ljava_lang_String_;
             private static IntPtr id_getOrientation_Ljava_lang_String_;
-            private static Delegate cb_getUDIA_Ljava_lang_String_;
             private static IntPtr id_getUDIA_Ljava_lang_String_;
-            private static Delegate cb_getUserData_Ljava_lang_String_;
             private static IntPtr id_getUserData_Ljava_lang_String_;
-            private static Delegate cb_getUserUniqueId_Ljava_lang_String_;
             private static IntPtr id_getUserUniqueId_Ljava_lang_String_;
-            private static Delegate cb_initController_Ljava_lang_String_;
             private static IntPtr id_initController_Ljava_lang_String_;
-            private static Delegate cb_interstitialAvailability_Ljava_lang_String_;
             private static IntPtr id_interstitialAvailability_Ljava_lang_String_;
-            private static Delegate cb_onAdWindowsClosed_Ljava_lang_String_;
             private static IntPtr id_onAdWindowsClosed_Ljava_lang_String_;
-            private static Delegate cb_onGenericFunctionFail_Ljava_lang_String_;
             private static IntPtr id_onGenericFunctionFail_Ljava_lang_String_;
-            private static Delegate cb_onGenericFunctionSuccess_Ljava_lang_String_;
             private static IntPtr id_onGenericFunctionSuccess_Ljava_lang_String_;
-            private static Delegate cb_onGetApplicationInfoFail_Ljava_lang_String_;
             private static IntPtr id_onGetApplicationInfoFail_Ljava_lang_String_;
-            private static Delegate cb_onGetApplicationInfoSuccess_Ljava_lang_String_;
             private static IntPtr id_onGetApplicationInfoSuccess_Ljava_lang_String_;
-            private static Delegate cb_onGetCachedFilesMapFail_Ljava_lang_String_;
             private static IntPtr id_onGetCachedFilesMapFail_Ljava_lang_String_;
-            private static Delegate cb_onGetCachedFilesMapSuccess_Ljava_lang_String_;
             private static IntPtr id_onGetCachedFilesMapSuccess_Ljava_lang_String_;
-            private static Delegate cb_onGetDeviceStatusFail_Ljava_lang_String_;
             private static IntPtr id_onGetDeviceStatusFail_Ljava_lang_String_;
-            private static Delegate cb_onGetDeviceStatusSuccess_Ljava_lang_String_;
             private static IntPtr id_onGetDeviceStatusSuccess_Ljava_lang_String_;
-            private static Delegate cb_onGetUDIAFail_Ljava_lang_String_;
             private static IntPtr id_onGetUDIAFail_Ljava_lang_String_;
-            private static Delegate cb_onGetUDIASuccess_Ljava_lang_String_;
             private static IntPtr id_onGetUDIASuccess_Ljava_lang_String_;
-            private static Delegate cb_onGetUserCreditsFail_Ljava_lang_String_;
             private static IntPtr id_onGetUserCreditsFail_Ljava_lang_String_;
-            private static Delegate cb_onGetUserUniqueIdFail_Ljava_lang_String_;
             private static IntPtr id_onGetUserUniqueIdFail_Ljava_lang_String_;
-            private static Delegate cb_onGetUserUniqueIdSuccess_Ljava_lang_String_;
             private static IntPtr id_onGetUserUniqueIdSuccess_Ljava_lang_String_;
-            private static Delegate cb_onInitBrandConnectFail_Ljava_lang_String_;
             private static IntPtr id_onInitBrandConnectFail_Ljava_lang_String_;
-            private static Delegate cb_onInitBrandConnectSuccess_Ljava_lang_String_;
             private static IntPtr id_onInitBrandConnectSuccess_Ljava_lang_String_;
-            private static Delegate cb_onInitInterstitialFail_Ljava_lang_String_;
             private static IntPtr id_onInitInterstitialFail_Ljava_lang_String_;
-            private static Delegate cb_onInitInterstitialSuccess_Ljava_lang_String_;
             private static IntPtr id_onInitInterstitialSuccess_Ljava_lang_String_;
-            private static Delegate cb_onOfferWallGeneric_Ljava_lang_String_;
             private static IntPtr id_onOfferWallGeneric_Ljava_lang_String_;
-            private static Delegate cb_onRewardedVideoGeneric_Ljava_lang_String_;
             private static IntPtr id_onRewardedVideoGeneric_Ljava_lang_String_;
-            private static Delegate cb_onShowBrandConnectFail_Ljava_lang_String_;
             private static IntPtr id_onShowBrandConnectFail_Ljava_lang_String_;
-            private static Delegate cb_onShowBrandConnectSuccess_Ljava_lang_String_;
             private static IntPtr id_onShowBrandConnectSuccess_Ljava_lang_String_;
-            private static Delegate cb_onShowInterstitialFail_Ljava_lang_String_;
             private static IntPtr id_onShowInterstitialFail_Ljava_lang_String_;
-            private static Delegate cb_onShowInterstitialSuccess_Ljava_lang_String_;
             private static IntPtr id_onShowInterstitialSuccess_Ljava_lang_String_;
-            private static Delegate cb_onShowOfferWallFail_Ljava_lang_String_;
             private static IntPtr id_onShowOfferWallFail_Ljava_lang_String_;
-            private static Delegate cb_onShowOfferWallSuccess_Ljava_lang_String_;
             private static IntPtr id_onShowOfferWallSuccess_Ljava_lang_String_;
-            private static Delegate cb_onUDIAFail_Ljava_lang_String_;
             private static IntPtr id_onUDIAFail_Ljava_lang_String_;
-            private static Delegate cb_onUDIASuccess_Ljava_lang_String_;
             private static IntPtr id_onUDIASuccess_Ljava_lang_String_;
-            private static Delegate cb_onVideoStatusChanged_Ljava_lang_String_;
             private static IntPtr id_onVideoStatusChanged_Ljava_lang_String_;
-            private static Delegate cb_openUrl_Ljava_lang_String_;
             private static IntPtr id_openUrl_Ljava_lang_String_;
-            private static Delegate cb_removeCloseEventHandler_Ljava_lang_String_;
             private static IntPtr id_removeCloseEventHandler_Ljava_lang_String_;
-            private static Delegate cb_saveFile_Ljava_lang_String_;
             private static IntPtr id_saveFile_Ljava_lang_String_;
-            private static Delegate cb_setBackButtonState_Ljava_lang_String_;
             private static IntPtr id_setBackButtonState_Ljava_lang_String_;
-            private static Delegate cb_setForceClose_Ljava_lang_String_;
             private static IntPtr id_setForceClose_Ljava_lang_String_;
-            private static Delegate cb_setOrientation_Ljava_lang_String_;
             private static IntPtr id_setOrientation_Ljava_lang_String_;
-            private static Delegate cb_setStoreSearchKeys_Ljava_lang_String_;
             private static IntPtr id_setStoreSearchKeys_Ljava_lang_String_;
-            private static Delegate cb_setUserData_Ljava_lang_String_;
             private static IntPtr id_setUserData_Ljava_lang_String_;
-            private static Delegate cb_setUserUniqueId_Ljava_lang_String_;
             private static IntPtr id_setUserUniqueId_Ljava_lang_String_;
-            private static Delegate cb_setWebviewBackgroundColor_Ljava_lang_String_;
             private static IntPtr id_setWebviewBackgroundColor_Ljava_lang_String_;
-            private static Delegate cb_toggleUDIA_Ljava_lang_String_;
             private static IntPtr id_toggleUDIA_Ljava_lang_String_;
         }
     }

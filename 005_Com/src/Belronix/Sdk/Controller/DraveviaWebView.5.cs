@@ -4,12 +4,10 @@ using Java.Interop;
 using Android.Runtime;
 
 namespace Com.Belronix.Sdk.Controller {
-	[Register ("com/belronix/sdk/controller/DraveviaWebView", DoNotGenerateAcw=true)]
 	public partial class DraveviaWebView : global::Android.Webkit.WebView, global::Android.Webkit.IDownloadListener, global::Com.Belronix.Sdk.Precache.DownloadManager.IOnPreCacheCompletion {
 
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.belronix.sdk.controller']/class[@name='DraveviaWebView']/nested-class[@name='JSInterface']"
-		[Register ("com/belronix/sdk/controller/DraveviaWebView$JSInterface", DoNotGenerateAcw=true)]
 		public partial class JSInterface : global::Java.Lang.Object {
 
 			static Delegate cb_onShowBrandConnectSuccess_Ljava_lang_String_;

@@ -311,7 +311,7 @@ namespace Com.Belronix.Sdk.Data
 				// Creation is split into Start, then SetHandle, then Finish, so the managed handle
 				// exists before the Java constructor body runs and can already call back into
 				// managed code.
-				global::Android.Runtime.JNIEnv.FinishCreateInstance (((object) this).GetType (), ((global::Java.Lang.Object) this).Handle, "(Landroid/content/Context;Lcom/belronix/sdk/data/SSASession$SessionType;)V", new JValue (p0), new JValue (p1));
+				global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "(Landroid/content/Context;Lcom/belronix/sdk/data/SSASession$SessionType;)V", new JValue (p0), new JValue (p1));
 				// The return is needed. Without it, a second Java object would be created below
 				// for the same managed instance.
 				return;
@@ -319,7 +319,7 @@ namespace Com.Belronix.Sdk.Data
 
 			// The constructor ID is cached only for the exact SSASession type.
 			if (id_ctor_Landroid_content_Context_Lcom_belronix_sdk_data_SSASession_SessionType_ == IntPtr.Zero)
-				id_ctor_Landroid_content_Context_Lcom_belronix_sdk_data_SSASession_SessionType_ = JNIEnv.GetMethodID (class_ref, ".ctor", "(Landroid/content/Context;Lcom/belronix/sdk/data/SSASession$SessionType;)V");
+				id_ctor_Landroid_content_Context_Lcom_belronix_sdk_data_SSASession_SessionType_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Lcom/belronix/sdk/data/SSASession$SessionType;)V");
 			SetHandle (
 					global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Lcom_belronix_sdk_data_SSASession_SessionType_, new JValue (p0), new JValue (p1)),
 					JniHandleOwnership.TransferLocalRef);
@@ -336,12 +336,12 @@ namespace Com.Belronix.Sdk.Data
 				SetHandle (
 						global::Android.Runtime.JNIEnv.StartCreateInstance (((object) this).GetType (), "(Lorg/json/JSONObject;)V", new JValue (p0)),
 						JniHandleOwnership.TransferLocalRef);
-				global::Android.Runtime.JNIEnv.FinishCreateInstance (((object) this).GetType (), ((global::Java.Lang.Object) this).Handle, "(Lorg/json/JSONObject;)V", new JValue (p0));
+				global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "(Lorg/json/JSONObject;)V", new JValue (p0));
 				return;
 			}
 
 			if (id_ctor_Lorg_json_JSONObject_ == IntPtr.Zero)
-				id_ctor_Lorg_json_JSONObject_ = JNIEnv.GetMethodID (class_ref, ".ctor", "(Lorg/json/JSONObject;)V");
+				id_ctor_Lorg_json_JSONObject_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Lorg/json/JSONObject;)V");
 			SetHandle (
 					global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Lorg_json_JSONObject_, new JValue (p0)),
 					JniHandleOwnership.TransferLocalRef);

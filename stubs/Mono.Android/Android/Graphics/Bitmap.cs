@@ -1,0 +1,10 @@
+// Stand-in for android.graphics.Bitmap: an image of a size.
+using System;
+using Android.Runtime;
+
+namespace Android.Graphics {
+	[Register ("android/graphics/Bitmap", DoNotGenerateAcw = true)]
+	public sealed partial class Bitmap : Java.Lang.Object {
+		internal Bitmap (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
