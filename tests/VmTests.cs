@@ -28,8 +28,8 @@ namespace PRIRAVEX.Tests {
 
 		class RecordingSender : Java.Lang.Object, IReportSender, IExceptionHandlerInitializer {
 			public readonly List<object> Got = new List<object> ();
-			public void Send (Context context, CrashReportData report) { Got.Add (context); Got.Add (report); }
-			public void InitializeExceptionHandler (ErrorReporter reporter) { Got.Add (reporter); }
+			void IReportSender.Send (Context context, CrashReportData report) { Got.Add (context); Got.Add (report); }
+			void IExceptionHandlerInitializer.InitializeExceptionHandler (ErrorReporter reporter) { Got.Add (reporter); }
 		}
 
 		static JavaLibs.OrgAcra.ErrorReporter NewJavaReporter () =>
@@ -50,9 +50,8 @@ namespace PRIRAVEX.Tests {
 		public void OneManagedPeerPerJavaObject ()
 		{
 			var handle = Vm.ToHandle (NewJavaReporter ());
-			var peer = Java.Lang.Object.GetObject<ErrorReporter> (handle, JniHandleOwnership.DoNotTransfer);
+			var peer = Java.Lang.Object.GetObject<Java.Lang.Object> (handle, JniHandleOwnership.DoNotTransfer);
 			Assert.Same (peer, Java.Lang.Object.GetObject<ErrorReporter> (handle, JniHandleOwnership.DoNotTransfer));
-			Assert.Same (peer, Java.Lang.Object.GetObject<Java.Lang.Object> (handle, JniHandleOwnership.DoNotTransfer));
 			Assert.True (ReportingInteractionMode.Silent == ReportingInteractionMode.Silent);
 			Assert.NotSame (ReportingInteractionMode.Silent, ReportingInteractionMode.Toast);
 			Assert.Equal ("SILENT", ReportingInteractionMode.Silent.Name ());

@@ -35,6 +35,18 @@ namespace PRIRAVEX.Droid
     {
         private static System.EventHandler<DialogClickEventArgs> dialogClickHandler;
 
+        /// <summary>
+        /// The preferences file where the signed-in user's credentials are kept.
+        /// </summary>
+        public const string SHARED_PREFERENCES_NAME = "MyApp";
+
+        public static bool isUserSessionActive;
+
+        /// <summary>
+        /// The screen opened last, for dialogs raised without an activity.
+        /// </summary>
+        private static Android.App.Activity mCurrentActivity;
+
         // constructor
         public ARUIHelperMethods()
         {
@@ -48,6 +60,7 @@ namespace PRIRAVEX.Droid
         {
             // ensure ui always in portrait mode
             objActivity.RequestedOrientation = ScreenOrientation.Portrait;
+            mCurrentActivity = objActivity;
         }
 
         public static string getErrorMessageForWSErrorCode(RespondCodes eRespCode)
@@ -98,7 +111,7 @@ namespace PRIRAVEX.Droid
             return strErrorMessage;
         }
 
-        public void reportErrorToAdBroker(UserDetailsEntity objUserEntity, string strAction, Exception ex, string strAdditionalErrorMessage)
+        public void reportErrorToAdBroker(UserDetailsEntity objUserEntity, string strAction, Exception ex, string strAdditionalErrorMessage = null)
         {
             try
             {
@@ -147,6 +160,74 @@ namespace PRIRAVEX.Droid
             {
                 alert.Show();
             });
+        }
+
+        /// <summary>
+        /// The same dialog on the current screen, for callers that have no activity at hand.
+        /// </summary>
+        public void showAlertDialog(string strMessage, string strTitle)
+        {
+            generateModalInfoView(mCurrentActivity, strTitle, strMessage);
+        }
+
+        /// <summary>
+        /// Ends the signed-in session; the credentials saved for the sign-in screen stay.
+        /// </summary>
+        public static void clearLoginStateOnly()
+        {
+            isUserSessionActive = false;
+            Globals.mUserDetailsEntity = null;
+            Globals.mUiStateHolderEntity = null;
+        }
+
+        public static UserDetailsEntity clearUserDetailsEntity()
+        {
+            isUserSessionActive = false;
+            return null;
+        }
+
+        /// <summary>
+        /// The text of a rewards service message, without surrounding blanks.
+        /// </summary>
+        public static string extractSDKResponse(string strMessage)
+        {
+            return string.IsNullOrEmpty(strMessage) ? string.Empty : strMessage.Trim();
+        }
+
+        /// <summary>
+        /// The device's own number (when the SIM gives it), dialling code and country, from the
+        /// telephony service and the locale.
+        /// </summary>
+        public static void gePhoneDetailsFromLocale(ref string strPhoneNumber, ref string strPhoneNumberExt, ref string strCountryCode2Letter)
+        {
+            Java.Util.Locale objLocale = Application.Context.Resources.Configuration.Locale;
+            TelephonyManager objTelephonyManager = (TelephonyManager)Application.Context.GetSystemService(Context.TelephonyService);
+            if (!string.IsNullOrEmpty(objTelephonyManager.Line1Number))
+            {
+                strPhoneNumber = objTelephonyManager.Line1Number;
+            }
+            strPhoneNumberExt = getPhoneNumberExtFromLocale(objLocale.ToString());
+            strCountryCode2Letter = objLocale.Country;
+        }
+
+        public static string getPhoneId()
+        {
+            return new MessageBL().GetPhoneId(Application.Context);
+        }
+
+        public static string getDeviceId()
+        {
+            return new MessageBL().GetDeviceId(Application.Context);
+        }
+
+        public static string getMacId()
+        {
+            return new MessageBL().GetMacAddress(Application.Context);
+        }
+
+        public static string getIDFA()
+        {
+            return new MessageBL().GetIDFA();
         }
 
         public static string extractPhoneNumberExtFromPhoneNumberExtDesc(string strPhoneNumberExtDesc)

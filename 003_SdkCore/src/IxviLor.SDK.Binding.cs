@@ -237,6 +237,22 @@ namespace Sdk.Core {
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core']/class[@name='JSONClient']/method[@name='setDebugLevel' and count(parameter)=1 and parameter[1][@type='sdk.core.utils.DebugLevel']]"
+			[global::Android.Runtime.Register ("setDebugLevel", "(Lsdk/core/utils/DebugLevel;)V", "GetSetDebugLevel_Lsdk_core_utils_DebugLevel_Handler")]
+			set {
+				if (id_setDebugLevel_Lsdk_core_utils_DebugLevel_ == IntPtr.Zero)
+					id_setDebugLevel_Lsdk_core_utils_DebugLevel_ = JNIEnv.GetMethodID (class_ref, "setDebugLevel", "(Lsdk/core/utils/DebugLevel;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setDebugLevel_Lsdk_core_utils_DebugLevel_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDebugLevel", "(Lsdk/core/utils/DebugLevel;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getIp;
@@ -432,6 +448,23 @@ namespace Sdk.Core {
 #pragma warning restore 0169
 
 		static IntPtr id_GetReferralData_Lsdk_core_services_invitation_GetReferralDataDetailsEntity_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core']/class[@name='JSONClient']/method[@name='GetReferralData' and count(parameter)=1 and parameter[1][@type='sdk.core.services.invitation.GetReferralDataDetailsEntity']]"
+		[Register ("GetReferralData", "(Lsdk/core/services/invitation/GetReferralDataDetailsEntity;)Lsdk/core/services/invitation/GetReferralDataResultEntity;", "GetGetReferralData_Lsdk_core_services_invitation_GetReferralDataDetailsEntity_Handler")]
+		public virtual unsafe global::Sdk.Core.Services.Invitation.GetReferralDataResultEntity GetReferralData (global::Sdk.Core.Services.Invitation.GetReferralDataDetailsEntity p0)
+		{
+			if (id_GetReferralData_Lsdk_core_services_invitation_GetReferralDataDetailsEntity_ == IntPtr.Zero)
+				id_GetReferralData_Lsdk_core_services_invitation_GetReferralDataDetailsEntity_ = JNIEnv.GetMethodID (class_ref, "GetReferralData", "(Lsdk/core/services/invitation/GetReferralDataDetailsEntity;)Lsdk/core/services/invitation/GetReferralDataResultEntity;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.Invitation.GetReferralDataResultEntity> (JNIEnv.CallObjectMethod  (Handle, id_GetReferralData_Lsdk_core_services_invitation_GetReferralDataDetailsEntity_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.Invitation.GetReferralDataResultEntity> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetReferralData", "(Lsdk/core/services/invitation/GetReferralDataDetailsEntity;)Lsdk/core/services/invitation/GetReferralDataResultEntity;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_GetUserFBInvitationCode_Lsdk_core_services_invitation_GetUserFBInvitationCodeDetailsEntity_;
 #pragma warning disable 0169
@@ -456,6 +489,23 @@ namespace Sdk.Core {
 #pragma warning restore 0169
 
 		static IntPtr id_GetUserFBInvitationCode_Lsdk_core_services_invitation_GetUserFBInvitationCodeDetailsEntity_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core']/class[@name='JSONClient']/method[@name='GetUserFBInvitationCode' and count(parameter)=1 and parameter[1][@type='sdk.core.services.invitation.GetUserFBInvitationCodeDetailsEntity']]"
+		[Register ("GetUserFBInvitationCode", "(Lsdk/core/services/invitation/GetUserFBInvitationCodeDetailsEntity;)Lsdk/core/services/invitation/GetUserFBInvitationCodeResultEntity;", "GetGetUserFBInvitationCode_Lsdk_core_services_invitation_GetUserFBInvitationCodeDetailsEntity_Handler")]
+		public virtual unsafe global::Sdk.Core.Services.Invitation.GetUserFBInvitationCodeResultEntity GetUserFBInvitationCode (global::Sdk.Core.Services.Invitation.GetUserFBInvitationCodeDetailsEntity p0)
+		{
+			if (id_GetUserFBInvitationCode_Lsdk_core_services_invitation_GetUserFBInvitationCodeDetailsEntity_ == IntPtr.Zero)
+				id_GetUserFBInvitationCode_Lsdk_core_services_invitation_GetUserFBInvitationCodeDetailsEntity_ = JNIEnv.GetMethodID (class_ref, "GetUserFBInvitationCode", "(Lsdk/core/services/invitation/GetUserFBInvitationCodeDetailsEntity;)Lsdk/core/services/invitation/GetUserFBInvitationCodeResultEntity;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.Invitation.GetUserFBInvitationCodeResultEntity> (JNIEnv.CallObjectMethod  (Handle, id_GetUserFBInvitationCode_Lsdk_core_services_invitation_GetUserFBInvitationCodeDetailsEntity_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.Invitation.GetUserFBInvitationCodeResultEntity> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetUserFBInvitationCode", "(Lsdk/core/services/invitation/GetUserFBInvitationCodeDetailsEntity;)Lsdk/core/services/invitation/GetUserFBInvitationCodeResultEntity;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_addWebServiceCall_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -482,6 +532,28 @@ namespace Sdk.Core {
 #pragma warning restore 0169
 
 		static IntPtr id_addWebServiceCall_Ljava_lang_String_Ljava_lang_String_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core']/class[@name='JSONClient']/method[@name='addWebServiceCall' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
+		[Register ("addWebServiceCall", "(Ljava/lang/String;Ljava/lang/String;)V", "GetAddWebServiceCall_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe void AddWebServiceCall (string p0, string p1)
+		{
+			if (id_addWebServiceCall_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_addWebServiceCall_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "addWebServiceCall", "(Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_addWebServiceCall_Ljava_lang_String_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addWebServiceCall", "(Ljava/lang/String;Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 
 		static Delegate cb_changeDeviceTracking_Lsdk_core_services_user_ChangeDeviceTrackingDetailsEntity_;
 #pragma warning disable 0169
@@ -506,6 +578,23 @@ namespace Sdk.Core {
 #pragma warning restore 0169
 
 		static IntPtr id_changeDeviceTracking_Lsdk_core_services_user_ChangeDeviceTrackingDetailsEntity_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core']/class[@name='JSONClient']/method[@name='changeDeviceTracking' and count(parameter)=1 and parameter[1][@type='sdk.core.services.user.ChangeDeviceTrackingDetailsEntity']]"
+		[Register ("changeDeviceTracking", "(Lsdk/core/services/user/ChangeDeviceTrackingDetailsEntity;)Lsdk/core/services/user/ChangeDeviceTrackingResultEntity;", "GetChangeDeviceTracking_Lsdk_core_services_user_ChangeDeviceTrackingDetailsEntity_Handler")]
+		public virtual unsafe global::Sdk.Core.Services.User.ChangeDeviceTrackingResultEntity ChangeDeviceTracking (global::Sdk.Core.Services.User.ChangeDeviceTrackingDetailsEntity p0)
+		{
+			if (id_changeDeviceTracking_Lsdk_core_services_user_ChangeDeviceTrackingDetailsEntity_ == IntPtr.Zero)
+				id_changeDeviceTracking_Lsdk_core_services_user_ChangeDeviceTrackingDetailsEntity_ = JNIEnv.GetMethodID (class_ref, "changeDeviceTracking", "(Lsdk/core/services/user/ChangeDeviceTrackingDetailsEntity;)Lsdk/core/services/user/ChangeDeviceTrackingResultEntity;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.User.ChangeDeviceTrackingResultEntity> (JNIEnv.CallObjectMethod  (Handle, id_changeDeviceTracking_Lsdk_core_services_user_ChangeDeviceTrackingDetailsEntity_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.User.ChangeDeviceTrackingResultEntity> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "changeDeviceTracking", "(Lsdk/core/services/user/ChangeDeviceTrackingDetailsEntity;)Lsdk/core/services/user/ChangeDeviceTrackingResultEntity;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_changePassword_Lsdk_core_services_user_ChangePasswordDetailsEntity_;
 #pragma warning disable 0169
@@ -530,6 +619,23 @@ namespace Sdk.Core {
 #pragma warning restore 0169
 
 		static IntPtr id_changePassword_Lsdk_core_services_user_ChangePasswordDetailsEntity_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core']/class[@name='JSONClient']/method[@name='changePassword' and count(parameter)=1 and parameter[1][@type='sdk.core.services.user.ChangePasswordDetailsEntity']]"
+		[Register ("changePassword", "(Lsdk/core/services/user/ChangePasswordDetailsEntity;)Lsdk/core/services/user/ChangePasswordResultEntity;", "GetChangePassword_Lsdk_core_services_user_ChangePasswordDetailsEntity_Handler")]
+		public virtual unsafe global::Sdk.Core.Services.User.ChangePasswordResultEntity ChangePassword (global::Sdk.Core.Services.User.ChangePasswordDetailsEntity p0)
+		{
+			if (id_changePassword_Lsdk_core_services_user_ChangePasswordDetailsEntity_ == IntPtr.Zero)
+				id_changePassword_Lsdk_core_services_user_ChangePasswordDetailsEntity_ = JNIEnv.GetMethodID (class_ref, "changePassword", "(Lsdk/core/services/user/ChangePasswordDetailsEntity;)Lsdk/core/services/user/ChangePasswordResultEntity;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.User.ChangePasswordResultEntity> (JNIEnv.CallObjectMethod  (Handle, id_changePassword_Lsdk_core_services_user_ChangePasswordDetailsEntity_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.User.ChangePasswordResultEntity> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "changePassword", "(Lsdk/core/services/user/ChangePasswordDetailsEntity;)Lsdk/core/services/user/ChangePasswordResultEntity;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_checkVersion_Lsdk_core_services_application_CheckVersionDetailsEntity_;
 #pragma warning disable 0169
@@ -554,6 +660,23 @@ namespace Sdk.Core {
 #pragma warning restore 0169
 
 		static IntPtr id_checkVersion_Lsdk_core_services_application_CheckVersionDetailsEntity_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core']/class[@name='JSONClient']/method[@name='checkVersion' and count(parameter)=1 and parameter[1][@type='sdk.core.services.application.CheckVersionDetailsEntity']]"
+		[Register ("checkVersion", "(Lsdk/core/services/application/CheckVersionDetailsEntity;)Lsdk/core/services/application/CheckVersionResultEntity;", "GetCheckVersion_Lsdk_core_services_application_CheckVersionDetailsEntity_Handler")]
+		public virtual unsafe global::Sdk.Core.Services.Application.CheckVersionResultEntity CheckVersion (global::Sdk.Core.Services.Application.CheckVersionDetailsEntity p0)
+		{
+			if (id_checkVersion_Lsdk_core_services_application_CheckVersionDetailsEntity_ == IntPtr.Zero)
+				id_checkVersion_Lsdk_core_services_application_CheckVersionDetailsEntity_ = JNIEnv.GetMethodID (class_ref, "checkVersion", "(Lsdk/core/services/application/CheckVersionDetailsEntity;)Lsdk/core/services/application/CheckVersionResultEntity;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.Application.CheckVersionResultEntity> (JNIEnv.CallObjectMethod  (Handle, id_checkVersion_Lsdk_core_services_application_CheckVersionDetailsEntity_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.Application.CheckVersionResultEntity> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "checkVersion", "(Lsdk/core/services/application/CheckVersionDetailsEntity;)Lsdk/core/services/application/CheckVersionResultEntity;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_enableChangeDeviceTracking_Lsdk_core_services_user_EnableChangeDeviceTrackingDetailsEntity_;
 #pragma warning disable 0169
@@ -578,6 +701,23 @@ namespace Sdk.Core {
 #pragma warning restore 0169
 
 		static IntPtr id_enableChangeDeviceTracking_Lsdk_core_services_user_EnableChangeDeviceTrackingDetailsEntity_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core']/class[@name='JSONClient']/method[@name='enableChangeDeviceTracking' and count(parameter)=1 and parameter[1][@type='sdk.core.services.user.EnableChangeDeviceTrackingDetailsEntity']]"
+		[Register ("enableChangeDeviceTracking", "(Lsdk/core/services/user/EnableChangeDeviceTrackingDetailsEntity;)Lsdk/core/services/user/EnableChangeDeviceTrackingResultEntity;", "GetEnableChangeDeviceTracking_Lsdk_core_services_user_EnableChangeDeviceTrackingDetailsEntity_Handler")]
+		public virtual unsafe global::Sdk.Core.Services.User.EnableChangeDeviceTrackingResultEntity EnableChangeDeviceTracking (global::Sdk.Core.Services.User.EnableChangeDeviceTrackingDetailsEntity p0)
+		{
+			if (id_enableChangeDeviceTracking_Lsdk_core_services_user_EnableChangeDeviceTrackingDetailsEntity_ == IntPtr.Zero)
+				id_enableChangeDeviceTracking_Lsdk_core_services_user_EnableChangeDeviceTrackingDetailsEntity_ = JNIEnv.GetMethodID (class_ref, "enableChangeDeviceTracking", "(Lsdk/core/services/user/EnableChangeDeviceTrackingDetailsEntity;)Lsdk/core/services/user/EnableChangeDeviceTrackingResultEntity;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.User.EnableChangeDeviceTrackingResultEntity> (JNIEnv.CallObjectMethod  (Handle, id_enableChangeDeviceTracking_Lsdk_core_services_user_EnableChangeDeviceTrackingDetailsEntity_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.User.EnableChangeDeviceTrackingResultEntity> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "enableChangeDeviceTracking", "(Lsdk/core/services/user/EnableChangeDeviceTrackingDetailsEntity;)Lsdk/core/services/user/EnableChangeDeviceTrackingResultEntity;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_enableMobile_Lsdk_core_services_user_EnableMobileDetailsEntity_;
 #pragma warning disable 0169
@@ -601,6 +741,23 @@ namespace Sdk.Core {
 #pragma warning restore 0169
 
 		static IntPtr id_enableMobile_Lsdk_core_services_user_EnableMobileDetailsEntity_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core']/class[@name='JSONClient']/method[@name='enableMobile' and count(parameter)=1 and parameter[1][@type='sdk.core.services.user.EnableMobileDetailsEntity']]"
+		[Register ("enableMobile", "(Lsdk/core/services/user/EnableMobileDetailsEntity;)Lsdk/core/services/user/EnableMobileResultEntity;", "GetEnableMobile_Lsdk_core_services_user_EnableMobileDetailsEntity_Handler")]
+		public virtual unsafe global::Sdk.Core.Services.User.EnableMobileResultEntity EnableMobile (global::Sdk.Core.Services.User.EnableMobileDetailsEntity p0)
+		{
+			if (id_enableMobile_Lsdk_core_services_user_EnableMobileDetailsEntity_ == IntPtr.Zero)
+				id_enableMobile_Lsdk_core_services_user_EnableMobileDetailsEntity_ = JNIEnv.GetMethodID (class_ref, "enableMobile", "(Lsdk/core/services/user/EnableMobileDetailsEntity;)Lsdk/core/services/user/EnableMobileResultEntity;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.User.EnableMobileResultEntity> (JNIEnv.CallObjectMethod  (Handle, id_enableMobile_Lsdk_core_services_user_EnableMobileDetailsEntity_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.User.EnableMobileResultEntity> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "enableMobile", "(Lsdk/core/services/user/EnableMobileDetailsEntity;)Lsdk/core/services/user/EnableMobileResultEntity;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getApplicationRewards_Lsdk_core_services_wallet_ApplicationRewardDetailsEntity_;
 #pragma warning disable 0169
@@ -625,6 +782,23 @@ namespace Sdk.Core {
 #pragma warning restore 0169
 
 		static IntPtr id_getApplicationRewards_Lsdk_core_services_wallet_ApplicationRewardDetailsEntity_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core']/class[@name='JSONClient']/method[@name='getApplicationRewards' and count(parameter)=1 and parameter[1][@type='sdk.core.services.wallet.ApplicationRewardDetailsEntity']]"
+		[Register ("getApplicationRewards", "(Lsdk/core/services/wallet/ApplicationRewardDetailsEntity;)Lsdk/core/services/wallet/ApplicationRewardResultEntity;", "GetGetApplicationRewards_Lsdk_core_services_wallet_ApplicationRewardDetailsEntity_Handler")]
+		public virtual unsafe global::Sdk.Core.Services.Wallet.ApplicationRewardResultEntity GetApplicationRewards (global::Sdk.Core.Services.Wallet.ApplicationRewardDetailsEntity p0)
+		{
+			if (id_getApplicationRewards_Lsdk_core_services_wallet_ApplicationRewardDetailsEntity_ == IntPtr.Zero)
+				id_getApplicationRewards_Lsdk_core_services_wallet_ApplicationRewardDetailsEntity_ = JNIEnv.GetMethodID (class_ref, "getApplicationRewards", "(Lsdk/core/services/wallet/ApplicationRewardDetailsEntity;)Lsdk/core/services/wallet/ApplicationRewardResultEntity;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.Wallet.ApplicationRewardResultEntity> (JNIEnv.CallObjectMethod  (Handle, id_getApplicationRewards_Lsdk_core_services_wallet_ApplicationRewardDetailsEntity_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.Wallet.ApplicationRewardResultEntity> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getApplicationRewards", "(Lsdk/core/services/wallet/ApplicationRewardDetailsEntity;)Lsdk/core/services/wallet/ApplicationRewardResultEntity;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getClickHistory_Lsdk_core_services_user_GetClickHistoryDetailsEntity_;
 #pragma warning disable 0169
@@ -649,6 +823,23 @@ namespace Sdk.Core {
 #pragma warning restore 0169
 
 		static IntPtr id_getClickHistory_Lsdk_core_services_user_GetClickHistoryDetailsEntity_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core']/class[@name='JSONClient']/method[@name='getClickHistory' and count(parameter)=1 and parameter[1][@type='sdk.core.services.user.GetClickHistoryDetailsEntity']]"
+		[Register ("getClickHistory", "(Lsdk/core/services/user/GetClickHistoryDetailsEntity;)Lsdk/core/services/user/GetClickHistoryResultEntity;", "GetGetClickHistory_Lsdk_core_services_user_GetClickHistoryDetailsEntity_Handler")]
+		public virtual unsafe global::Sdk.Core.Services.User.GetClickHistoryResultEntity GetClickHistory (global::Sdk.Core.Services.User.GetClickHistoryDetailsEntity p0)
+		{
+			if (id_getClickHistory_Lsdk_core_services_user_GetClickHistoryDetailsEntity_ == IntPtr.Zero)
+				id_getClickHistory_Lsdk_core_services_user_GetClickHistoryDetailsEntity_ = JNIEnv.GetMethodID (class_ref, "getClickHistory", "(Lsdk/core/services/user/GetClickHistoryDetailsEntity;)Lsdk/core/services/user/GetClickHistoryResultEntity;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.User.GetClickHistoryResultEntity> (JNIEnv.CallObjectMethod  (Handle, id_getClickHistory_Lsdk_core_services_user_GetClickHistoryDetailsEntity_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.User.GetClickHistoryResultEntity> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getClickHistory", "(Lsdk/core/services/user/GetClickHistoryDetailsEntity;)Lsdk/core/services/user/GetClickHistoryResultEntity;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getCompositeOfferWall_Lsdk_core_services_wall_CompositeWallDetailsEntity_;
 #pragma warning disable 0169
@@ -673,6 +864,23 @@ namespace Sdk.Core {
 #pragma warning restore 0169
 
 		static IntPtr id_getCompositeOfferWall_Lsdk_core_services_wall_CompositeWallDetailsEntity_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core']/class[@name='JSONClient']/method[@name='getCompositeOfferWall' and count(parameter)=1 and parameter[1][@type='sdk.core.services.wall.CompositeWallDetailsEntity']]"
+		[Register ("getCompositeOfferWall", "(Lsdk/core/services/wall/CompositeWallDetailsEntity;)Lsdk/core/services/wall/CompositeWallResultEntity;", "GetGetCompositeOfferWall_Lsdk_core_services_wall_CompositeWallDetailsEntity_Handler")]
+		public virtual unsafe global::Sdk.Core.Services.Wall.CompositeWallResultEntity GetCompositeOfferWall (global::Sdk.Core.Services.Wall.CompositeWallDetailsEntity p0)
+		{
+			if (id_getCompositeOfferWall_Lsdk_core_services_wall_CompositeWallDetailsEntity_ == IntPtr.Zero)
+				id_getCompositeOfferWall_Lsdk_core_services_wall_CompositeWallDetailsEntity_ = JNIEnv.GetMethodID (class_ref, "getCompositeOfferWall", "(Lsdk/core/services/wall/CompositeWallDetailsEntity;)Lsdk/core/services/wall/CompositeWallResultEntity;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.Wall.CompositeWallResultEntity> (JNIEnv.CallObjectMethod  (Handle, id_getCompositeOfferWall_Lsdk_core_services_wall_CompositeWallDetailsEntity_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.Wall.CompositeWallResultEntity> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCompositeOfferWall", "(Lsdk/core/services/wall/CompositeWallDetailsEntity;)Lsdk/core/services/wall/CompositeWallResultEntity;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getInvitationData_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -697,6 +905,25 @@ namespace Sdk.Core {
 #pragma warning restore 0169
 
 		static IntPtr id_getInvitationData_Ljava_lang_String_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core']/class[@name='JSONClient']/method[@name='getInvitationData' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("getInvitationData", "(Ljava/lang/String;)Lsdk/core/services/invitation/GetReferralDataResultEntity;", "GetGetInvitationData_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Sdk.Core.Services.Invitation.GetReferralDataResultEntity GetInvitationData (string p0)
+		{
+			if (id_getInvitationData_Ljava_lang_String_ == IntPtr.Zero)
+				id_getInvitationData_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getInvitationData", "(Ljava/lang/String;)Lsdk/core/services/invitation/GetReferralDataResultEntity;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.Invitation.GetReferralDataResultEntity> (JNIEnv.CallObjectMethod  (Handle, id_getInvitationData_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.Invitation.GetReferralDataResultEntity> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getInvitationData", "(Ljava/lang/String;)Lsdk/core/services/invitation/GetReferralDataResultEntity;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static Delegate cb_getNumberOfUserInvitations_Lsdk_core_services_invitation_GetNumberOfUserInvitationsDetailsEntity_;
 #pragma warning disable 0169
@@ -721,6 +948,23 @@ namespace Sdk.Core {
 #pragma warning restore 0169
 
 		static IntPtr id_getNumberOfUserInvitations_Lsdk_core_services_invitation_GetNumberOfUserInvitationsDetailsEntity_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core']/class[@name='JSONClient']/method[@name='getNumberOfUserInvitations' and count(parameter)=1 and parameter[1][@type='sdk.core.services.invitation.GetNumberOfUserInvitationsDetailsEntity']]"
+		[Register ("getNumberOfUserInvitations", "(Lsdk/core/services/invitation/GetNumberOfUserInvitationsDetailsEntity;)Lsdk/core/services/invitation/GetNumberOfUserInvitationsResultEntity;", "GetGetNumberOfUserInvitations_Lsdk_core_services_invitation_GetNumberOfUserInvitationsDetailsEntity_Handler")]
+		public virtual unsafe global::Sdk.Core.Services.Invitation.GetNumberOfUserInvitationsResultEntity GetNumberOfUserInvitations (global::Sdk.Core.Services.Invitation.GetNumberOfUserInvitationsDetailsEntity p0)
+		{
+			if (id_getNumberOfUserInvitations_Lsdk_core_services_invitation_GetNumberOfUserInvitationsDetailsEntity_ == IntPtr.Zero)
+				id_getNumberOfUserInvitations_Lsdk_core_services_invitation_GetNumberOfUserInvitationsDetailsEntity_ = JNIEnv.GetMethodID (class_ref, "getNumberOfUserInvitations", "(Lsdk/core/services/invitation/GetNumberOfUserInvitationsDetailsEntity;)Lsdk/core/services/invitation/GetNumberOfUserInvitationsResultEntity;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.Invitation.GetNumberOfUserInvitationsResultEntity> (JNIEnv.CallObjectMethod  (Handle, id_getNumberOfUserInvitations_Lsdk_core_services_invitation_GetNumberOfUserInvitationsDetailsEntity_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.Invitation.GetNumberOfUserInvitationsResultEntity> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getNumberOfUserInvitations", "(Lsdk/core/services/invitation/GetNumberOfUserInvitationsDetailsEntity;)Lsdk/core/services/invitation/GetNumberOfUserInvitationsResultEntity;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getReferralLink_Lsdk_core_services_invitation_ReferralType_Lsdk_core_services_invitation_GetUserFBInvitationCodeDetailsEntity_;
 #pragma warning disable 0169
@@ -748,6 +992,24 @@ namespace Sdk.Core {
 #pragma warning restore 0169
 
 		static IntPtr id_getReferralLink_Lsdk_core_services_invitation_ReferralType_Lsdk_core_services_invitation_GetUserFBInvitationCodeDetailsEntity_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core']/class[@name='JSONClient']/method[@name='getReferralLink' and count(parameter)=2 and parameter[1][@type='sdk.core.services.invitation.ReferralType'] and parameter[2][@type='sdk.core.services.invitation.GetUserFBInvitationCodeDetailsEntity']]"
+		[Register ("getReferralLink", "(Lsdk/core/services/invitation/ReferralType;Lsdk/core/services/invitation/GetUserFBInvitationCodeDetailsEntity;)Ljava/lang/String;", "GetGetReferralLink_Lsdk_core_services_invitation_ReferralType_Lsdk_core_services_invitation_GetUserFBInvitationCodeDetailsEntity_Handler")]
+		public virtual unsafe string GetReferralLink (global::Sdk.Core.Services.Invitation.ReferralType p0, global::Sdk.Core.Services.Invitation.GetUserFBInvitationCodeDetailsEntity p1)
+		{
+			if (id_getReferralLink_Lsdk_core_services_invitation_ReferralType_Lsdk_core_services_invitation_GetUserFBInvitationCodeDetailsEntity_ == IntPtr.Zero)
+				id_getReferralLink_Lsdk_core_services_invitation_ReferralType_Lsdk_core_services_invitation_GetUserFBInvitationCodeDetailsEntity_ = JNIEnv.GetMethodID (class_ref, "getReferralLink", "(Lsdk/core/services/invitation/ReferralType;Lsdk/core/services/invitation/GetUserFBInvitationCodeDetailsEntity;)Ljava/lang/String;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getReferralLink_Lsdk_core_services_invitation_ReferralType_Lsdk_core_services_invitation_GetUserFBInvitationCodeDetailsEntity_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getReferralLink", "(Lsdk/core/services/invitation/ReferralType;Lsdk/core/services/invitation/GetUserFBInvitationCodeDetailsEntity;)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getRewardType_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -772,6 +1034,25 @@ namespace Sdk.Core {
 #pragma warning restore 0169
 
 		static IntPtr id_getRewardType_Ljava_lang_String_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core']/class[@name='JSONClient']/method[@name='getRewardType' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("getRewardType", "(Ljava/lang/String;)Ljava/lang/String;", "GetGetRewardType_Ljava_lang_String_Handler")]
+		public virtual unsafe string GetRewardType (string p0)
+		{
+			if (id_getRewardType_Ljava_lang_String_ == IntPtr.Zero)
+				id_getRewardType_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getRewardType", "(Ljava/lang/String;)Ljava/lang/String;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getRewardType_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getRewardType", "(Ljava/lang/String;)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static Delegate cb_getTargetWallIds_Lsdk_core_services_wall_TargetWallDetailsEntity_;
 #pragma warning disable 0169
@@ -795,6 +1076,23 @@ namespace Sdk.Core {
 #pragma warning restore 0169
 
 		static IntPtr id_getTargetWallIds_Lsdk_core_services_wall_TargetWallDetailsEntity_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core']/class[@name='JSONClient']/method[@name='getTargetWallIds' and count(parameter)=1 and parameter[1][@type='sdk.core.services.wall.TargetWallDetailsEntity']]"
+		[Register ("getTargetWallIds", "(Lsdk/core/services/wall/TargetWallDetailsEntity;)Lsdk/core/services/wall/TargetWallResultEntity;", "GetGetTargetWallIds_Lsdk_core_services_wall_TargetWallDetailsEntity_Handler")]
+		public virtual unsafe global::Sdk.Core.Services.Wall.TargetWallResultEntity GetTargetWallIds (global::Sdk.Core.Services.Wall.TargetWallDetailsEntity p0)
+		{
+			if (id_getTargetWallIds_Lsdk_core_services_wall_TargetWallDetailsEntity_ == IntPtr.Zero)
+				id_getTargetWallIds_Lsdk_core_services_wall_TargetWallDetailsEntity_ = JNIEnv.GetMethodID (class_ref, "getTargetWallIds", "(Lsdk/core/services/wall/TargetWallDetailsEntity;)Lsdk/core/services/wall/TargetWallResultEntity;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.Wall.TargetWallResultEntity> (JNIEnv.CallObjectMethod  (Handle, id_getTargetWallIds_Lsdk_core_services_wall_TargetWallDetailsEntity_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.Wall.TargetWallResultEntity> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTargetWallIds", "(Lsdk/core/services/wall/TargetWallDetailsEntity;)Lsdk/core/services/wall/TargetWallResultEntity;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getVideoRewardValueAndCurrency_Lsdk_core_services_video_GetVideoRewardValueAndCurrencyDetailsEntity_;
 #pragma warning disable 0169
@@ -819,6 +1117,23 @@ namespace Sdk.Core {
 #pragma warning restore 0169
 
 		static IntPtr id_getVideoRewardValueAndCurrency_Lsdk_core_services_video_GetVideoRewardValueAndCurrencyDetailsEntity_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core']/class[@name='JSONClient']/method[@name='getVideoRewardValueAndCurrency' and count(parameter)=1 and parameter[1][@type='sdk.core.services.video.GetVideoRewardValueAndCurrencyDetailsEntity']]"
+		[Register ("getVideoRewardValueAndCurrency", "(Lsdk/core/services/video/GetVideoRewardValueAndCurrencyDetailsEntity;)Lsdk/core/services/video/GetVideoRewardValueAndCurrencyResultEntity;", "GetGetVideoRewardValueAndCurrency_Lsdk_core_services_video_GetVideoRewardValueAndCurrencyDetailsEntity_Handler")]
+		public virtual unsafe global::Sdk.Core.Services.Video.GetVideoRewardValueAndCurrencyResultEntity GetVideoRewardValueAndCurrency (global::Sdk.Core.Services.Video.GetVideoRewardValueAndCurrencyDetailsEntity p0)
+		{
+			if (id_getVideoRewardValueAndCurrency_Lsdk_core_services_video_GetVideoRewardValueAndCurrencyDetailsEntity_ == IntPtr.Zero)
+				id_getVideoRewardValueAndCurrency_Lsdk_core_services_video_GetVideoRewardValueAndCurrencyDetailsEntity_ = JNIEnv.GetMethodID (class_ref, "getVideoRewardValueAndCurrency", "(Lsdk/core/services/video/GetVideoRewardValueAndCurrencyDetailsEntity;)Lsdk/core/services/video/GetVideoRewardValueAndCurrencyResultEntity;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.Video.GetVideoRewardValueAndCurrencyResultEntity> (JNIEnv.CallObjectMethod  (Handle, id_getVideoRewardValueAndCurrency_Lsdk_core_services_video_GetVideoRewardValueAndCurrencyDetailsEntity_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.Video.GetVideoRewardValueAndCurrencyResultEntity> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getVideoRewardValueAndCurrency", "(Lsdk/core/services/video/GetVideoRewardValueAndCurrencyDetailsEntity;)Lsdk/core/services/video/GetVideoRewardValueAndCurrencyResultEntity;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getWalletCarrierConversion_Lsdk_core_services_wallet_WalletCarrierConversionDetailsEntity_;
 #pragma warning disable 0169
@@ -843,6 +1158,23 @@ namespace Sdk.Core {
 #pragma warning restore 0169
 
 		static IntPtr id_getWalletCarrierConversion_Lsdk_core_services_wallet_WalletCarrierConversionDetailsEntity_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core']/class[@name='JSONClient']/method[@name='getWalletCarrierConversion' and count(parameter)=1 and parameter[1][@type='sdk.core.services.wallet.WalletCarrierConversionDetailsEntity']]"
+		[Register ("getWalletCarrierConversion", "(Lsdk/core/services/wallet/WalletCarrierConversionDetailsEntity;)Lsdk/core/services/wallet/WalletCarrierConversionResultEntity;", "GetGetWalletCarrierConversion_Lsdk_core_services_wallet_WalletCarrierConversionDetailsEntity_Handler")]
+		public virtual unsafe global::Sdk.Core.Services.Wallet.WalletCarrierConversionResultEntity GetWalletCarrierConversion (global::Sdk.Core.Services.Wallet.WalletCarrierConversionDetailsEntity p0)
+		{
+			if (id_getWalletCarrierConversion_Lsdk_core_services_wallet_WalletCarrierConversionDetailsEntity_ == IntPtr.Zero)
+				id_getWalletCarrierConversion_Lsdk_core_services_wallet_WalletCarrierConversionDetailsEntity_ = JNIEnv.GetMethodID (class_ref, "getWalletCarrierConversion", "(Lsdk/core/services/wallet/WalletCarrierConversionDetailsEntity;)Lsdk/core/services/wallet/WalletCarrierConversionResultEntity;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.Wallet.WalletCarrierConversionResultEntity> (JNIEnv.CallObjectMethod  (Handle, id_getWalletCarrierConversion_Lsdk_core_services_wallet_WalletCarrierConversionDetailsEntity_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.Wallet.WalletCarrierConversionResultEntity> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getWalletCarrierConversion", "(Lsdk/core/services/wallet/WalletCarrierConversionDetailsEntity;)Lsdk/core/services/wallet/WalletCarrierConversionResultEntity;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getWalletData_Lsdk_core_services_wallet_WalletDataDetailsEntity_;
 #pragma warning disable 0169
@@ -866,6 +1198,23 @@ namespace Sdk.Core {
 #pragma warning restore 0169
 
 		static IntPtr id_getWalletData_Lsdk_core_services_wallet_WalletDataDetailsEntity_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core']/class[@name='JSONClient']/method[@name='getWalletData' and count(parameter)=1 and parameter[1][@type='sdk.core.services.wallet.WalletDataDetailsEntity']]"
+		[Register ("getWalletData", "(Lsdk/core/services/wallet/WalletDataDetailsEntity;)Lsdk/core/services/wallet/WalletDataResultEntity;", "GetGetWalletData_Lsdk_core_services_wallet_WalletDataDetailsEntity_Handler")]
+		public virtual unsafe global::Sdk.Core.Services.Wallet.WalletDataResultEntity GetWalletData (global::Sdk.Core.Services.Wallet.WalletDataDetailsEntity p0)
+		{
+			if (id_getWalletData_Lsdk_core_services_wallet_WalletDataDetailsEntity_ == IntPtr.Zero)
+				id_getWalletData_Lsdk_core_services_wallet_WalletDataDetailsEntity_ = JNIEnv.GetMethodID (class_ref, "getWalletData", "(Lsdk/core/services/wallet/WalletDataDetailsEntity;)Lsdk/core/services/wallet/WalletDataResultEntity;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.Wallet.WalletDataResultEntity> (JNIEnv.CallObjectMethod  (Handle, id_getWalletData_Lsdk_core_services_wallet_WalletDataDetailsEntity_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.Wallet.WalletDataResultEntity> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getWalletData", "(Lsdk/core/services/wallet/WalletDataDetailsEntity;)Lsdk/core/services/wallet/WalletDataResultEntity;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getWalletPayoutOfferHistory_Lsdk_core_services_wallet_WalletPayoutOfferHistoryDetailsEntity_;
 #pragma warning disable 0169
@@ -890,6 +1239,23 @@ namespace Sdk.Core {
 #pragma warning restore 0169
 
 		static IntPtr id_getWalletPayoutOfferHistory_Lsdk_core_services_wallet_WalletPayoutOfferHistoryDetailsEntity_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core']/class[@name='JSONClient']/method[@name='getWalletPayoutOfferHistory' and count(parameter)=1 and parameter[1][@type='sdk.core.services.wallet.WalletPayoutOfferHistoryDetailsEntity']]"
+		[Register ("getWalletPayoutOfferHistory", "(Lsdk/core/services/wallet/WalletPayoutOfferHistoryDetailsEntity;)Lsdk/core/services/wallet/WalletPayoutOfferHistoryResultEntity;", "GetGetWalletPayoutOfferHistory_Lsdk_core_services_wallet_WalletPayoutOfferHistoryDetailsEntity_Handler")]
+		public virtual unsafe global::Sdk.Core.Services.Wallet.WalletPayoutOfferHistoryResultEntity GetWalletPayoutOfferHistory (global::Sdk.Core.Services.Wallet.WalletPayoutOfferHistoryDetailsEntity p0)
+		{
+			if (id_getWalletPayoutOfferHistory_Lsdk_core_services_wallet_WalletPayoutOfferHistoryDetailsEntity_ == IntPtr.Zero)
+				id_getWalletPayoutOfferHistory_Lsdk_core_services_wallet_WalletPayoutOfferHistoryDetailsEntity_ = JNIEnv.GetMethodID (class_ref, "getWalletPayoutOfferHistory", "(Lsdk/core/services/wallet/WalletPayoutOfferHistoryDetailsEntity;)Lsdk/core/services/wallet/WalletPayoutOfferHistoryResultEntity;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.Wallet.WalletPayoutOfferHistoryResultEntity> (JNIEnv.CallObjectMethod  (Handle, id_getWalletPayoutOfferHistory_Lsdk_core_services_wallet_WalletPayoutOfferHistoryDetailsEntity_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.Wallet.WalletPayoutOfferHistoryResultEntity> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getWalletPayoutOfferHistory", "(Lsdk/core/services/wallet/WalletPayoutOfferHistoryDetailsEntity;)Lsdk/core/services/wallet/WalletPayoutOfferHistoryResultEntity;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_handleRespondCode_Lsdk_core_lang_RespondCodes_;
 #pragma warning disable 0169
@@ -914,6 +1280,23 @@ namespace Sdk.Core {
 #pragma warning restore 0169
 
 		static IntPtr id_handleRespondCode_Lsdk_core_lang_RespondCodes_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core']/class[@name='JSONClient']/method[@name='handleRespondCode' and count(parameter)=1 and parameter[1][@type='sdk.core.lang.RespondCodes']]"
+		[Register ("handleRespondCode", "(Lsdk/core/lang/RespondCodes;)Ljava/lang/String;", "GetHandleRespondCode_Lsdk_core_lang_RespondCodes_Handler")]
+		public virtual unsafe string HandleRespondCode (global::Sdk.Core.Lang.RespondCodes p0)
+		{
+			if (id_handleRespondCode_Lsdk_core_lang_RespondCodes_ == IntPtr.Zero)
+				id_handleRespondCode_Lsdk_core_lang_RespondCodes_ = JNIEnv.GetMethodID (class_ref, "handleRespondCode", "(Lsdk/core/lang/RespondCodes;)Ljava/lang/String;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_handleRespondCode_Lsdk_core_lang_RespondCodes_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "handleRespondCode", "(Lsdk/core/lang/RespondCodes;)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// This overload's signature has an int in second place. Its field, handler and delegate
@@ -943,6 +1326,32 @@ namespace Sdk.Core {
 #pragma warning restore 0169
 
 		static IntPtr id_initalize_Ljava_lang_String_ILjava_lang_String_Ljava_lang_String_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core']/class[@name='JSONClient']/method[@name='initalize' and count(parameter)=4 and parameter[1][@type='java.lang.String'] and parameter[2][@type='int'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='java.lang.String']]"
+		[Register ("initalize", "(Ljava/lang/String;ILjava/lang/String;Ljava/lang/String;)V", "GetInitalize_Ljava_lang_String_ILjava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe void Initalize (string p0, int p1, string p2, string p3)
+		{
+			if (id_initalize_Ljava_lang_String_ILjava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_initalize_Ljava_lang_String_ILjava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "initalize", "(Ljava/lang/String;ILjava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			IntPtr native_p3 = JNIEnv.NewString (p3);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (native_p3);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_initalize_Ljava_lang_String_ILjava_lang_String_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "initalize", "(Ljava/lang/String;ILjava/lang/String;Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p2);
+				JNIEnv.DeleteLocalRef (native_p3);
+			}
+		}
 
 		/// <summary>
 		/// Three-String overload of Initalize; it is registered separately from the overload that
@@ -972,6 +1381,31 @@ namespace Sdk.Core {
 #pragma warning restore 0169
 
 		static IntPtr id_initalize_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core']/class[@name='JSONClient']/method[@name='initalize' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String']]"
+		[Register ("initalize", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", "GetInitalize_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe void Initalize (string p0, string p1, string p2)
+		{
+			if (id_initalize_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_initalize_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "initalize", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_initalize_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "initalize", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
 
 		static Delegate cb_invite_Lsdk_core_services_invitation_InvitationDetailsEntity_;
 #pragma warning disable 0169
@@ -995,6 +1429,23 @@ namespace Sdk.Core {
 #pragma warning restore 0169
 
 		static IntPtr id_invite_Lsdk_core_services_invitation_InvitationDetailsEntity_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core']/class[@name='JSONClient']/method[@name='invite' and count(parameter)=1 and parameter[1][@type='sdk.core.services.invitation.InvitationDetailsEntity']]"
+		[Register ("invite", "(Lsdk/core/services/invitation/InvitationDetailsEntity;)Lsdk/core/services/invitation/InvitationResultEntity;", "GetInvite_Lsdk_core_services_invitation_InvitationDetailsEntity_Handler")]
+		public virtual unsafe global::Sdk.Core.Services.Invitation.InvitationResultEntity Invite (global::Sdk.Core.Services.Invitation.InvitationDetailsEntity p0)
+		{
+			if (id_invite_Lsdk_core_services_invitation_InvitationDetailsEntity_ == IntPtr.Zero)
+				id_invite_Lsdk_core_services_invitation_InvitationDetailsEntity_ = JNIEnv.GetMethodID (class_ref, "invite", "(Lsdk/core/services/invitation/InvitationDetailsEntity;)Lsdk/core/services/invitation/InvitationResultEntity;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.Invitation.InvitationResultEntity> (JNIEnv.CallObjectMethod  (Handle, id_invite_Lsdk_core_services_invitation_InvitationDetailsEntity_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.Invitation.InvitationResultEntity> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "invite", "(Lsdk/core/services/invitation/InvitationDetailsEntity;)Lsdk/core/services/invitation/InvitationResultEntity;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_isUserRegisteredWithDevice_Lsdk_core_services_user_IsUserRegisteredWithDeviceDetailsEntity_;
 #pragma warning disable 0169
@@ -1019,6 +1470,23 @@ namespace Sdk.Core {
 #pragma warning restore 0169
 
 		static IntPtr id_isUserRegisteredWithDevice_Lsdk_core_services_user_IsUserRegisteredWithDeviceDetailsEntity_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core']/class[@name='JSONClient']/method[@name='isUserRegisteredWithDevice' and count(parameter)=1 and parameter[1][@type='sdk.core.services.user.IsUserRegisteredWithDeviceDetailsEntity']]"
+		[Register ("isUserRegisteredWithDevice", "(Lsdk/core/services/user/IsUserRegisteredWithDeviceDetailsEntity;)Lsdk/core/services/user/IsUserRegisteredWithDeviceResultEntity;", "GetIsUserRegisteredWithDevice_Lsdk_core_services_user_IsUserRegisteredWithDeviceDetailsEntity_Handler")]
+		public virtual unsafe global::Sdk.Core.Services.User.IsUserRegisteredWithDeviceResultEntity IsUserRegisteredWithDevice (global::Sdk.Core.Services.User.IsUserRegisteredWithDeviceDetailsEntity p0)
+		{
+			if (id_isUserRegisteredWithDevice_Lsdk_core_services_user_IsUserRegisteredWithDeviceDetailsEntity_ == IntPtr.Zero)
+				id_isUserRegisteredWithDevice_Lsdk_core_services_user_IsUserRegisteredWithDeviceDetailsEntity_ = JNIEnv.GetMethodID (class_ref, "isUserRegisteredWithDevice", "(Lsdk/core/services/user/IsUserRegisteredWithDeviceDetailsEntity;)Lsdk/core/services/user/IsUserRegisteredWithDeviceResultEntity;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.User.IsUserRegisteredWithDeviceResultEntity> (JNIEnv.CallObjectMethod  (Handle, id_isUserRegisteredWithDevice_Lsdk_core_services_user_IsUserRegisteredWithDeviceDetailsEntity_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.User.IsUserRegisteredWithDeviceResultEntity> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isUserRegisteredWithDevice", "(Lsdk/core/services/user/IsUserRegisteredWithDeviceDetailsEntity;)Lsdk/core/services/user/IsUserRegisteredWithDeviceResultEntity;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// LoginUser, LoginUserWithDeviceInfo, RegisterUser, RestoreUserPassword and UpdateUser all
@@ -1047,6 +1515,23 @@ namespace Sdk.Core {
 #pragma warning restore 0169
 
 		static IntPtr id_loginUser_Lsdk_core_services_user_UserDetailsEntity_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core']/class[@name='JSONClient']/method[@name='loginUser' and count(parameter)=1 and parameter[1][@type='sdk.core.services.user.UserDetailsEntity']]"
+		[Register ("loginUser", "(Lsdk/core/services/user/UserDetailsEntity;)Lsdk/core/services/user/LoginResultEntity;", "GetLoginUser_Lsdk_core_services_user_UserDetailsEntity_Handler")]
+		public virtual unsafe global::Sdk.Core.Services.User.LoginResultEntity LoginUser (global::Sdk.Core.Services.User.UserDetailsEntity p0)
+		{
+			if (id_loginUser_Lsdk_core_services_user_UserDetailsEntity_ == IntPtr.Zero)
+				id_loginUser_Lsdk_core_services_user_UserDetailsEntity_ = JNIEnv.GetMethodID (class_ref, "loginUser", "(Lsdk/core/services/user/UserDetailsEntity;)Lsdk/core/services/user/LoginResultEntity;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.User.LoginResultEntity> (JNIEnv.CallObjectMethod  (Handle, id_loginUser_Lsdk_core_services_user_UserDetailsEntity_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.User.LoginResultEntity> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loginUser", "(Lsdk/core/services/user/UserDetailsEntity;)Lsdk/core/services/user/LoginResultEntity;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_loginUserWithDeviceInfo_Lsdk_core_services_user_UserDetailsEntity_;
 #pragma warning disable 0169
@@ -1071,6 +1556,23 @@ namespace Sdk.Core {
 #pragma warning restore 0169
 
 		static IntPtr id_loginUserWithDeviceInfo_Lsdk_core_services_user_UserDetailsEntity_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core']/class[@name='JSONClient']/method[@name='loginUserWithDeviceInfo' and count(parameter)=1 and parameter[1][@type='sdk.core.services.user.UserDetailsEntity']]"
+		[Register ("loginUserWithDeviceInfo", "(Lsdk/core/services/user/UserDetailsEntity;)Lsdk/core/services/user/LoginResultEntity;", "GetLoginUserWithDeviceInfo_Lsdk_core_services_user_UserDetailsEntity_Handler")]
+		public virtual unsafe global::Sdk.Core.Services.User.LoginResultEntity LoginUserWithDeviceInfo (global::Sdk.Core.Services.User.UserDetailsEntity p0)
+		{
+			if (id_loginUserWithDeviceInfo_Lsdk_core_services_user_UserDetailsEntity_ == IntPtr.Zero)
+				id_loginUserWithDeviceInfo_Lsdk_core_services_user_UserDetailsEntity_ = JNIEnv.GetMethodID (class_ref, "loginUserWithDeviceInfo", "(Lsdk/core/services/user/UserDetailsEntity;)Lsdk/core/services/user/LoginResultEntity;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.User.LoginResultEntity> (JNIEnv.CallObjectMethod  (Handle, id_loginUserWithDeviceInfo_Lsdk_core_services_user_UserDetailsEntity_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.User.LoginResultEntity> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loginUserWithDeviceInfo", "(Lsdk/core/services/user/UserDetailsEntity;)Lsdk/core/services/user/LoginResultEntity;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_registerClick_Lsdk_core_services_click_ClickRegisterDetailsEntity_;
 #pragma warning disable 0169
@@ -1095,6 +1597,23 @@ namespace Sdk.Core {
 #pragma warning restore 0169
 
 		static IntPtr id_registerClick_Lsdk_core_services_click_ClickRegisterDetailsEntity_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core']/class[@name='JSONClient']/method[@name='registerClick' and count(parameter)=1 and parameter[1][@type='sdk.core.services.click.ClickRegisterDetailsEntity']]"
+		[Register ("registerClick", "(Lsdk/core/services/click/ClickRegisterDetailsEntity;)Lsdk/core/services/click/ClickRegisterResultEntity;", "GetRegisterClick_Lsdk_core_services_click_ClickRegisterDetailsEntity_Handler")]
+		public virtual unsafe global::Sdk.Core.Services.Click.ClickRegisterResultEntity RegisterClick (global::Sdk.Core.Services.Click.ClickRegisterDetailsEntity p0)
+		{
+			if (id_registerClick_Lsdk_core_services_click_ClickRegisterDetailsEntity_ == IntPtr.Zero)
+				id_registerClick_Lsdk_core_services_click_ClickRegisterDetailsEntity_ = JNIEnv.GetMethodID (class_ref, "registerClick", "(Lsdk/core/services/click/ClickRegisterDetailsEntity;)Lsdk/core/services/click/ClickRegisterResultEntity;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.Click.ClickRegisterResultEntity> (JNIEnv.CallObjectMethod  (Handle, id_registerClick_Lsdk_core_services_click_ClickRegisterDetailsEntity_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.Click.ClickRegisterResultEntity> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "registerClick", "(Lsdk/core/services/click/ClickRegisterDetailsEntity;)Lsdk/core/services/click/ClickRegisterResultEntity;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_registerUser_Lsdk_core_services_user_UserDetailsEntity_;
 #pragma warning disable 0169
@@ -1118,6 +1637,23 @@ namespace Sdk.Core {
 #pragma warning restore 0169
 
 		static IntPtr id_registerUser_Lsdk_core_services_user_UserDetailsEntity_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core']/class[@name='JSONClient']/method[@name='registerUser' and count(parameter)=1 and parameter[1][@type='sdk.core.services.user.UserDetailsEntity']]"
+		[Register ("registerUser", "(Lsdk/core/services/user/UserDetailsEntity;)Lsdk/core/services/user/RegisterResultEntity;", "GetRegisterUser_Lsdk_core_services_user_UserDetailsEntity_Handler")]
+		public virtual unsafe global::Sdk.Core.Services.User.RegisterResultEntity RegisterUser (global::Sdk.Core.Services.User.UserDetailsEntity p0)
+		{
+			if (id_registerUser_Lsdk_core_services_user_UserDetailsEntity_ == IntPtr.Zero)
+				id_registerUser_Lsdk_core_services_user_UserDetailsEntity_ = JNIEnv.GetMethodID (class_ref, "registerUser", "(Lsdk/core/services/user/UserDetailsEntity;)Lsdk/core/services/user/RegisterResultEntity;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.User.RegisterResultEntity> (JNIEnv.CallObjectMethod  (Handle, id_registerUser_Lsdk_core_services_user_UserDetailsEntity_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.User.RegisterResultEntity> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "registerUser", "(Lsdk/core/services/user/UserDetailsEntity;)Lsdk/core/services/user/RegisterResultEntity;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_registerVideoAdClick_Lsdk_core_services_video_RegisterVideoAdClickDetailsEntity_;
 #pragma warning disable 0169
@@ -1142,6 +1678,23 @@ namespace Sdk.Core {
 #pragma warning restore 0169
 
 		static IntPtr id_registerVideoAdClick_Lsdk_core_services_video_RegisterVideoAdClickDetailsEntity_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core']/class[@name='JSONClient']/method[@name='registerVideoAdClick' and count(parameter)=1 and parameter[1][@type='sdk.core.services.video.RegisterVideoAdClickDetailsEntity']]"
+		[Register ("registerVideoAdClick", "(Lsdk/core/services/video/RegisterVideoAdClickDetailsEntity;)Lsdk/core/services/video/RegisterVideoAdClickResultEntity;", "GetRegisterVideoAdClick_Lsdk_core_services_video_RegisterVideoAdClickDetailsEntity_Handler")]
+		public virtual unsafe global::Sdk.Core.Services.Video.RegisterVideoAdClickResultEntity RegisterVideoAdClick (global::Sdk.Core.Services.Video.RegisterVideoAdClickDetailsEntity p0)
+		{
+			if (id_registerVideoAdClick_Lsdk_core_services_video_RegisterVideoAdClickDetailsEntity_ == IntPtr.Zero)
+				id_registerVideoAdClick_Lsdk_core_services_video_RegisterVideoAdClickDetailsEntity_ = JNIEnv.GetMethodID (class_ref, "registerVideoAdClick", "(Lsdk/core/services/video/RegisterVideoAdClickDetailsEntity;)Lsdk/core/services/video/RegisterVideoAdClickResultEntity;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.Video.RegisterVideoAdClickResultEntity> (JNIEnv.CallObjectMethod  (Handle, id_registerVideoAdClick_Lsdk_core_services_video_RegisterVideoAdClickDetailsEntity_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.Video.RegisterVideoAdClickResultEntity> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "registerVideoAdClick", "(Lsdk/core/services/video/RegisterVideoAdClickDetailsEntity;)Lsdk/core/services/video/RegisterVideoAdClickResultEntity;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_reportError_Lsdk_core_services_report_ReportErrorDetailsEntity_;
 #pragma warning disable 0169
@@ -1166,6 +1719,23 @@ namespace Sdk.Core {
 #pragma warning restore 0169
 
 		static IntPtr id_reportError_Lsdk_core_services_report_ReportErrorDetailsEntity_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core']/class[@name='JSONClient']/method[@name='reportError' and count(parameter)=1 and parameter[1][@type='sdk.core.services.report.ReportErrorDetailsEntity']]"
+		[Register ("reportError", "(Lsdk/core/services/report/ReportErrorDetailsEntity;)Lsdk/core/services/report/ReportErrorResultEntity;", "GetReportError_Lsdk_core_services_report_ReportErrorDetailsEntity_Handler")]
+		public virtual unsafe global::Sdk.Core.Services.Report.ReportErrorResultEntity ReportError (global::Sdk.Core.Services.Report.ReportErrorDetailsEntity p0)
+		{
+			if (id_reportError_Lsdk_core_services_report_ReportErrorDetailsEntity_ == IntPtr.Zero)
+				id_reportError_Lsdk_core_services_report_ReportErrorDetailsEntity_ = JNIEnv.GetMethodID (class_ref, "reportError", "(Lsdk/core/services/report/ReportErrorDetailsEntity;)Lsdk/core/services/report/ReportErrorResultEntity;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.Report.ReportErrorResultEntity> (JNIEnv.CallObjectMethod  (Handle, id_reportError_Lsdk_core_services_report_ReportErrorDetailsEntity_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.Report.ReportErrorResultEntity> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "reportError", "(Lsdk/core/services/report/ReportErrorDetailsEntity;)Lsdk/core/services/report/ReportErrorResultEntity;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_reportUserError_Lsdk_core_services_report_ReportUserErrorDetailsEntity_;
 #pragma warning disable 0169
@@ -1190,6 +1760,23 @@ namespace Sdk.Core {
 #pragma warning restore 0169
 
 		static IntPtr id_reportUserError_Lsdk_core_services_report_ReportUserErrorDetailsEntity_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core']/class[@name='JSONClient']/method[@name='reportUserError' and count(parameter)=1 and parameter[1][@type='sdk.core.services.report.ReportUserErrorDetailsEntity']]"
+		[Register ("reportUserError", "(Lsdk/core/services/report/ReportUserErrorDetailsEntity;)Lsdk/core/services/report/ReportUserErrorResultEntity;", "GetReportUserError_Lsdk_core_services_report_ReportUserErrorDetailsEntity_Handler")]
+		public virtual unsafe global::Sdk.Core.Services.Report.ReportUserErrorResultEntity ReportUserError (global::Sdk.Core.Services.Report.ReportUserErrorDetailsEntity p0)
+		{
+			if (id_reportUserError_Lsdk_core_services_report_ReportUserErrorDetailsEntity_ == IntPtr.Zero)
+				id_reportUserError_Lsdk_core_services_report_ReportUserErrorDetailsEntity_ = JNIEnv.GetMethodID (class_ref, "reportUserError", "(Lsdk/core/services/report/ReportUserErrorDetailsEntity;)Lsdk/core/services/report/ReportUserErrorResultEntity;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.Report.ReportUserErrorResultEntity> (JNIEnv.CallObjectMethod  (Handle, id_reportUserError_Lsdk_core_services_report_ReportUserErrorDetailsEntity_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.Report.ReportUserErrorResultEntity> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "reportUserError", "(Lsdk/core/services/report/ReportUserErrorDetailsEntity;)Lsdk/core/services/report/ReportUserErrorResultEntity;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_restoreUserPassword_Lsdk_core_services_user_UserDetailsEntity_;
 #pragma warning disable 0169
@@ -1213,6 +1800,23 @@ namespace Sdk.Core {
 #pragma warning restore 0169
 
 		static IntPtr id_restoreUserPassword_Lsdk_core_services_user_UserDetailsEntity_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core']/class[@name='JSONClient']/method[@name='restoreUserPassword' and count(parameter)=1 and parameter[1][@type='sdk.core.services.user.UserDetailsEntity']]"
+		[Register ("restoreUserPassword", "(Lsdk/core/services/user/UserDetailsEntity;)Lsdk/core/services/user/RestorePasswordResultEntity;", "GetRestoreUserPassword_Lsdk_core_services_user_UserDetailsEntity_Handler")]
+		public virtual unsafe global::Sdk.Core.Services.User.RestorePasswordResultEntity RestoreUserPassword (global::Sdk.Core.Services.User.UserDetailsEntity p0)
+		{
+			if (id_restoreUserPassword_Lsdk_core_services_user_UserDetailsEntity_ == IntPtr.Zero)
+				id_restoreUserPassword_Lsdk_core_services_user_UserDetailsEntity_ = JNIEnv.GetMethodID (class_ref, "restoreUserPassword", "(Lsdk/core/services/user/UserDetailsEntity;)Lsdk/core/services/user/RestorePasswordResultEntity;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.User.RestorePasswordResultEntity> (JNIEnv.CallObjectMethod  (Handle, id_restoreUserPassword_Lsdk_core_services_user_UserDetailsEntity_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.User.RestorePasswordResultEntity> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "restoreUserPassword", "(Lsdk/core/services/user/UserDetailsEntity;)Lsdk/core/services/user/RestorePasswordResultEntity;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_saveClickUrl_Lsdk_core_services_click_SaveClickUrlDetailsEntity_;
 #pragma warning disable 0169
@@ -1236,6 +1840,23 @@ namespace Sdk.Core {
 #pragma warning restore 0169
 
 		static IntPtr id_saveClickUrl_Lsdk_core_services_click_SaveClickUrlDetailsEntity_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core']/class[@name='JSONClient']/method[@name='saveClickUrl' and count(parameter)=1 and parameter[1][@type='sdk.core.services.click.SaveClickUrlDetailsEntity']]"
+		[Register ("saveClickUrl", "(Lsdk/core/services/click/SaveClickUrlDetailsEntity;)Lsdk/core/services/click/SaveClickUrlResultEntity;", "GetSaveClickUrl_Lsdk_core_services_click_SaveClickUrlDetailsEntity_Handler")]
+		public virtual unsafe global::Sdk.Core.Services.Click.SaveClickUrlResultEntity SaveClickUrl (global::Sdk.Core.Services.Click.SaveClickUrlDetailsEntity p0)
+		{
+			if (id_saveClickUrl_Lsdk_core_services_click_SaveClickUrlDetailsEntity_ == IntPtr.Zero)
+				id_saveClickUrl_Lsdk_core_services_click_SaveClickUrlDetailsEntity_ = JNIEnv.GetMethodID (class_ref, "saveClickUrl", "(Lsdk/core/services/click/SaveClickUrlDetailsEntity;)Lsdk/core/services/click/SaveClickUrlResultEntity;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.Click.SaveClickUrlResultEntity> (JNIEnv.CallObjectMethod  (Handle, id_saveClickUrl_Lsdk_core_services_click_SaveClickUrlDetailsEntity_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.Click.SaveClickUrlResultEntity> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "saveClickUrl", "(Lsdk/core/services/click/SaveClickUrlDetailsEntity;)Lsdk/core/services/click/SaveClickUrlResultEntity;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_updateUser_Lsdk_core_services_user_UserDetailsEntity_;
 #pragma warning disable 0169
@@ -1259,6 +1880,23 @@ namespace Sdk.Core {
 #pragma warning restore 0169
 
 		static IntPtr id_updateUser_Lsdk_core_services_user_UserDetailsEntity_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core']/class[@name='JSONClient']/method[@name='updateUser' and count(parameter)=1 and parameter[1][@type='sdk.core.services.user.UserDetailsEntity']]"
+		[Register ("updateUser", "(Lsdk/core/services/user/UserDetailsEntity;)Lsdk/core/services/user/UpdateUserResultEntity;", "GetUpdateUser_Lsdk_core_services_user_UserDetailsEntity_Handler")]
+		public virtual unsafe global::Sdk.Core.Services.User.UpdateUserResultEntity UpdateUser (global::Sdk.Core.Services.User.UserDetailsEntity p0)
+		{
+			if (id_updateUser_Lsdk_core_services_user_UserDetailsEntity_ == IntPtr.Zero)
+				id_updateUser_Lsdk_core_services_user_UserDetailsEntity_ = JNIEnv.GetMethodID (class_ref, "updateUser", "(Lsdk/core/services/user/UserDetailsEntity;)Lsdk/core/services/user/UpdateUserResultEntity;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.User.UpdateUserResultEntity> (JNIEnv.CallObjectMethod  (Handle, id_updateUser_Lsdk_core_services_user_UserDetailsEntity_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.User.UpdateUserResultEntity> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "updateUser", "(Lsdk/core/services/user/UserDetailsEntity;)Lsdk/core/services/user/UpdateUserResultEntity;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_usePayoutOfferWallet_Lsdk_core_services_wallet_UsePayoutOfferFromWalletDetailsEntity_;
 #pragma warning disable 0169
@@ -1283,6 +1921,23 @@ namespace Sdk.Core {
 #pragma warning restore 0169
 
 		static IntPtr id_usePayoutOfferWallet_Lsdk_core_services_wallet_UsePayoutOfferFromWalletDetailsEntity_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core']/class[@name='JSONClient']/method[@name='usePayoutOfferWallet' and count(parameter)=1 and parameter[1][@type='sdk.core.services.wallet.UsePayoutOfferFromWalletDetailsEntity']]"
+		[Register ("usePayoutOfferWallet", "(Lsdk/core/services/wallet/UsePayoutOfferFromWalletDetailsEntity;)Lsdk/core/services/wallet/UsePayoutOfferFromWalletResultEntity;", "GetUsePayoutOfferWallet_Lsdk_core_services_wallet_UsePayoutOfferFromWalletDetailsEntity_Handler")]
+		public virtual unsafe global::Sdk.Core.Services.Wallet.UsePayoutOfferFromWalletResultEntity UsePayoutOfferWallet (global::Sdk.Core.Services.Wallet.UsePayoutOfferFromWalletDetailsEntity p0)
+		{
+			if (id_usePayoutOfferWallet_Lsdk_core_services_wallet_UsePayoutOfferFromWalletDetailsEntity_ == IntPtr.Zero)
+				id_usePayoutOfferWallet_Lsdk_core_services_wallet_UsePayoutOfferFromWalletDetailsEntity_ = JNIEnv.GetMethodID (class_ref, "usePayoutOfferWallet", "(Lsdk/core/services/wallet/UsePayoutOfferFromWalletDetailsEntity;)Lsdk/core/services/wallet/UsePayoutOfferFromWalletResultEntity;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.Wallet.UsePayoutOfferFromWalletResultEntity> (JNIEnv.CallObjectMethod  (Handle, id_usePayoutOfferWallet_Lsdk_core_services_wallet_UsePayoutOfferFromWalletDetailsEntity_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.Wallet.UsePayoutOfferFromWalletResultEntity> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "usePayoutOfferWallet", "(Lsdk/core/services/wallet/UsePayoutOfferFromWalletDetailsEntity;)Lsdk/core/services/wallet/UsePayoutOfferFromWalletResultEntity;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 	}
 }

@@ -136,6 +136,19 @@ namespace Sdk.Core.Offercheck {
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core.offercheck']/class[@name='EvaluationResult']/method[@name='setOfferWeb' and count(parameter)=1 and parameter[1][@type='sdk.core.offercheck.OfferWeb']]"
+			[Register ("setOfferWeb", "(Lsdk/core/offercheck/OfferWeb;)V", "GetSetOfferWeb_Lsdk_core_offercheck_OfferWeb_Handler")]
+			set {
+				if (id_setOfferWeb_Lsdk_core_offercheck_OfferWeb_ == IntPtr.Zero)
+					id_setOfferWeb_Lsdk_core_offercheck_OfferWeb_ = JNIEnv.GetMethodID (class_ref, "setOfferWeb", "(Lsdk/core/offercheck/OfferWeb;)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setOfferWeb_Lsdk_core_offercheck_OfferWeb_, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOfferWeb", "(Lsdk/core/offercheck/OfferWeb;)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getPercentRatingOfValidLink;
@@ -186,6 +199,19 @@ namespace Sdk.Core.Offercheck {
 						return JNIEnv.CallDoubleMethod (Handle, id_getPercentRatingOfValidLink);
 					else
 						return JNIEnv.CallNonvirtualDoubleMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPercentRatingOfValidLink", "()D"));
+				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core.offercheck']/class[@name='EvaluationResult']/method[@name='setPercentRatingOfValidLink' and count(parameter)=1 and parameter[1][@type='double']]"
+			[Register ("setPercentRatingOfValidLink", "(D)V", "GetSetPercentRatingOfValidLink_DHandler")]
+			set {
+				if (id_setPercentRatingOfValidLink_D == IntPtr.Zero)
+					id_setPercentRatingOfValidLink_D = JNIEnv.GetMethodID (class_ref, "setPercentRatingOfValidLink", "(D)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setPercentRatingOfValidLink_D, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPercentRatingOfValidLink", "(D)V"), new JValue (value));
 				} finally {
 				}
 			}
@@ -244,6 +270,21 @@ namespace Sdk.Core.Offercheck {
 					else
 						return global::Android.Runtime.JavaList<global::Sdk.Core.Offercheck.Criterion>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPossibleCriterions", "()Ljava/util/List;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core.offercheck']/class[@name='EvaluationResult']/method[@name='setPossibleCriterions' and count(parameter)=1 and parameter[1][@type='java.util.List&lt;sdk.core.offercheck.Criterion&gt;']]"
+			[Register ("setPossibleCriterions", "(Ljava/util/List;)V", "GetSetPossibleCriterions_Ljava_util_List_Handler")]
+			set {
+				if (id_setPossibleCriterions_Ljava_util_List_ == IntPtr.Zero)
+					id_setPossibleCriterions_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "setPossibleCriterions", "(Ljava/util/List;)V");
+				IntPtr native_value = global::Android.Runtime.JavaList<global::Sdk.Core.Offercheck.Criterion>.ToLocalJniHandle (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setPossibleCriterions_Ljava_util_List_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPossibleCriterions", "(Ljava/util/List;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}

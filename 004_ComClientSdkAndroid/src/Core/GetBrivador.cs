@@ -150,6 +150,20 @@ namespace Com.Client.Sdk.Android.Core
 		protected override global::System.Type ThresholdType {
 			get { return typeof (GetBrivadorInvoker); }
 		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core']/class[@name='GetBrivador']/method[@name='onInitialised' and count(parameter)=1 and parameter[1][@type='com.client.sdk.android.core.BrivadorClient']]"
+		[Register ("onInitialised", "(Lcom/client/sdk/android/core/BrivadorClient;)V", "GetOnInitialised_Lcom_client_sdk_android_core_BrivadorClient_Handler")]
+		public override unsafe void OnInitialised (global::Com.Client.Sdk.Android.Core.BrivadorClient p0)
+		{
+			if (id_onInitialised_Lcom_client_sdk_android_core_BrivadorClient_ == IntPtr.Zero)
+				id_onInitialised_Lcom_client_sdk_android_core_BrivadorClient_ = JNIEnv.GetMethodID (class_ref, "onInitialised", "(Lcom/client/sdk/android/core/BrivadorClient;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onInitialised_Lcom_client_sdk_android_core_BrivadorClient_, __args);
+			} finally {
+			}
+		}
 	}
 
 }

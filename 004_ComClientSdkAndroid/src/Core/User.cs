@@ -22,5 +22,19 @@ namespace Com.Client.Sdk.Android.Core {
 		}
 
 		internal User (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static IntPtr id_getExternalId;
+		public unsafe string ExternalId {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core']/class[@name='User']/method[@name='getExternalId' and count(parameter)=0]"
+			[Register ("getExternalId", "()Ljava/lang/String;", "")]
+			get {
+				if (id_getExternalId == IntPtr.Zero)
+					id_getExternalId = JNIEnv.GetMethodID (class_ref, "getExternalId", "()Ljava/lang/String;");
+				try {
+					return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getExternalId), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+		}
 	}
 }

@@ -22,5 +22,19 @@ namespace Com.Client.Sdk.Android.Core {
 		}
 
 		internal UserDetails (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static IntPtr id_getUser;
+		public unsafe global::Com.Client.Sdk.Android.Core.User User {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core']/class[@name='UserDetails']/method[@name='getUser' and count(parameter)=0]"
+			[Register ("getUser", "()Lcom/client/sdk/android/core/User;", "")]
+			get {
+				if (id_getUser == IntPtr.Zero)
+					id_getUser = JNIEnv.GetMethodID (class_ref, "getUser", "()Lcom/client/sdk/android/core/User;");
+				try {
+					return global::Java.Lang.Object.GetObject<global::Com.Client.Sdk.Android.Core.User> (JNIEnv.CallObjectMethod (Handle, id_getUser), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+		}
 	}
 }

@@ -272,6 +272,24 @@ namespace Com.Client.Sdk.Android.UI
 			return cb_conversationSelected_Lcom_client_sdk_android_core_message_ConversationThread_I;
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui']/class[@name='BrivadorActivity']/method[@name='conversationSelected' and count(parameter)=2 and parameter[1][@type='com.client.sdk.android.core.message.ConversationThread'] and parameter[2][@type='int']]"
+		[Register ("conversationSelected", "(Lcom/client/sdk/android/core/message/ConversationThread;I)V", "GetConversationSelected_Lcom_client_sdk_android_core_message_ConversationThread_IHandler")]
+		public virtual unsafe void ConversationSelected (global::Com.Client.Sdk.Android.Core.Message.ConversationThread p0, int p1)
+		{
+			if (id_conversationSelected_Lcom_client_sdk_android_core_message_ConversationThread_I == IntPtr.Zero)
+				id_conversationSelected_Lcom_client_sdk_android_core_message_ConversationThread_I = JNIEnv.GetMethodID (class_ref, "conversationSelected", "(Lcom/client/sdk/android/core/message/ConversationThread;I)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_conversationSelected_Lcom_client_sdk_android_core_message_ConversationThread_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "conversationSelected", "(Lcom/client/sdk/android/core/message/ConversationThread;I)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// conversationsDeleted, conversationsUpdated, createMessage, notificationExchangeStarted
 		/// and richMessagesDeleted all follow the same pair: a call into Java plus a callback that
@@ -390,6 +408,27 @@ namespace Com.Client.Sdk.Android.UI
 			return cb_createMessage_Ljava_util_List_ZZ;
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui']/class[@name='BrivadorActivity']/method[@name='createMessage' and count(parameter)=3 and parameter[1][@type='java.util.List&lt;com.client.sdk.android.core.contacts.Contact&gt;'] and parameter[2][@type='boolean'] and parameter[3][@type='boolean']]"
+		[Register ("createMessage", "(Ljava/util/List;ZZ)V", "GetCreateMessage_Ljava_util_List_ZZHandler")]
+		public virtual unsafe void CreateMessage (global::System.Collections.Generic.IList<global::Com.Client.Sdk.Android.Core.Contacts.Contact> p0, bool p1, bool p2)
+		{
+			if (id_createMessage_Ljava_util_List_ZZ == IntPtr.Zero)
+				id_createMessage_Ljava_util_List_ZZ = JNIEnv.GetMethodID (class_ref, "createMessage", "(Ljava/util/List;ZZ)V");
+			IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Client.Sdk.Android.Core.Contacts.Contact>.ToLocalJniHandle (p0);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_createMessage_Ljava_util_List_ZZ, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "createMessage", "(Ljava/util/List;ZZ)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		/// <summary>
 		/// Callback for forwardRichMessage(RichMessage, int). It mirrors richMessageSelected: the
 		/// message is wrapped and the int passed through.
@@ -407,6 +446,24 @@ namespace Com.Client.Sdk.Android.UI
 			if (cb_forwardRichMessage_Lcom_client_sdk_android_core_richmessage_RichMessage_I == null)
 				cb_forwardRichMessage_Lcom_client_sdk_android_core_richmessage_RichMessage_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, int>) n_ForwardRichMessage_Lcom_client_sdk_android_core_richmessage_RichMessage_I);
 			return cb_forwardRichMessage_Lcom_client_sdk_android_core_richmessage_RichMessage_I;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui']/class[@name='BrivadorActivity']/method[@name='forwardRichMessage' and count(parameter)=2 and parameter[1][@type='com.client.sdk.android.core.richmessage.RichMessage'] and parameter[2][@type='int']]"
+		[Register ("forwardRichMessage", "(Lcom/client/sdk/android/core/richmessage/RichMessage;I)V", "GetForwardRichMessage_Lcom_client_sdk_android_core_richmessage_RichMessage_IHandler")]
+		public virtual unsafe void ForwardRichMessage (global::Com.Client.Sdk.Android.Core.Richmessage.RichMessage p0, int p1)
+		{
+			if (id_forwardRichMessage_Lcom_client_sdk_android_core_richmessage_RichMessage_I == IntPtr.Zero)
+				id_forwardRichMessage_Lcom_client_sdk_android_core_richmessage_RichMessage_I = JNIEnv.GetMethodID (class_ref, "forwardRichMessage", "(Lcom/client/sdk/android/core/richmessage/RichMessage;I)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_forwardRichMessage_Lcom_client_sdk_android_core_richmessage_RichMessage_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "forwardRichMessage", "(Lcom/client/sdk/android/core/richmessage/RichMessage;I)V"), __args);
+			} finally {
+			}
 		}
 
 		/// <summary>
@@ -428,6 +485,25 @@ namespace Com.Client.Sdk.Android.UI
 			if (cb_notificationExchangeComplete_ZZLandroid_content_Intent_ == null)
 				cb_notificationExchangeComplete_ZZLandroid_content_Intent_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, bool, bool, IntPtr>) n_NotificationExchangeComplete_ZZLandroid_content_Intent_);
 			return cb_notificationExchangeComplete_ZZLandroid_content_Intent_;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui']/class[@name='BrivadorActivity']/method[@name='notificationExchangeComplete' and count(parameter)=3 and parameter[1][@type='boolean'] and parameter[2][@type='boolean'] and parameter[3][@type='android.content.Intent']]"
+		[Register ("notificationExchangeComplete", "(ZZLandroid/content/Intent;)V", "GetNotificationExchangeComplete_ZZLandroid_content_Intent_Handler")]
+		public virtual unsafe void NotificationExchangeComplete (bool p0, bool p1, global::Android.Content.Intent p2)
+		{
+			if (id_notificationExchangeComplete_ZZLandroid_content_Intent_ == IntPtr.Zero)
+				id_notificationExchangeComplete_ZZLandroid_content_Intent_ = JNIEnv.GetMethodID (class_ref, "notificationExchangeComplete", "(ZZLandroid/content/Intent;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_notificationExchangeComplete_ZZLandroid_content_Intent_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "notificationExchangeComplete", "(ZZLandroid/content/Intent;)V"), __args);
+			} finally {
+			}
 		}
 
 		static Delegate cb_notificationExchangeStarted;
@@ -473,6 +549,24 @@ namespace Com.Client.Sdk.Android.UI
 			if (cb_richMessageSelected_Lcom_client_sdk_android_core_richmessage_RichMessage_I == null)
 				cb_richMessageSelected_Lcom_client_sdk_android_core_richmessage_RichMessage_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, int>) n_RichMessageSelected_Lcom_client_sdk_android_core_richmessage_RichMessage_I);
 			return cb_richMessageSelected_Lcom_client_sdk_android_core_richmessage_RichMessage_I;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui']/class[@name='BrivadorActivity']/method[@name='richMessageSelected' and count(parameter)=2 and parameter[1][@type='com.client.sdk.android.core.richmessage.RichMessage'] and parameter[2][@type='int']]"
+		[Register ("richMessageSelected", "(Lcom/client/sdk/android/core/richmessage/RichMessage;I)V", "GetRichMessageSelected_Lcom_client_sdk_android_core_richmessage_RichMessage_IHandler")]
+		public virtual unsafe void RichMessageSelected (global::Com.Client.Sdk.Android.Core.Richmessage.RichMessage p0, int p1)
+		{
+			if (id_richMessageSelected_Lcom_client_sdk_android_core_richmessage_RichMessage_I == IntPtr.Zero)
+				id_richMessageSelected_Lcom_client_sdk_android_core_richmessage_RichMessage_I = JNIEnv.GetMethodID (class_ref, "richMessageSelected", "(Lcom/client/sdk/android/core/richmessage/RichMessage;I)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_richMessageSelected_Lcom_client_sdk_android_core_richmessage_RichMessage_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "richMessageSelected", "(Lcom/client/sdk/android/core/richmessage/RichMessage;I)V"), __args);
+			} finally {
+			}
 		}
 
 		static Delegate cb_richMessagesDeleted;
@@ -526,6 +620,24 @@ namespace Com.Client.Sdk.Android.UI
 			return cb_showProgressForInitialisation_Lcom_client_sdk_android_core_BrivadorClient_State_Z;
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui']/class[@name='BrivadorActivity']/method[@name='showProgressForInitialisation' and count(parameter)=2 and parameter[1][@type='com.client.sdk.android.core.BrivadorClient.State'] and parameter[2][@type='boolean']]"
+		[Register ("showProgressForInitialisation", "(Lcom/client/sdk/android/core/BrivadorClient$State;Z)V", "GetShowProgressForInitialisation_Lcom_client_sdk_android_core_BrivadorClient_State_ZHandler")]
+		protected override unsafe void ShowProgressForInitialisation (global::Com.Client.Sdk.Android.Core.BrivadorClient.State p0, bool p1)
+		{
+			if (id_showProgressForInitialisation_Lcom_client_sdk_android_core_BrivadorClient_State_Z == IntPtr.Zero)
+				id_showProgressForInitialisation_Lcom_client_sdk_android_core_BrivadorClient_State_Z = JNIEnv.GetMethodID (class_ref, "showProgressForInitialisation", "(Lcom/client/sdk/android/core/BrivadorClient$State;Z)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_showProgressForInitialisation_Lcom_client_sdk_android_core_BrivadorClient_State_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "showProgressForInitialisation", "(Lcom/client/sdk/android/core/BrivadorClient$State;Z)V"), __args);
+			} finally {
+			}
+		}
+
 		[Register ("com/client/sdk/android/ui/BrivadorActivity$TabListener", DoNotGenerateAcw=true)]
 		[global::Java.Interop.JavaTypeParameters (new string [] {"T extends android.support.v4.app.Fragment"})]
 		public partial class TabListener : global::Java.Lang.Object, global::Android.Support.V7.App.ActionBar.ITabListener {
@@ -572,6 +684,24 @@ namespace Com.Client.Sdk.Android.UI
 				return cb_onTabReselected_Landroid_support_v7_app_ActionBar_Tab_Landroid_support_v4_app_FragmentTransaction_;
 			}
 
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui']/class[@name='BrivadorActivity.TabListener']/method[@name='onTabReselected' and count(parameter)=2 and parameter[1][@type='android.support.v7.app.ActionBar.Tab'] and parameter[2][@type='android.support.v4.app.FragmentTransaction']]"
+			[Register ("onTabReselected", "(Landroid/support/v7/app/ActionBar$Tab;Landroid/support/v4/app/FragmentTransaction;)V", "GetOnTabReselected_Landroid_support_v7_app_ActionBar_Tab_Landroid_support_v4_app_FragmentTransaction_Handler")]
+			public virtual unsafe void OnTabReselected (global::Android.Support.V7.App.ActionBar.Tab p0, global::Android.Support.V4.App.FragmentTransaction p1)
+			{
+				if (id_onTabReselected_Landroid_support_v7_app_ActionBar_Tab_Landroid_support_v4_app_FragmentTransaction_ == IntPtr.Zero)
+					id_onTabReselected_Landroid_support_v7_app_ActionBar_Tab_Landroid_support_v4_app_FragmentTransaction_ = JNIEnv.GetMethodID (class_ref, "onTabReselected", "(Landroid/support/v7/app/ActionBar$Tab;Landroid/support/v4/app/FragmentTransaction;)V");
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (p0);
+					__args [1] = new JValue (p1);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_onTabReselected_Landroid_support_v7_app_ActionBar_Tab_Landroid_support_v4_app_FragmentTransaction_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onTabReselected", "(Landroid/support/v7/app/ActionBar$Tab;Landroid/support/v4/app/FragmentTransaction;)V"), __args);
+				} finally {
+				}
+			}
+
 			static Delegate cb_onTabSelected_Landroid_support_v7_app_ActionBar_Tab_Landroid_support_v4_app_FragmentTransaction_;
 			static IntPtr id_onTabSelected_Landroid_support_v7_app_ActionBar_Tab_Landroid_support_v4_app_FragmentTransaction_;
 			// Java callback for onTabSelected. The FragmentTransaction is the one the support
@@ -590,6 +720,24 @@ namespace Com.Client.Sdk.Android.UI
 				return cb_onTabSelected_Landroid_support_v7_app_ActionBar_Tab_Landroid_support_v4_app_FragmentTransaction_;
 			}
 
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui']/class[@name='BrivadorActivity.TabListener']/method[@name='onTabSelected' and count(parameter)=2 and parameter[1][@type='android.support.v7.app.ActionBar.Tab'] and parameter[2][@type='android.support.v4.app.FragmentTransaction']]"
+			[Register ("onTabSelected", "(Landroid/support/v7/app/ActionBar$Tab;Landroid/support/v4/app/FragmentTransaction;)V", "GetOnTabSelected_Landroid_support_v7_app_ActionBar_Tab_Landroid_support_v4_app_FragmentTransaction_Handler")]
+			public virtual unsafe void OnTabSelected (global::Android.Support.V7.App.ActionBar.Tab p0, global::Android.Support.V4.App.FragmentTransaction p1)
+			{
+				if (id_onTabSelected_Landroid_support_v7_app_ActionBar_Tab_Landroid_support_v4_app_FragmentTransaction_ == IntPtr.Zero)
+					id_onTabSelected_Landroid_support_v7_app_ActionBar_Tab_Landroid_support_v4_app_FragmentTransaction_ = JNIEnv.GetMethodID (class_ref, "onTabSelected", "(Landroid/support/v7/app/ActionBar$Tab;Landroid/support/v4/app/FragmentTransaction;)V");
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (p0);
+					__args [1] = new JValue (p1);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_onTabSelected_Landroid_support_v7_app_ActionBar_Tab_Landroid_support_v4_app_FragmentTransaction_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onTabSelected", "(Landroid/support/v7/app/ActionBar$Tab;Landroid/support/v4/app/FragmentTransaction;)V"), __args);
+				} finally {
+				}
+			}
+
 			static Delegate cb_onTabUnselected_Landroid_support_v7_app_ActionBar_Tab_Landroid_support_v4_app_FragmentTransaction_;
 			static IntPtr id_onTabUnselected_Landroid_support_v7_app_ActionBar_Tab_Landroid_support_v4_app_FragmentTransaction_;
 			// Java callback for onTabUnselected. Same wrapping rules as the selected and
@@ -606,6 +754,24 @@ namespace Com.Client.Sdk.Android.UI
 				if (cb_onTabUnselected_Landroid_support_v7_app_ActionBar_Tab_Landroid_support_v4_app_FragmentTransaction_ == null)
 					cb_onTabUnselected_Landroid_support_v7_app_ActionBar_Tab_Landroid_support_v4_app_FragmentTransaction_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr>) n_OnTabUnselected_Landroid_support_v7_app_ActionBar_Tab_Landroid_support_v4_app_FragmentTransaction_);
 				return cb_onTabUnselected_Landroid_support_v7_app_ActionBar_Tab_Landroid_support_v4_app_FragmentTransaction_;
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui']/class[@name='BrivadorActivity.TabListener']/method[@name='onTabUnselected' and count(parameter)=2 and parameter[1][@type='android.support.v7.app.ActionBar.Tab'] and parameter[2][@type='android.support.v4.app.FragmentTransaction']]"
+			[Register ("onTabUnselected", "(Landroid/support/v7/app/ActionBar$Tab;Landroid/support/v4/app/FragmentTransaction;)V", "GetOnTabUnselected_Landroid_support_v7_app_ActionBar_Tab_Landroid_support_v4_app_FragmentTransaction_Handler")]
+			public virtual unsafe void OnTabUnselected (global::Android.Support.V7.App.ActionBar.Tab p0, global::Android.Support.V4.App.FragmentTransaction p1)
+			{
+				if (id_onTabUnselected_Landroid_support_v7_app_ActionBar_Tab_Landroid_support_v4_app_FragmentTransaction_ == IntPtr.Zero)
+					id_onTabUnselected_Landroid_support_v7_app_ActionBar_Tab_Landroid_support_v4_app_FragmentTransaction_ = JNIEnv.GetMethodID (class_ref, "onTabUnselected", "(Landroid/support/v7/app/ActionBar$Tab;Landroid/support/v4/app/FragmentTransaction;)V");
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (p0);
+					__args [1] = new JValue (p1);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_onTabUnselected_Landroid_support_v7_app_ActionBar_Tab_Landroid_support_v4_app_FragmentTransaction_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onTabUnselected", "(Landroid/support/v7/app/ActionBar$Tab;Landroid/support/v4/app/FragmentTransaction;)V"), __args);
+				} finally {
+				}
 			}
 
 		}

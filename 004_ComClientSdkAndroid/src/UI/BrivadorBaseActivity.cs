@@ -157,6 +157,20 @@ namespace Com.Client.Sdk.Android.UI
 				} finally {
 				}
 			}
+			[Register ("setCheckedGooglePlayServices", "(Z)V", "GetSetCheckedGooglePlayServices_ZHandler")]
+			set {
+				if (id_setCheckedGooglePlayServices_Z == IntPtr.Zero)
+					id_setCheckedGooglePlayServices_Z = JNIEnv.GetMethodID (class_ref, "setCheckedGooglePlayServices", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setCheckedGooglePlayServices_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCheckedGooglePlayServices", "(Z)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_isGooglePlayServicesAvailable;
@@ -282,6 +296,22 @@ namespace Com.Client.Sdk.Android.UI
 #pragma warning restore 0169
 
 		static IntPtr id_finishAsNotInitilised_Lcom_client_sdk_android_core_BrivadorClient_State_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui']/class[@name='BrivadorBaseActivity']/method[@name='finishAsNotInitilised' and count(parameter)=1 and parameter[1][@type='com.client.sdk.android.core.BrivadorClient.State']]"
+		[Register ("finishAsNotInitilised", "(Lcom/client/sdk/android/core/BrivadorClient$State;)V", "GetFinishAsNotInitilised_Lcom_client_sdk_android_core_BrivadorClient_State_Handler")]
+		protected virtual unsafe void FinishAsNotInitilised (global::Com.Client.Sdk.Android.Core.BrivadorClient.State p0)
+		{
+			if (id_finishAsNotInitilised_Lcom_client_sdk_android_core_BrivadorClient_State_ == IntPtr.Zero)
+				id_finishAsNotInitilised_Lcom_client_sdk_android_core_BrivadorClient_State_ = JNIEnv.GetMethodID (class_ref, "finishAsNotInitilised", "(Lcom/client/sdk/android/core/BrivadorClient$State;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_finishAsNotInitilised_Lcom_client_sdk_android_core_BrivadorClient_State_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "finishAsNotInitilised", "(Lcom/client/sdk/android/core/BrivadorClient$State;)V"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_googlePlayServicesNotAvailable;
 
@@ -341,8 +371,40 @@ namespace Com.Client.Sdk.Android.UI
 #pragma warning restore 0169
 
 		static IntPtr id_newDeviceRegistered_Lcom_client_sdk_android_core_newdevices_NewDevice_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui']/class[@name='BrivadorBaseActivity']/method[@name='newDeviceRegistered' and count(parameter)=1 and parameter[1][@type='com.client.sdk.android.core.newdevices.NewDevice']]"
+		[Register ("newDeviceRegistered", "(Lcom/client/sdk/android/core/newdevices/NewDevice;)V", "GetNewDeviceRegistered_Lcom_client_sdk_android_core_newdevices_NewDevice_Handler")]
+		public virtual unsafe void NewDeviceRegistered (global::Com.Client.Sdk.Android.Core.Newdevices.NewDevice p0)
+		{
+			if (id_newDeviceRegistered_Lcom_client_sdk_android_core_newdevices_NewDevice_ == IntPtr.Zero)
+				id_newDeviceRegistered_Lcom_client_sdk_android_core_newdevices_NewDevice_ = JNIEnv.GetMethodID (class_ref, "newDeviceRegistered", "(Lcom/client/sdk/android/core/newdevices/NewDevice;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_newDeviceRegistered_Lcom_client_sdk_android_core_newdevices_NewDevice_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "newDeviceRegistered", "(Lcom/client/sdk/android/core/newdevices/NewDevice;)V"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_onResumeInitalised_Lcom_client_sdk_android_core_BrivadorClient_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui']/class[@name='BrivadorBaseActivity']/method[@name='onResumeInitalised' and count(parameter)=1 and parameter[1][@type='com.client.sdk.android.core.BrivadorClient']]"
+		[Register ("onResumeInitalised", "(Lcom/client/sdk/android/core/BrivadorClient;)V", "GetOnResumeInitalised_Lcom_client_sdk_android_core_BrivadorClient_Handler")]
+		protected virtual unsafe void OnResumeInitalised (global::Com.Client.Sdk.Android.Core.BrivadorClient p0)
+		{
+			if (id_onResumeInitalised_Lcom_client_sdk_android_core_BrivadorClient_ == IntPtr.Zero)
+				id_onResumeInitalised_Lcom_client_sdk_android_core_BrivadorClient_ = JNIEnv.GetMethodID (class_ref, "onResumeInitalised", "(Lcom/client/sdk/android/core/BrivadorClient;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onResumeInitalised_Lcom_client_sdk_android_core_BrivadorClient_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onResumeInitalised", "(Lcom/client/sdk/android/core/BrivadorClient;)V"), __args);
+			} finally {
+			}
+		}
 		static Delegate cb_onResumeInitalised_Lcom_client_sdk_android_core_BrivadorClient_;
 #pragma warning disable 0169
 		static Delegate GetOnResumeInitalised_Lcom_client_sdk_android_core_BrivadorClient_Handler ()
@@ -384,6 +446,20 @@ namespace Com.Client.Sdk.Android.UI
 		/// </summary>
 		protected override global::System.Type ThresholdType {
 			get { return typeof (BrivadorBaseActivityInvoker); }
+		}
+
+		[Register ("showProgressForInitialisation", "(Lcom/client/sdk/android/core/BrivadorClient$State;Z)V", "GetShowProgressForInitialisation_Lcom_client_sdk_android_core_BrivadorClient_State_ZHandler")]
+		protected override unsafe void ShowProgressForInitialisation (global::Com.Client.Sdk.Android.Core.BrivadorClient.State p0, bool p1)
+		{
+			if (id_showProgressForInitialisation_Lcom_client_sdk_android_core_BrivadorClient_State_Z == IntPtr.Zero)
+				id_showProgressForInitialisation_Lcom_client_sdk_android_core_BrivadorClient_State_Z = JNIEnv.GetMethodID (class_ref, "showProgressForInitialisation", "(Lcom/client/sdk/android/core/BrivadorClient$State;Z)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod  (Handle, id_showProgressForInitialisation_Lcom_client_sdk_android_core_BrivadorClient_State_Z, __args);
+			} finally {
+			}
 		}
 	}
 }

@@ -74,6 +74,32 @@ namespace Com.Client.Sdk.Android.UI
                 return __ret;
             }
 
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui']/class[@name='BrivadorUI.GetBrivadorAsyncTask']/method[@name='doInBackground' and count(parameter)=1 and parameter[1][@type='java.lang.Object[]']]"
+            [global::Android.Runtime.Register("doInBackground", "([Ljava/lang/Object;)Ljava/lang/Object;", "GetDoInBackground_arrayLjava_lang_Object_Handler")]
+            protected override unsafe global::Java.Lang.Object DoInBackground(params global::Java.Lang.Object[] p0)
+            {
+                if (id_doInBackground_arrayLjava_lang_Object_ == IntPtr.Zero)
+                    id_doInBackground_arrayLjava_lang_Object_ = global::Android.Runtime.JNIEnv.GetMethodID(class_ref, "doInBackground", "([Ljava/lang/Object;)Ljava/lang/Object;");
+                IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewArray(p0);
+                try
+                {
+                    global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue[1];
+                    __args[0] = new global::Android.Runtime.JValue(native_p0);
+                    if (GetType() == ThresholdType)
+                        return global::Java.Lang.Object.GetObject<global::Java.Lang.Object>(global::Android.Runtime.JNIEnv.CallObjectMethod(Handle, id_doInBackground_arrayLjava_lang_Object_, __args), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                    else
+                        return global::Java.Lang.Object.GetObject<global::Java.Lang.Object>(global::Android.Runtime.JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID(ThresholdClass, "doInBackground", "([Ljava/lang/Object;)Ljava/lang/Object;"), __args), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                }
+                finally
+                {
+                    if (p0 != null)
+                    {
+                        global::Android.Runtime.JNIEnv.CopyArray(native_p0, p0);
+                        global::Android.Runtime.JNIEnv.DeleteLocalRef(native_p0);
+                    }
+                }
+            }
+
             static Delegate GetDoInBackground_arrayLjava_lang_Void_Handler()
             {
                 if (cb_doInBackground_arrayLjava_lang_Void_ == null)
@@ -91,6 +117,32 @@ namespace Com.Client.Sdk.Android.UI
                 return __ret;
             }
 
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui']/class[@name='BrivadorUI.GetBrivadorAsyncTask']/method[@name='doInBackground' and count(parameter)=1 and parameter[1][@type='java.lang.Void[]']]"
+            [global::Android.Runtime.Register("doInBackground", "([Ljava/lang/Void;)Lcom/client/sdk/android/ui/BrivadorUI;", "GetDoInBackground_arrayLjava_lang_Void_Handler")]
+            protected virtual unsafe global::Com.Client.Sdk.Android.UI.BrivadorUI DoInBackground(params global::Java.Lang.Void[] p0)
+            {
+                if (id_doInBackground_arrayLjava_lang_Void_ == IntPtr.Zero)
+                    id_doInBackground_arrayLjava_lang_Void_ = global::Android.Runtime.JNIEnv.GetMethodID(class_ref, "doInBackground", "([Ljava/lang/Void;)Lcom/client/sdk/android/ui/BrivadorUI;");
+                IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewArray(p0);
+                try
+                {
+                    global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue[1];
+                    __args[0] = new global::Android.Runtime.JValue(native_p0);
+                    if (GetType() == ThresholdType)
+                        return global::Java.Lang.Object.GetObject<global::Com.Client.Sdk.Android.UI.BrivadorUI>(global::Android.Runtime.JNIEnv.CallObjectMethod(Handle, id_doInBackground_arrayLjava_lang_Void_, __args), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                    else
+                        return global::Java.Lang.Object.GetObject<global::Com.Client.Sdk.Android.UI.BrivadorUI>(global::Android.Runtime.JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID(ThresholdClass, "doInBackground", "([Ljava/lang/Void;)Lcom/client/sdk/android/ui/BrivadorUI;"), __args), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                }
+                finally
+                {
+                    if (p0 != null)
+                    {
+                        global::Android.Runtime.JNIEnv.CopyArray(native_p0, p0);
+                        global::Android.Runtime.JNIEnv.DeleteLocalRef(native_p0);
+                    }
+                }
+            }
+
             static Delegate GetOnPostExecute_Lcom_client_sdk_android_ui_BrivadorUI_Handler()
             {
                 if (cb_onPostExecute_Lcom_client_sdk_android_ui_BrivadorUI_ == null)
@@ -106,6 +158,26 @@ namespace Com.Client.Sdk.Android.UI
                 BrivadorUI.GetBrivadorAsyncTask __this = global::Java.Lang.Object.GetObject<BrivadorUI.GetBrivadorAsyncTask>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
                 BrivadorUI p0 = global::Java.Lang.Object.GetObject<BrivadorUI>(native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
                 __this.OnPostExecute(p0);
+            }
+
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui']/class[@name='BrivadorUI.GetBrivadorAsyncTask']/method[@name='onPostExecute' and count(parameter)=1 and parameter[1][@type='com.client.sdk.android.ui.BrivadorUI']]"
+            [global::Android.Runtime.Register("onPostExecute", "(Lcom/client/sdk/android/ui/BrivadorUI;)V", "GetOnPostExecute_Lcom_client_sdk_android_ui_BrivadorUI_Handler")]
+            protected virtual unsafe void OnPostExecute(global::Com.Client.Sdk.Android.UI.BrivadorUI p0)
+            {
+                if (id_onPostExecute_Lcom_client_sdk_android_ui_BrivadorUI_ == IntPtr.Zero)
+                    id_onPostExecute_Lcom_client_sdk_android_ui_BrivadorUI_ = global::Android.Runtime.JNIEnv.GetMethodID(class_ref, "onPostExecute", "(Lcom/client/sdk/android/ui/BrivadorUI;)V");
+                try
+                {
+                    global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue[1];
+                    __args[0] = new global::Android.Runtime.JValue(p0);
+                    if (GetType() == ThresholdType)
+                        global::Android.Runtime.JNIEnv.CallVoidMethod(Handle, id_onPostExecute_Lcom_client_sdk_android_ui_BrivadorUI_, __args);
+                    else
+                        global::Android.Runtime.JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID(ThresholdClass, "onPostExecute", "(Lcom/client/sdk/android/ui/BrivadorUI;)V"), __args);
+                }
+                finally
+                {
+                }
             }
         }
     }

@@ -99,6 +99,26 @@ namespace Com.Client.Sdk.Android.UI
             }
         }
 
+        // Hands the application to the Java SDK, which sets up its UI side and makes Instance
+        // available.
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui']/class[@name='BrivadorUI']/method[@name='initialise' and count(parameter)=2 and parameter[1][@type='android.app.Application'] and parameter[2][@type='boolean']]"
+        [Register("initialise", "(Landroid/app/Application;Z)V", "")]
+        public static unsafe void Initialise(global::Android.App.Application p0, bool p1)
+        {
+            if (id_initialise_Landroid_app_Application_Z == IntPtr.Zero)
+                id_initialise_Landroid_app_Application_Z = JNIEnv.GetStaticMethodID(class_ref, "initialise", "(Landroid/app/Application;Z)V");
+            try
+            {
+                JValue* __args = stackalloc JValue[2];
+                __args[0] = new JValue(p0);
+                __args[1] = new JValue(p1);
+                JNIEnv.CallStaticVoidMethod(class_ref, id_initialise_Landroid_app_Application_Z, __args);
+            }
+            finally
+            {
+            }
+        }
+
         /// <summary>
         /// A handler creates its delegate on the first call and returns the same instance
         /// afterwards. JNINativeWrapper wraps the callback so a managed exception is not thrown
@@ -125,6 +145,26 @@ namespace Com.Client.Sdk.Android.UI
             return __ret;
         }
 
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui']/class[@name='BrivadorUI']/method[@name='getIntentForAppContacts' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+        [Register("getIntentForAppContacts", "(Landroid/content/Context;)Landroid/content/Intent;", "GetGetIntentForAppContacts_Landroid_content_Context_Handler")]
+        public virtual unsafe global::Android.Content.Intent GetIntentForAppContacts(global::Android.Content.Context p0)
+        {
+            if (id_getIntentForAppContacts_Landroid_content_Context_ == IntPtr.Zero)
+                id_getIntentForAppContacts_Landroid_content_Context_ = JNIEnv.GetMethodID(class_ref, "getIntentForAppContacts", "(Landroid/content/Context;)Landroid/content/Intent;");
+            try
+            {
+                JValue* __args = stackalloc JValue[1];
+                __args[0] = new JValue(p0);
+                if (GetType() == ThresholdType)
+                    return global::Java.Lang.Object.GetObject<global::Android.Content.Intent>(JNIEnv.CallObjectMethod(Handle, id_getIntentForAppContacts_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+                else
+                    return global::Java.Lang.Object.GetObject<global::Android.Content.Intent>(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getIntentForAppContacts", "(Landroid/content/Context;)Landroid/content/Intent;"), __args), JniHandleOwnership.TransferLocalRef);
+            }
+            finally
+            {
+            }
+        }
+
         static Delegate GetGetIntentForChatInbox_Landroid_content_Context_Handler()
         {
             if (cb_getIntentForChatInbox_Landroid_content_Context_ == null)
@@ -142,6 +182,26 @@ namespace Com.Client.Sdk.Android.UI
             Context p0 = global::Java.Lang.Object.GetObject<Context>(native_p0, JniHandleOwnership.DoNotTransfer);
             IntPtr __ret = JNIEnv.ToLocalJniHandle(__this.GetIntentForChatInbox(p0));
             return __ret;
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui']/class[@name='BrivadorUI']/method[@name='getIntentForChatInbox' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+        [Register("getIntentForChatInbox", "(Landroid/content/Context;)Landroid/content/Intent;", "GetGetIntentForChatInbox_Landroid_content_Context_Handler")]
+        public virtual unsafe global::Android.Content.Intent GetIntentForChatInbox(global::Android.Content.Context p0)
+        {
+            if (id_getIntentForChatInbox_Landroid_content_Context_ == IntPtr.Zero)
+                id_getIntentForChatInbox_Landroid_content_Context_ = JNIEnv.GetMethodID(class_ref, "getIntentForChatInbox", "(Landroid/content/Context;)Landroid/content/Intent;");
+            try
+            {
+                JValue* __args = stackalloc JValue[1];
+                __args[0] = new JValue(p0);
+                if (GetType() == ThresholdType)
+                    return global::Java.Lang.Object.GetObject<global::Android.Content.Intent>(JNIEnv.CallObjectMethod(Handle, id_getIntentForChatInbox_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+                else
+                    return global::Java.Lang.Object.GetObject<global::Android.Content.Intent>(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getIntentForChatInbox", "(Landroid/content/Context;)Landroid/content/Intent;"), __args), JniHandleOwnership.TransferLocalRef);
+            }
+            finally
+            {
+            }
         }
 
         static Delegate GetGetIntentForConversationDetail_Landroid_content_Context_Handler()
@@ -163,6 +223,26 @@ namespace Com.Client.Sdk.Android.UI
             return __ret;
         }
 
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui']/class[@name='BrivadorUI']/method[@name='getIntentForConversationDetail' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+        [Register("getIntentForConversationDetail", "(Landroid/content/Context;)Landroid/content/Intent;", "GetGetIntentForConversationDetail_Landroid_content_Context_Handler")]
+        public virtual unsafe global::Android.Content.Intent GetIntentForConversationDetail(global::Android.Content.Context p0)
+        {
+            if (id_getIntentForConversationDetail_Landroid_content_Context_ == IntPtr.Zero)
+                id_getIntentForConversationDetail_Landroid_content_Context_ = JNIEnv.GetMethodID(class_ref, "getIntentForConversationDetail", "(Landroid/content/Context;)Landroid/content/Intent;");
+            try
+            {
+                JValue* __args = stackalloc JValue[1];
+                __args[0] = new JValue(p0);
+                if (GetType() == ThresholdType)
+                    return global::Java.Lang.Object.GetObject<global::Android.Content.Intent>(JNIEnv.CallObjectMethod(Handle, id_getIntentForConversationDetail_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+                else
+                    return global::Java.Lang.Object.GetObject<global::Android.Content.Intent>(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getIntentForConversationDetail", "(Landroid/content/Context;)Landroid/content/Intent;"), __args), JniHandleOwnership.TransferLocalRef);
+            }
+            finally
+            {
+            }
+        }
+
         static Delegate GetGetIntentForConversationDetail_Landroid_content_Context_Lcom_client_sdk_android_core_message_ConversationThread_Handler()
         {
             if (cb_getIntentForConversationDetail_Landroid_content_Context_Lcom_client_sdk_android_core_message_ConversationThread_ == null)
@@ -181,6 +261,27 @@ namespace Com.Client.Sdk.Android.UI
             ConversationThread p1 = global::Java.Lang.Object.GetObject<ConversationThread>(native_p1, JniHandleOwnership.DoNotTransfer);
             IntPtr __ret = JNIEnv.ToLocalJniHandle(__this.GetIntentForConversationDetail(p0, p1));
             return __ret;
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui']/class[@name='BrivadorUI']/method[@name='getIntentForConversationDetail' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.client.sdk.android.core.message.ConversationThread']]"
+        [Register("getIntentForConversationDetail", "(Landroid/content/Context;Lcom/client/sdk/android/core/message/ConversationThread;)Landroid/content/Intent;", "GetGetIntentForConversationDetail_Landroid_content_Context_Lcom_client_sdk_android_core_message_ConversationThread_Handler")]
+        public virtual unsafe global::Android.Content.Intent GetIntentForConversationDetail(global::Android.Content.Context p0, global::Com.Client.Sdk.Android.Core.Message.ConversationThread p1)
+        {
+            if (id_getIntentForConversationDetail_Landroid_content_Context_Lcom_client_sdk_android_core_message_ConversationThread_ == IntPtr.Zero)
+                id_getIntentForConversationDetail_Landroid_content_Context_Lcom_client_sdk_android_core_message_ConversationThread_ = JNIEnv.GetMethodID(class_ref, "getIntentForConversationDetail", "(Landroid/content/Context;Lcom/client/sdk/android/core/message/ConversationThread;)Landroid/content/Intent;");
+            try
+            {
+                JValue* __args = stackalloc JValue[2];
+                __args[0] = new JValue(p0);
+                __args[1] = new JValue(p1);
+                if (GetType() == ThresholdType)
+                    return global::Java.Lang.Object.GetObject<global::Android.Content.Intent>(JNIEnv.CallObjectMethod(Handle, id_getIntentForConversationDetail_Landroid_content_Context_Lcom_client_sdk_android_core_message_ConversationThread_, __args), JniHandleOwnership.TransferLocalRef);
+                else
+                    return global::Java.Lang.Object.GetObject<global::Android.Content.Intent>(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getIntentForConversationDetail", "(Landroid/content/Context;Lcom/client/sdk/android/core/message/ConversationThread;)Landroid/content/Intent;"), __args), JniHandleOwnership.TransferLocalRef);
+            }
+            finally
+            {
+            }
         }
 
         static Delegate GetGetIntentForNewConversation_Landroid_content_Context_Ljava_util_List_ZHandler()
@@ -205,6 +306,30 @@ namespace Com.Client.Sdk.Android.UI
             return __ret;
         }
 
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui']/class[@name='BrivadorUI']/method[@name='getIntentForNewConversation' and count(parameter)=3 and parameter[1][@type='android.content.Context'] and parameter[2][@type='java.util.List&lt;com.client.sdk.android.core.contacts.Contact&gt;'] and parameter[3][@type='boolean']]"
+        [Register("getIntentForNewConversation", "(Landroid/content/Context;Ljava/util/List;Z)Landroid/content/Intent;", "GetGetIntentForNewConversation_Landroid_content_Context_Ljava_util_List_ZHandler")]
+        public virtual unsafe global::Android.Content.Intent GetIntentForNewConversation(global::Android.Content.Context p0, global::System.Collections.Generic.IList<global::Com.Client.Sdk.Android.Core.Contacts.Contact> p1, bool p2)
+        {
+            if (id_getIntentForNewConversation_Landroid_content_Context_Ljava_util_List_Z == IntPtr.Zero)
+                id_getIntentForNewConversation_Landroid_content_Context_Ljava_util_List_Z = JNIEnv.GetMethodID(class_ref, "getIntentForNewConversation", "(Landroid/content/Context;Ljava/util/List;Z)Landroid/content/Intent;");
+            IntPtr native_p1 = global::Android.Runtime.JavaList<global::Com.Client.Sdk.Android.Core.Contacts.Contact>.ToLocalJniHandle(p1);
+            try
+            {
+                JValue* __args = stackalloc JValue[3];
+                __args[0] = new JValue(p0);
+                __args[1] = new JValue(native_p1);
+                __args[2] = new JValue(p2);
+                if (GetType() == ThresholdType)
+                    return global::Java.Lang.Object.GetObject<global::Android.Content.Intent>(JNIEnv.CallObjectMethod(Handle, id_getIntentForNewConversation_Landroid_content_Context_Ljava_util_List_Z, __args), JniHandleOwnership.TransferLocalRef);
+                else
+                    return global::Java.Lang.Object.GetObject<global::Android.Content.Intent>(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getIntentForNewConversation", "(Landroid/content/Context;Ljava/util/List;Z)Landroid/content/Intent;"), __args), JniHandleOwnership.TransferLocalRef);
+            }
+            finally
+            {
+                JNIEnv.DeleteLocalRef(native_p1);
+            }
+        }
+
         static Delegate GetGetIntentForNewConversation_Landroid_content_Context_Ljava_util_List_ZZHandler()
         {
             if (cb_getIntentForNewConversation_Landroid_content_Context_Ljava_util_List_ZZ == null)
@@ -223,6 +348,31 @@ namespace Com.Client.Sdk.Android.UI
             IList<Contact> p1 = JavaList<Contact>.FromJniHandle(native_p1, JniHandleOwnership.DoNotTransfer);
             IntPtr __ret = JNIEnv.ToLocalJniHandle(__this.GetIntentForNewConversation(p0, p1, p2, p3));
             return __ret;
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui']/class[@name='BrivadorUI']/method[@name='getIntentForNewConversation' and count(parameter)=4 and parameter[1][@type='android.content.Context'] and parameter[2][@type='java.util.List&lt;com.client.sdk.android.core.contacts.Contact&gt;'] and parameter[3][@type='boolean'] and parameter[4][@type='boolean']]"
+        [Register("getIntentForNewConversation", "(Landroid/content/Context;Ljava/util/List;ZZ)Landroid/content/Intent;", "GetGetIntentForNewConversation_Landroid_content_Context_Ljava_util_List_ZZHandler")]
+        public virtual unsafe global::Android.Content.Intent GetIntentForNewConversation(global::Android.Content.Context p0, global::System.Collections.Generic.IList<global::Com.Client.Sdk.Android.Core.Contacts.Contact> p1, bool p2, bool p3)
+        {
+            if (id_getIntentForNewConversation_Landroid_content_Context_Ljava_util_List_ZZ == IntPtr.Zero)
+                id_getIntentForNewConversation_Landroid_content_Context_Ljava_util_List_ZZ = JNIEnv.GetMethodID(class_ref, "getIntentForNewConversation", "(Landroid/content/Context;Ljava/util/List;ZZ)Landroid/content/Intent;");
+            IntPtr native_p1 = global::Android.Runtime.JavaList<global::Com.Client.Sdk.Android.Core.Contacts.Contact>.ToLocalJniHandle(p1);
+            try
+            {
+                JValue* __args = stackalloc JValue[4];
+                __args[0] = new JValue(p0);
+                __args[1] = new JValue(native_p1);
+                __args[2] = new JValue(p2);
+                __args[3] = new JValue(p3);
+                if (GetType() == ThresholdType)
+                    return global::Java.Lang.Object.GetObject<global::Android.Content.Intent>(JNIEnv.CallObjectMethod(Handle, id_getIntentForNewConversation_Landroid_content_Context_Ljava_util_List_ZZ, __args), JniHandleOwnership.TransferLocalRef);
+                else
+                    return global::Java.Lang.Object.GetObject<global::Android.Content.Intent>(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getIntentForNewConversation", "(Landroid/content/Context;Ljava/util/List;ZZ)Landroid/content/Intent;"), __args), JniHandleOwnership.TransferLocalRef);
+            }
+            finally
+            {
+                JNIEnv.DeleteLocalRef(native_p1);
+            }
         }
 
         static Delegate GetGetIntentForRichMessageDetail_Landroid_content_Context_Lcom_client_sdk_android_core_richmessage_RichMessage_Handler()
@@ -245,6 +395,27 @@ namespace Com.Client.Sdk.Android.UI
             return __ret;
         }
 
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui']/class[@name='BrivadorUI']/method[@name='getIntentForRichMessageDetail' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.client.sdk.android.core.richmessage.RichMessage']]"
+        [Register("getIntentForRichMessageDetail", "(Landroid/content/Context;Lcom/client/sdk/android/core/richmessage/RichMessage;)Landroid/content/Intent;", "GetGetIntentForRichMessageDetail_Landroid_content_Context_Lcom_client_sdk_android_core_richmessage_RichMessage_Handler")]
+        public virtual unsafe global::Android.Content.Intent GetIntentForRichMessageDetail(global::Android.Content.Context p0, global::Com.Client.Sdk.Android.Core.Richmessage.RichMessage p1)
+        {
+            if (id_getIntentForRichMessageDetail_Landroid_content_Context_Lcom_client_sdk_android_core_richmessage_RichMessage_ == IntPtr.Zero)
+                id_getIntentForRichMessageDetail_Landroid_content_Context_Lcom_client_sdk_android_core_richmessage_RichMessage_ = JNIEnv.GetMethodID(class_ref, "getIntentForRichMessageDetail", "(Landroid/content/Context;Lcom/client/sdk/android/core/richmessage/RichMessage;)Landroid/content/Intent;");
+            try
+            {
+                JValue* __args = stackalloc JValue[2];
+                __args[0] = new JValue(p0);
+                __args[1] = new JValue(p1);
+                if (GetType() == ThresholdType)
+                    return global::Java.Lang.Object.GetObject<global::Android.Content.Intent>(JNIEnv.CallObjectMethod(Handle, id_getIntentForRichMessageDetail_Landroid_content_Context_Lcom_client_sdk_android_core_richmessage_RichMessage_, __args), JniHandleOwnership.TransferLocalRef);
+                else
+                    return global::Java.Lang.Object.GetObject<global::Android.Content.Intent>(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getIntentForRichMessageDetail", "(Landroid/content/Context;Lcom/client/sdk/android/core/richmessage/RichMessage;)Landroid/content/Intent;"), __args), JniHandleOwnership.TransferLocalRef);
+            }
+            finally
+            {
+            }
+        }
+
         static Delegate GetGetIntentForRichMessageForward_Landroid_content_Context_Lcom_client_sdk_android_core_richmessage_RichMessage_Handler()
         {
             if (cb_getIntentForRichMessageForward_Landroid_content_Context_Lcom_client_sdk_android_core_richmessage_RichMessage_ == null)
@@ -263,6 +434,27 @@ namespace Com.Client.Sdk.Android.UI
             RichMessage p1 = global::Java.Lang.Object.GetObject<RichMessage>(native_p1, JniHandleOwnership.DoNotTransfer);
             IntPtr __ret = JNIEnv.ToLocalJniHandle(__this.GetIntentForRichMessageForward(p0, p1));
             return __ret;
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui']/class[@name='BrivadorUI']/method[@name='getIntentForRichMessageForward' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.client.sdk.android.core.richmessage.RichMessage']]"
+        [Register("getIntentForRichMessageForward", "(Landroid/content/Context;Lcom/client/sdk/android/core/richmessage/RichMessage;)Landroid/content/Intent;", "GetGetIntentForRichMessageForward_Landroid_content_Context_Lcom_client_sdk_android_core_richmessage_RichMessage_Handler")]
+        public virtual unsafe global::Android.Content.Intent GetIntentForRichMessageForward(global::Android.Content.Context p0, global::Com.Client.Sdk.Android.Core.Richmessage.RichMessage p1)
+        {
+            if (id_getIntentForRichMessageForward_Landroid_content_Context_Lcom_client_sdk_android_core_richmessage_RichMessage_ == IntPtr.Zero)
+                id_getIntentForRichMessageForward_Landroid_content_Context_Lcom_client_sdk_android_core_richmessage_RichMessage_ = JNIEnv.GetMethodID(class_ref, "getIntentForRichMessageForward", "(Landroid/content/Context;Lcom/client/sdk/android/core/richmessage/RichMessage;)Landroid/content/Intent;");
+            try
+            {
+                JValue* __args = stackalloc JValue[2];
+                __args[0] = new JValue(p0);
+                __args[1] = new JValue(p1);
+                if (GetType() == ThresholdType)
+                    return global::Java.Lang.Object.GetObject<global::Android.Content.Intent>(JNIEnv.CallObjectMethod(Handle, id_getIntentForRichMessageForward_Landroid_content_Context_Lcom_client_sdk_android_core_richmessage_RichMessage_, __args), JniHandleOwnership.TransferLocalRef);
+                else
+                    return global::Java.Lang.Object.GetObject<global::Android.Content.Intent>(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getIntentForRichMessageForward", "(Landroid/content/Context;Lcom/client/sdk/android/core/richmessage/RichMessage;)Landroid/content/Intent;"), __args), JniHandleOwnership.TransferLocalRef);
+            }
+            finally
+            {
+            }
         }
 
         static Delegate GetGetIntentForRichMessageReply_Landroid_content_Context_Lcom_client_sdk_android_core_richmessage_RichMessage_Handler()
@@ -285,6 +477,27 @@ namespace Com.Client.Sdk.Android.UI
             return __ret;
         }
 
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui']/class[@name='BrivadorUI']/method[@name='getIntentForRichMessageReply' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.client.sdk.android.core.richmessage.RichMessage']]"
+        [Register("getIntentForRichMessageReply", "(Landroid/content/Context;Lcom/client/sdk/android/core/richmessage/RichMessage;)Landroid/content/Intent;", "GetGetIntentForRichMessageReply_Landroid_content_Context_Lcom_client_sdk_android_core_richmessage_RichMessage_Handler")]
+        public virtual unsafe global::Android.Content.Intent GetIntentForRichMessageReply(global::Android.Content.Context p0, global::Com.Client.Sdk.Android.Core.Richmessage.RichMessage p1)
+        {
+            if (id_getIntentForRichMessageReply_Landroid_content_Context_Lcom_client_sdk_android_core_richmessage_RichMessage_ == IntPtr.Zero)
+                id_getIntentForRichMessageReply_Landroid_content_Context_Lcom_client_sdk_android_core_richmessage_RichMessage_ = JNIEnv.GetMethodID(class_ref, "getIntentForRichMessageReply", "(Landroid/content/Context;Lcom/client/sdk/android/core/richmessage/RichMessage;)Landroid/content/Intent;");
+            try
+            {
+                JValue* __args = stackalloc JValue[2];
+                __args[0] = new JValue(p0);
+                __args[1] = new JValue(p1);
+                if (GetType() == ThresholdType)
+                    return global::Java.Lang.Object.GetObject<global::Android.Content.Intent>(JNIEnv.CallObjectMethod(Handle, id_getIntentForRichMessageReply_Landroid_content_Context_Lcom_client_sdk_android_core_richmessage_RichMessage_, __args), JniHandleOwnership.TransferLocalRef);
+                else
+                    return global::Java.Lang.Object.GetObject<global::Android.Content.Intent>(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getIntentForRichMessageReply", "(Landroid/content/Context;Lcom/client/sdk/android/core/richmessage/RichMessage;)Landroid/content/Intent;"), __args), JniHandleOwnership.TransferLocalRef);
+            }
+            finally
+            {
+            }
+        }
+
         static Delegate GetGetIntentForRichMessages_Landroid_content_Context_Handler()
         {
             if (cb_getIntentForRichMessages_Landroid_content_Context_ == null)
@@ -302,6 +515,26 @@ namespace Com.Client.Sdk.Android.UI
             Context p0 = global::Java.Lang.Object.GetObject<Context>(native_p0, JniHandleOwnership.DoNotTransfer);
             IntPtr __ret = JNIEnv.ToLocalJniHandle(__this.GetIntentForRichMessages(p0));
             return __ret;
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui']/class[@name='BrivadorUI']/method[@name='getIntentForRichMessages' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+        [Register("getIntentForRichMessages", "(Landroid/content/Context;)Landroid/content/Intent;", "GetGetIntentForRichMessages_Landroid_content_Context_Handler")]
+        public virtual unsafe global::Android.Content.Intent GetIntentForRichMessages(global::Android.Content.Context p0)
+        {
+            if (id_getIntentForRichMessages_Landroid_content_Context_ == IntPtr.Zero)
+                id_getIntentForRichMessages_Landroid_content_Context_ = JNIEnv.GetMethodID(class_ref, "getIntentForRichMessages", "(Landroid/content/Context;)Landroid/content/Intent;");
+            try
+            {
+                JValue* __args = stackalloc JValue[1];
+                __args[0] = new JValue(p0);
+                if (GetType() == ThresholdType)
+                    return global::Java.Lang.Object.GetObject<global::Android.Content.Intent>(JNIEnv.CallObjectMethod(Handle, id_getIntentForRichMessages_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+                else
+                    return global::Java.Lang.Object.GetObject<global::Android.Content.Intent>(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getIntentForRichMessages", "(Landroid/content/Context;)Landroid/content/Intent;"), __args), JniHandleOwnership.TransferLocalRef);
+            }
+            finally
+            {
+            }
         }
 
         static Delegate GetGetIntentForSettings_Landroid_content_Context_Handler()
@@ -323,6 +556,26 @@ namespace Com.Client.Sdk.Android.UI
             return __ret;
         }
 
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui']/class[@name='BrivadorUI']/method[@name='getIntentForSettings' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+        [Register("getIntentForSettings", "(Landroid/content/Context;)Landroid/content/Intent;", "GetGetIntentForSettings_Landroid_content_Context_Handler")]
+        public virtual unsafe global::Android.Content.Intent GetIntentForSettings(global::Android.Content.Context p0)
+        {
+            if (id_getIntentForSettings_Landroid_content_Context_ == IntPtr.Zero)
+                id_getIntentForSettings_Landroid_content_Context_ = JNIEnv.GetMethodID(class_ref, "getIntentForSettings", "(Landroid/content/Context;)Landroid/content/Intent;");
+            try
+            {
+                JValue* __args = stackalloc JValue[1];
+                __args[0] = new JValue(p0);
+                if (GetType() == ThresholdType)
+                    return global::Java.Lang.Object.GetObject<global::Android.Content.Intent>(JNIEnv.CallObjectMethod(Handle, id_getIntentForSettings_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+                else
+                    return global::Java.Lang.Object.GetObject<global::Android.Content.Intent>(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getIntentForSettings", "(Landroid/content/Context;)Landroid/content/Intent;"), __args), JniHandleOwnership.TransferLocalRef);
+            }
+            finally
+            {
+            }
+        }
+
         static Delegate GetGetIntentForTags_Landroid_content_Context_Handler()
         {
             if (cb_getIntentForTags_Landroid_content_Context_ == null)
@@ -339,6 +592,26 @@ namespace Com.Client.Sdk.Android.UI
             Context p0 = global::Java.Lang.Object.GetObject<Context>(native_p0, JniHandleOwnership.DoNotTransfer);
             IntPtr __ret = JNIEnv.ToLocalJniHandle(__this.GetIntentForTags(p0));
             return __ret;
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui']/class[@name='BrivadorUI']/method[@name='getIntentForTags' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+        [Register("getIntentForTags", "(Landroid/content/Context;)Landroid/content/Intent;", "GetGetIntentForTags_Landroid_content_Context_Handler")]
+        public virtual unsafe global::Android.Content.Intent GetIntentForTags(global::Android.Content.Context p0)
+        {
+            if (id_getIntentForTags_Landroid_content_Context_ == IntPtr.Zero)
+                id_getIntentForTags_Landroid_content_Context_ = JNIEnv.GetMethodID(class_ref, "getIntentForTags", "(Landroid/content/Context;)Landroid/content/Intent;");
+            try
+            {
+                JValue* __args = stackalloc JValue[1];
+                __args[0] = new JValue(p0);
+                if (GetType() == ThresholdType)
+                    return global::Java.Lang.Object.GetObject<global::Android.Content.Intent>(JNIEnv.CallObjectMethod(Handle, id_getIntentForTags_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+                else
+                    return global::Java.Lang.Object.GetObject<global::Android.Content.Intent>(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getIntentForTags", "(Landroid/content/Context;)Landroid/content/Intent;"), __args), JniHandleOwnership.TransferLocalRef);
+            }
+            finally
+            {
+            }
         }
     }
 }

@@ -153,6 +153,33 @@ namespace Com.Client.Sdk.Android.UI
             return result;
         }
 
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui']/class[@name='ClientNotifications']/method[@name='createPendingIntent' and count(parameter)=6 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.content.Intent'] and parameter[3][@type='java.lang.Class'] and parameter[4][@type='com.client.sdk.android.core.notification.ClientNotificationType'] and parameter[5][@type='java.util.HashMap&lt;java.lang.String, java.lang.String&gt;'] and parameter[6][@type='java.lang.Integer']]"
+        [Register("createPendingIntent", "(Landroid/content/Context;Landroid/content/Intent;Ljava/lang/Class;Lcom/client/sdk/android/core/notification/ClientNotificationType;Ljava/util/HashMap;Ljava/lang/Integer;)Landroid/app/PendingIntent;", "GetCreatePendingIntent_Landroid_content_Context_Landroid_content_Intent_Ljava_lang_Class_Lcom_client_sdk_android_core_notification_ClientNotificationType_Ljava_util_HashMap_Ljava_lang_Integer_Handler")]
+        protected virtual unsafe global::Android.App.PendingIntent CreatePendingIntent(global::Android.Content.Context p0, global::Android.Content.Intent p1, global::Java.Lang.Class p2, global::Com.Client.Sdk.Android.Core.Notification.ClientNotificationType p3, global::System.Collections.Generic.IDictionary<string, string> p4, global::Java.Lang.Integer p5)
+        {
+            if (id_createPendingIntent_Landroid_content_Context_Landroid_content_Intent_Ljava_lang_Class_Lcom_client_sdk_android_core_notification_ClientNotificationType_Ljava_util_HashMap_Ljava_lang_Integer_ == IntPtr.Zero)
+                id_createPendingIntent_Landroid_content_Context_Landroid_content_Intent_Ljava_lang_Class_Lcom_client_sdk_android_core_notification_ClientNotificationType_Ljava_util_HashMap_Ljava_lang_Integer_ = JNIEnv.GetMethodID(class_ref, "createPendingIntent", "(Landroid/content/Context;Landroid/content/Intent;Ljava/lang/Class;Lcom/client/sdk/android/core/notification/ClientNotificationType;Ljava/util/HashMap;Ljava/lang/Integer;)Landroid/app/PendingIntent;");
+            IntPtr native_p4 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle(p4);
+            try
+            {
+                JValue* __args = stackalloc JValue[6];
+                __args[0] = new JValue(p0);
+                __args[1] = new JValue(p1);
+                __args[2] = new JValue(p2);
+                __args[3] = new JValue(p3);
+                __args[4] = new JValue(native_p4);
+                __args[5] = new JValue(p5);
+                if (GetType() == ThresholdType)
+                    return global::Java.Lang.Object.GetObject<global::Android.App.PendingIntent>(JNIEnv.CallObjectMethod(Handle, id_createPendingIntent_Landroid_content_Context_Landroid_content_Intent_Ljava_lang_Class_Lcom_client_sdk_android_core_notification_ClientNotificationType_Ljava_util_HashMap_Ljava_lang_Integer_, __args), JniHandleOwnership.TransferLocalRef);
+                else
+                    return global::Java.Lang.Object.GetObject<global::Android.App.PendingIntent>(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "createPendingIntent", "(Landroid/content/Context;Landroid/content/Intent;Ljava/lang/Class;Lcom/client/sdk/android/core/notification/ClientNotificationType;Ljava/util/HashMap;Ljava/lang/Integer;)Landroid/app/PendingIntent;"), __args), JniHandleOwnership.TransferLocalRef);
+            }
+            finally
+            {
+                JNIEnv.DeleteLocalRef(native_p4);
+            }
+        }
+
         private static Delegate GetGetGenericNotificationIntent_Lcom_client_sdk_android_core_notification_ClientNotificationType_Landroid_content_Context_Handler()
         {
             if (cb_getGenericNotificationIntent_Lcom_client_sdk_android_core_notification_ClientNotificationType_Landroid_content_Context_ == null)
@@ -175,6 +202,27 @@ namespace Com.Client.Sdk.Android.UI
             Context context = Java.Lang.Object.GetObject<Context>(native_p1, JniHandleOwnership.DoNotTransfer);
             IntPtr result = JNIEnv.ToLocalJniHandle(__this.GetGenericNotificationIntent(notificationType, context));
             return result;
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui']/class[@name='ClientNotifications']/method[@name='getGenericNotificationIntent' and count(parameter)=2 and parameter[1][@type='com.client.sdk.android.core.notification.ClientNotificationType'] and parameter[2][@type='android.content.Context']]"
+        [Register("getGenericNotificationIntent", "(Lcom/client/sdk/android/core/notification/ClientNotificationType;Landroid/content/Context;)Landroid/app/PendingIntent;", "GetGetGenericNotificationIntent_Lcom_client_sdk_android_core_notification_ClientNotificationType_Landroid_content_Context_Handler")]
+        public virtual unsafe global::Android.App.PendingIntent GetGenericNotificationIntent(global::Com.Client.Sdk.Android.Core.Notification.ClientNotificationType p0, global::Android.Content.Context p1)
+        {
+            if (id_getGenericNotificationIntent_Lcom_client_sdk_android_core_notification_ClientNotificationType_Landroid_content_Context_ == IntPtr.Zero)
+                id_getGenericNotificationIntent_Lcom_client_sdk_android_core_notification_ClientNotificationType_Landroid_content_Context_ = JNIEnv.GetMethodID(class_ref, "getGenericNotificationIntent", "(Lcom/client/sdk/android/core/notification/ClientNotificationType;Landroid/content/Context;)Landroid/app/PendingIntent;");
+            try
+            {
+                JValue* __args = stackalloc JValue[2];
+                __args[0] = new JValue(p0);
+                __args[1] = new JValue(p1);
+                if (GetType() == ThresholdType)
+                    return global::Java.Lang.Object.GetObject<global::Android.App.PendingIntent>(JNIEnv.CallObjectMethod(Handle, id_getGenericNotificationIntent_Lcom_client_sdk_android_core_notification_ClientNotificationType_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+                else
+                    return global::Java.Lang.Object.GetObject<global::Android.App.PendingIntent>(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getGenericNotificationIntent", "(Lcom/client/sdk/android/core/notification/ClientNotificationType;Landroid/content/Context;)Landroid/app/PendingIntent;"), __args), JniHandleOwnership.TransferLocalRef);
+            }
+            finally
+            {
+            }
         }
 
         private static Delegate GetGetInteractiveNotificationIntent_Landroid_content_Context_Lcom_client_sdk_android_internal_message_InteractiveSimpleMessage_InteractionType_Ljava_lang_String_Ljava_util_HashMap_Ljava_util_HashMap_Ljava_lang_Integer_Handler()
@@ -208,6 +256,37 @@ namespace Com.Client.Sdk.Android.UI
             return result;
         }
 
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui']/class[@name='ClientNotifications']/method[@name='getInteractiveNotificationIntent' and count(parameter)=6 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.client.sdk.android.internal.message.InteractiveSimpleMessage.InteractionType'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='java.util.HashMap&lt;java.lang.String, java.lang.String&gt;'] and parameter[5][@type='java.util.HashMap&lt;java.lang.String, java.lang.String&gt;'] and parameter[6][@type='java.lang.Integer']]"
+        [Register("getInteractiveNotificationIntent", "(Landroid/content/Context;Lcom/client/sdk/android/internal/message/InteractiveSimpleMessage$InteractionType;Ljava/lang/String;Ljava/util/HashMap;Ljava/util/HashMap;Ljava/lang/Integer;)Landroid/app/PendingIntent;", "GetGetInteractiveNotificationIntent_Landroid_content_Context_Lcom_client_sdk_android_internal_message_InteractiveSimpleMessage_InteractionType_Ljava_lang_String_Ljava_util_HashMap_Ljava_util_HashMap_Ljava_lang_Integer_Handler")]
+        public virtual unsafe global::Android.App.PendingIntent GetInteractiveNotificationIntent(global::Android.Content.Context p0, global::Com.Client.Sdk.Android.Internal.Message.InteractiveSimpleMessage.InteractionType p1, string p2, global::System.Collections.Generic.IDictionary<string, string> p3, global::System.Collections.Generic.IDictionary<string, string> p4, global::Java.Lang.Integer p5)
+        {
+            if (id_getInteractiveNotificationIntent_Landroid_content_Context_Lcom_client_sdk_android_internal_message_InteractiveSimpleMessage_InteractionType_Ljava_lang_String_Ljava_util_HashMap_Ljava_util_HashMap_Ljava_lang_Integer_ == IntPtr.Zero)
+                id_getInteractiveNotificationIntent_Landroid_content_Context_Lcom_client_sdk_android_internal_message_InteractiveSimpleMessage_InteractionType_Ljava_lang_String_Ljava_util_HashMap_Ljava_util_HashMap_Ljava_lang_Integer_ = JNIEnv.GetMethodID(class_ref, "getInteractiveNotificationIntent", "(Landroid/content/Context;Lcom/client/sdk/android/internal/message/InteractiveSimpleMessage$InteractionType;Ljava/lang/String;Ljava/util/HashMap;Ljava/util/HashMap;Ljava/lang/Integer;)Landroid/app/PendingIntent;");
+            IntPtr native_p2 = JNIEnv.NewString(p2);
+            IntPtr native_p3 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle(p3);
+            IntPtr native_p4 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle(p4);
+            try
+            {
+                JValue* __args = stackalloc JValue[6];
+                __args[0] = new JValue(p0);
+                __args[1] = new JValue(p1);
+                __args[2] = new JValue(native_p2);
+                __args[3] = new JValue(native_p3);
+                __args[4] = new JValue(native_p4);
+                __args[5] = new JValue(p5);
+                if (GetType() == ThresholdType)
+                    return global::Java.Lang.Object.GetObject<global::Android.App.PendingIntent>(JNIEnv.CallObjectMethod(Handle, id_getInteractiveNotificationIntent_Landroid_content_Context_Lcom_client_sdk_android_internal_message_InteractiveSimpleMessage_InteractionType_Ljava_lang_String_Ljava_util_HashMap_Ljava_util_HashMap_Ljava_lang_Integer_, __args), JniHandleOwnership.TransferLocalRef);
+                else
+                    return global::Java.Lang.Object.GetObject<global::Android.App.PendingIntent>(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getInteractiveNotificationIntent", "(Landroid/content/Context;Lcom/client/sdk/android/internal/message/InteractiveSimpleMessage$InteractionType;Ljava/lang/String;Ljava/util/HashMap;Ljava/util/HashMap;Ljava/lang/Integer;)Landroid/app/PendingIntent;"), __args), JniHandleOwnership.TransferLocalRef);
+            }
+            finally
+            {
+                JNIEnv.DeleteLocalRef(native_p2);
+                JNIEnv.DeleteLocalRef(native_p3);
+                JNIEnv.DeleteLocalRef(native_p4);
+            }
+        }
+
         private static Delegate GetGetMessageEmptyBody_Lcom_client_sdk_android_core_message_Message_Landroid_content_Context_Handler()
         {
             if (cb_getMessageEmptyBody_Lcom_client_sdk_android_core_message_Message_Landroid_content_Context_ == null)
@@ -227,6 +306,27 @@ namespace Com.Client.Sdk.Android.UI
             // return value.
             IntPtr result = JNIEnv.NewString(__this.GetMessageEmptyBody(message, context));
             return result;
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui']/class[@name='ClientNotifications']/method[@name='getMessageEmptyBody' and count(parameter)=2 and parameter[1][@type='com.client.sdk.android.core.message.Message'] and parameter[2][@type='android.content.Context']]"
+        [Register("getMessageEmptyBody", "(Lcom/client/sdk/android/core/message/Message;Landroid/content/Context;)Ljava/lang/String;", "GetGetMessageEmptyBody_Lcom_client_sdk_android_core_message_Message_Landroid_content_Context_Handler")]
+        public virtual unsafe string GetMessageEmptyBody(global::Com.Client.Sdk.Android.Core.Message.Message p0, global::Android.Content.Context p1)
+        {
+            if (id_getMessageEmptyBody_Lcom_client_sdk_android_core_message_Message_Landroid_content_Context_ == IntPtr.Zero)
+                id_getMessageEmptyBody_Lcom_client_sdk_android_core_message_Message_Landroid_content_Context_ = JNIEnv.GetMethodID(class_ref, "getMessageEmptyBody", "(Lcom/client/sdk/android/core/message/Message;Landroid/content/Context;)Ljava/lang/String;");
+            try
+            {
+                JValue* __args = stackalloc JValue[2];
+                __args[0] = new JValue(p0);
+                __args[1] = new JValue(p1);
+                if (GetType() == ThresholdType)
+                    return JNIEnv.GetString(JNIEnv.CallObjectMethod(Handle, id_getMessageEmptyBody_Lcom_client_sdk_android_core_message_Message_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+                else
+                    return JNIEnv.GetString(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getMessageEmptyBody", "(Lcom/client/sdk/android/core/message/Message;Landroid/content/Context;)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef);
+            }
+            finally
+            {
+            }
         }
 
         private static Delegate GetGetMessageNotificationIntent_Lcom_client_sdk_android_core_message_ConversationThread_Landroid_content_Context_Handler()
@@ -252,6 +352,27 @@ namespace Com.Client.Sdk.Android.UI
             return result;
         }
 
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui']/class[@name='ClientNotifications']/method[@name='getMessageNotificationIntent' and count(parameter)=2 and parameter[1][@type='com.client.sdk.android.core.message.ConversationThread'] and parameter[2][@type='android.content.Context']]"
+        [Register("getMessageNotificationIntent", "(Lcom/client/sdk/android/core/message/ConversationThread;Landroid/content/Context;)Landroid/app/PendingIntent;", "GetGetMessageNotificationIntent_Lcom_client_sdk_android_core_message_ConversationThread_Landroid_content_Context_Handler")]
+        public virtual unsafe global::Android.App.PendingIntent GetMessageNotificationIntent(global::Com.Client.Sdk.Android.Core.Message.ConversationThread p0, global::Android.Content.Context p1)
+        {
+            if (id_getMessageNotificationIntent_Lcom_client_sdk_android_core_message_ConversationThread_Landroid_content_Context_ == IntPtr.Zero)
+                id_getMessageNotificationIntent_Lcom_client_sdk_android_core_message_ConversationThread_Landroid_content_Context_ = JNIEnv.GetMethodID(class_ref, "getMessageNotificationIntent", "(Lcom/client/sdk/android/core/message/ConversationThread;Landroid/content/Context;)Landroid/app/PendingIntent;");
+            try
+            {
+                JValue* __args = stackalloc JValue[2];
+                __args[0] = new JValue(p0);
+                __args[1] = new JValue(p1);
+                if (GetType() == ThresholdType)
+                    return global::Java.Lang.Object.GetObject<global::Android.App.PendingIntent>(JNIEnv.CallObjectMethod(Handle, id_getMessageNotificationIntent_Lcom_client_sdk_android_core_message_ConversationThread_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+                else
+                    return global::Java.Lang.Object.GetObject<global::Android.App.PendingIntent>(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getMessageNotificationIntent", "(Lcom/client/sdk/android/core/message/ConversationThread;Landroid/content/Context;)Landroid/app/PendingIntent;"), __args), JniHandleOwnership.TransferLocalRef);
+            }
+            finally
+            {
+            }
+        }
+
         private static Delegate GetGetNotificationIconId_Lcom_client_sdk_android_core_notification_ClientNotificationType_Handler()
         {
             if (cb_getNotificationIconId_Lcom_client_sdk_android_core_notification_ClientNotificationType_ == null)
@@ -273,6 +394,26 @@ namespace Com.Client.Sdk.Android.UI
             return result;
         }
 
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui']/class[@name='ClientNotifications']/method[@name='getNotificationIconId' and count(parameter)=1 and parameter[1][@type='com.client.sdk.android.core.notification.ClientNotificationType']]"
+        [Register("getNotificationIconId", "(Lcom/client/sdk/android/core/notification/ClientNotificationType;)I", "GetGetNotificationIconId_Lcom_client_sdk_android_core_notification_ClientNotificationType_Handler")]
+        public virtual unsafe int GetNotificationIconId(global::Com.Client.Sdk.Android.Core.Notification.ClientNotificationType p0)
+        {
+            if (id_getNotificationIconId_Lcom_client_sdk_android_core_notification_ClientNotificationType_ == IntPtr.Zero)
+                id_getNotificationIconId_Lcom_client_sdk_android_core_notification_ClientNotificationType_ = JNIEnv.GetMethodID(class_ref, "getNotificationIconId", "(Lcom/client/sdk/android/core/notification/ClientNotificationType;)I");
+            try
+            {
+                JValue* __args = stackalloc JValue[1];
+                __args[0] = new JValue(p0);
+                if (GetType() == ThresholdType)
+                    return JNIEnv.CallIntMethod(Handle, id_getNotificationIconId_Lcom_client_sdk_android_core_notification_ClientNotificationType_, __args);
+                else
+                    return JNIEnv.CallNonvirtualIntMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getNotificationIconId", "(Lcom/client/sdk/android/core/notification/ClientNotificationType;)I"), __args);
+            }
+            finally
+            {
+            }
+        }
+
         private static Delegate GetGetNotificationLEDColorId_Lcom_client_sdk_android_core_notification_ClientNotificationType_Handler()
         {
             if (cb_getNotificationLEDColorId_Lcom_client_sdk_android_core_notification_ClientNotificationType_ == null)
@@ -291,6 +432,26 @@ namespace Com.Client.Sdk.Android.UI
             // Passed back unchanged as an int resource ID for the LED colour.
             int result = __this.GetNotificationLEDColorId(notificationType);
             return result;
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui']/class[@name='ClientNotifications']/method[@name='getNotificationLEDColorId' and count(parameter)=1 and parameter[1][@type='com.client.sdk.android.core.notification.ClientNotificationType']]"
+        [Register("getNotificationLEDColorId", "(Lcom/client/sdk/android/core/notification/ClientNotificationType;)I", "GetGetNotificationLEDColorId_Lcom_client_sdk_android_core_notification_ClientNotificationType_Handler")]
+        public virtual unsafe int GetNotificationLEDColorId(global::Com.Client.Sdk.Android.Core.Notification.ClientNotificationType p0)
+        {
+            if (id_getNotificationLEDColorId_Lcom_client_sdk_android_core_notification_ClientNotificationType_ == IntPtr.Zero)
+                id_getNotificationLEDColorId_Lcom_client_sdk_android_core_notification_ClientNotificationType_ = JNIEnv.GetMethodID(class_ref, "getNotificationLEDColorId", "(Lcom/client/sdk/android/core/notification/ClientNotificationType;)I");
+            try
+            {
+                JValue* __args = stackalloc JValue[1];
+                __args[0] = new JValue(p0);
+                if (GetType() == ThresholdType)
+                    return JNIEnv.CallIntMethod(Handle, id_getNotificationLEDColorId_Lcom_client_sdk_android_core_notification_ClientNotificationType_, __args);
+                else
+                    return JNIEnv.CallNonvirtualIntMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getNotificationLEDColorId", "(Lcom/client/sdk/android/core/notification/ClientNotificationType;)I"), __args);
+            }
+            finally
+            {
+            }
         }
 
         private static Delegate GetGetRichMessageNotificationIntent_Lcom_client_sdk_android_core_richmessage_RichMessage_Landroid_content_Context_Handler()
@@ -314,6 +475,27 @@ namespace Com.Client.Sdk.Android.UI
             Context context = Java.Lang.Object.GetObject<Context>(native_p1, JniHandleOwnership.DoNotTransfer);
             IntPtr result = JNIEnv.ToLocalJniHandle(__this.GetRichMessageNotificationIntent(richMessage, context));
             return result;
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui']/class[@name='ClientNotifications']/method[@name='getRichMessageNotificationIntent' and count(parameter)=2 and parameter[1][@type='com.client.sdk.android.core.richmessage.RichMessage'] and parameter[2][@type='android.content.Context']]"
+        [Register("getRichMessageNotificationIntent", "(Lcom/client/sdk/android/core/richmessage/RichMessage;Landroid/content/Context;)Landroid/app/PendingIntent;", "GetGetRichMessageNotificationIntent_Lcom_client_sdk_android_core_richmessage_RichMessage_Landroid_content_Context_Handler")]
+        public virtual unsafe global::Android.App.PendingIntent GetRichMessageNotificationIntent(global::Com.Client.Sdk.Android.Core.Richmessage.RichMessage p0, global::Android.Content.Context p1)
+        {
+            if (id_getRichMessageNotificationIntent_Lcom_client_sdk_android_core_richmessage_RichMessage_Landroid_content_Context_ == IntPtr.Zero)
+                id_getRichMessageNotificationIntent_Lcom_client_sdk_android_core_richmessage_RichMessage_Landroid_content_Context_ = JNIEnv.GetMethodID(class_ref, "getRichMessageNotificationIntent", "(Lcom/client/sdk/android/core/richmessage/RichMessage;Landroid/content/Context;)Landroid/app/PendingIntent;");
+            try
+            {
+                JValue* __args = stackalloc JValue[2];
+                __args[0] = new JValue(p0);
+                __args[1] = new JValue(p1);
+                if (GetType() == ThresholdType)
+                    return global::Java.Lang.Object.GetObject<global::Android.App.PendingIntent>(JNIEnv.CallObjectMethod(Handle, id_getRichMessageNotificationIntent_Lcom_client_sdk_android_core_richmessage_RichMessage_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+                else
+                    return global::Java.Lang.Object.GetObject<global::Android.App.PendingIntent>(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getRichMessageNotificationIntent", "(Lcom/client/sdk/android/core/richmessage/RichMessage;Landroid/content/Context;)Landroid/app/PendingIntent;"), __args), JniHandleOwnership.TransferLocalRef);
+            }
+            finally
+            {
+            }
         }
     }
 }

@@ -86,6 +86,23 @@ namespace Com.Client.Sdk.Android.UI
 		}
 #pragma warning restore 0169
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui']/class[@name='GetBrivadorUI']/method[@name='errorInitialising' and count(parameter)=1 and parameter[1][@type='com.client.sdk.android.core.common.BrivadorException']]"
+		[Register ("errorInitialising", "(Lcom/client/sdk/android/core/common/BrivadorException;)V", "GetErrorInitialising_Lcom_client_sdk_android_core_common_BrivadorException_Handler")]
+		public virtual unsafe void ErrorInitialising (global::Com.Client.Sdk.Android.Core.Common.BrivadorException p0)
+		{
+			if (id_errorInitialising_Lcom_client_sdk_android_core_common_BrivadorException_ == IntPtr.Zero)
+				id_errorInitialising_Lcom_client_sdk_android_core_common_BrivadorException_ = JNIEnv.GetMethodID (class_ref, "errorInitialising", "(Lcom/client/sdk/android/core/common/BrivadorException;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_errorInitialising_Lcom_client_sdk_android_core_common_BrivadorException_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "errorInitialising", "(Lcom/client/sdk/android/core/common/BrivadorException;)V"), __args);
+			} finally {
+			}
+		}
+
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui']/class[@name='GetBrivadorUI']/method[@name='onInitialised' and count(parameter)=1 and parameter[1][@type='com.client.sdk.android.ui.BrivadorUI']]"
 		[Register ("onInitialised", "(Lcom/client/sdk/android/ui/BrivadorUI;)V", "GetOnInitialised_Lcom_client_sdk_android_ui_BrivadorUI_Handler")]
 		protected abstract void OnInitialised (global::Com.Client.Sdk.Android.UI.BrivadorUI p0);
@@ -121,6 +138,19 @@ namespace Com.Client.Sdk.Android.UI
 
 		protected override global::System.Type ThresholdType {
 			get { return typeof (GetBrivadorUIInvoker); }
+		}
+
+		[Register ("onInitialised", "(Lcom/client/sdk/android/ui/BrivadorUI;)V", "GetOnInitialised_Lcom_client_sdk_android_ui_BrivadorUI_Handler")]
+		protected override unsafe void OnInitialised (global::Com.Client.Sdk.Android.UI.BrivadorUI p0)
+		{
+			if (id_onInitialised_Lcom_client_sdk_android_ui_BrivadorUI_ == IntPtr.Zero)
+				id_onInitialised_Lcom_client_sdk_android_ui_BrivadorUI_ = JNIEnv.GetMethodID (class_ref, "onInitialised", "(Lcom/client/sdk/android/ui/BrivadorUI;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod  (Handle, id_onInitialised_Lcom_client_sdk_android_ui_BrivadorUI_, __args);
+			} finally {
+			}
 		}
 
 	}

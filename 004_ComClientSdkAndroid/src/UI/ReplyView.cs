@@ -124,6 +124,20 @@ namespace Com.Client.Sdk.Android.UI {
 				} finally {
 				}
 			}
+			[Register ("setAllowAttachments", "(Z)V", "GetSetAllowAttachments_ZHandler")]
+			set {
+				if (id_setAllowAttachments_Z == IntPtr.Zero)
+					id_setAllowAttachments_Z = JNIEnv.GetMethodID (class_ref, "setAllowAttachments", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setAllowAttachments_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAllowAttachments", "(Z)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_hasAttachments;
@@ -350,6 +364,24 @@ namespace Com.Client.Sdk.Android.UI {
 
 		static IntPtr id_attachImage_Lcom_client_sdk_android_core_asset_AssetController_Ljava_io_File_;
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui']/class[@name='ReplyView']/method[@name='attachImage' and count(parameter)=2 and parameter[1][@type='com.client.sdk.android.core.asset.AssetController'] and parameter[2][@type='java.io.File']]"
+		[Register ("attachImage", "(Lcom/client/sdk/android/core/asset/AssetController;Ljava/io/File;)V", "GetAttachImage_Lcom_client_sdk_android_core_asset_AssetController_Ljava_io_File_Handler")]
+		public virtual unsafe void AttachImage (global::Com.Client.Sdk.Android.Core.Asset.AssetController p0, global::Java.IO.File p1)
+		{
+			if (id_attachImage_Lcom_client_sdk_android_core_asset_AssetController_Ljava_io_File_ == IntPtr.Zero)
+				id_attachImage_Lcom_client_sdk_android_core_asset_AssetController_Ljava_io_File_ = JNIEnv.GetMethodID (class_ref, "attachImage", "(Lcom/client/sdk/android/core/asset/AssetController;Ljava/io/File;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_attachImage_Lcom_client_sdk_android_core_asset_AssetController_Ljava_io_File_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "attachImage", "(Lcom/client/sdk/android/core/asset/AssetController;Ljava/io/File;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_clear;
 #pragma warning disable 0169
 		static Delegate GetClearHandler ()
@@ -436,6 +468,24 @@ namespace Com.Client.Sdk.Android.UI {
 
 		static IntPtr id_handleThrowable_Ljava_lang_Object_Ljava_lang_Throwable_;
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui']/class[@name='ReplyView']/method[@name='handleThrowable' and count(parameter)=2 and parameter[1][@type='java.lang.Object'] and parameter[2][@type='java.lang.Throwable']]"
+		[Register ("handleThrowable", "(Ljava/lang/Object;Ljava/lang/Throwable;)V", "GetHandleThrowable_Ljava_lang_Object_Ljava_lang_Throwable_Handler")]
+		public virtual unsafe void HandleThrowable (global::Java.Lang.Object p0, global::Java.Lang.Throwable p1)
+		{
+			if (id_handleThrowable_Ljava_lang_Object_Ljava_lang_Throwable_ == IntPtr.Zero)
+				id_handleThrowable_Ljava_lang_Object_Ljava_lang_Throwable_ = JNIEnv.GetMethodID (class_ref, "handleThrowable", "(Ljava/lang/Object;Ljava/lang/Throwable;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_handleThrowable_Ljava_lang_Object_Ljava_lang_Throwable_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "handleThrowable", "(Ljava/lang/Object;Ljava/lang/Throwable;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_loadView_Ljava_io_File_;
 #pragma warning disable 0169
 		static Delegate GetLoadView_Ljava_io_File_Handler ()
@@ -453,6 +503,23 @@ namespace Com.Client.Sdk.Android.UI {
 #pragma warning restore 0169
 
 		static IntPtr id_loadView_Ljava_io_File_;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui']/class[@name='ReplyView']/method[@name='loadView' and count(parameter)=1 and parameter[1][@type='java.io.File']]"
+		[Register ("loadView", "(Ljava/io/File;)V", "GetLoadView_Ljava_io_File_Handler")]
+		public virtual unsafe void LoadView (global::Java.IO.File p0)
+		{
+			if (id_loadView_Ljava_io_File_ == IntPtr.Zero)
+				id_loadView_Ljava_io_File_ = JNIEnv.GetMethodID (class_ref, "loadView", "(Ljava/io/File;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_loadView_Ljava_io_File_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadView", "(Ljava/io/File;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_newAttachment;
 #pragma warning disable 0169
@@ -506,6 +573,23 @@ namespace Com.Client.Sdk.Android.UI {
 
 		static IntPtr id_remove_Lcom_client_sdk_android_ui_utils_ImageAttachmentView_;
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui']/class[@name='ReplyView']/method[@name='remove' and count(parameter)=1 and parameter[1][@type='com.client.sdk.android.ui.utils.ImageAttachmentView']]"
+		[Register ("remove", "(Lcom/client/sdk/android/ui/utils/ImageAttachmentView;)V", "GetRemove_Lcom_client_sdk_android_ui_utils_ImageAttachmentView_Handler")]
+		public virtual unsafe void Remove (global::Com.Client.Sdk.Android.UI.Utils.ImageAttachmentView p0)
+		{
+			if (id_remove_Lcom_client_sdk_android_ui_utils_ImageAttachmentView_ == IntPtr.Zero)
+				id_remove_Lcom_client_sdk_android_ui_utils_ImageAttachmentView_ = JNIEnv.GetMethodID (class_ref, "remove", "(Lcom/client/sdk/android/ui/utils/ImageAttachmentView;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_remove_Lcom_client_sdk_android_ui_utils_ImageAttachmentView_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "remove", "(Lcom/client/sdk/android/ui/utils/ImageAttachmentView;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_removeCharacterLimit;
 #pragma warning disable 0169
 		static Delegate GetRemoveCharacterLimitHandler ()
@@ -554,6 +638,23 @@ namespace Com.Client.Sdk.Android.UI {
 
 		static IntPtr id_setAllowReply_Z;
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui']/class[@name='ReplyView']/method[@name='setAllowReply' and count(parameter)=1 and parameter[1][@type='boolean']]"
+		[Register ("setAllowReply", "(Z)V", "GetSetAllowReply_ZHandler")]
+		public virtual unsafe void SetAllowReply (bool p0)
+		{
+			if (id_setAllowReply_Z == IntPtr.Zero)
+				id_setAllowReply_Z = JNIEnv.GetMethodID (class_ref, "setAllowReply", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setAllowReply_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAllowReply", "(Z)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_setAllowReplyOnEmptyMessage_Z;
 #pragma warning disable 0169
 		static Delegate GetSetAllowReplyOnEmptyMessage_ZHandler ()
@@ -570,6 +671,23 @@ namespace Com.Client.Sdk.Android.UI {
 
 		static IntPtr id_setAllowReplyOnEmptyMessage_Z;
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui']/class[@name='ReplyView']/method[@name='setAllowReplyOnEmptyMessage' and count(parameter)=1 and parameter[1][@type='boolean']]"
+		[Register ("setAllowReplyOnEmptyMessage", "(Z)V", "GetSetAllowReplyOnEmptyMessage_ZHandler")]
+		public virtual unsafe void SetAllowReplyOnEmptyMessage (bool p0)
+		{
+			if (id_setAllowReplyOnEmptyMessage_Z == IntPtr.Zero)
+				id_setAllowReplyOnEmptyMessage_Z = JNIEnv.GetMethodID (class_ref, "setAllowReplyOnEmptyMessage", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setAllowReplyOnEmptyMessage_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAllowReplyOnEmptyMessage", "(Z)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_setAllowReplyWithOnlyAttachments_Z;
 #pragma warning disable 0169
 		static Delegate GetSetAllowReplyWithOnlyAttachments_ZHandler ()
@@ -585,6 +703,23 @@ namespace Com.Client.Sdk.Android.UI {
 #pragma warning restore 0169
 
 		static IntPtr id_setAllowReplyWithOnlyAttachments_Z;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui']/class[@name='ReplyView']/method[@name='setAllowReplyWithOnlyAttachments' and count(parameter)=1 and parameter[1][@type='boolean']]"
+		[Register ("setAllowReplyWithOnlyAttachments", "(Z)V", "GetSetAllowReplyWithOnlyAttachments_ZHandler")]
+		public virtual unsafe void SetAllowReplyWithOnlyAttachments (bool p0)
+		{
+			if (id_setAllowReplyWithOnlyAttachments_Z == IntPtr.Zero)
+				id_setAllowReplyWithOnlyAttachments_Z = JNIEnv.GetMethodID (class_ref, "setAllowReplyWithOnlyAttachments", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setAllowReplyWithOnlyAttachments_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAllowReplyWithOnlyAttachments", "(Z)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setAttachedImages_Lcom_client_sdk_android_core_asset_AssetController_arrayLjava_lang_String_;
 #pragma warning disable 0169
@@ -611,6 +746,29 @@ namespace Com.Client.Sdk.Android.UI {
 
 		static IntPtr id_setAttachedImages_Lcom_client_sdk_android_core_asset_AssetController_arrayLjava_lang_String_;
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui']/class[@name='ReplyView']/method[@name='setAttachedImages' and count(parameter)=2 and parameter[1][@type='com.client.sdk.android.core.asset.AssetController'] and parameter[2][@type='java.lang.String[]']]"
+		[Register ("setAttachedImages", "(Lcom/client/sdk/android/core/asset/AssetController;[Ljava/lang/String;)V", "GetSetAttachedImages_Lcom_client_sdk_android_core_asset_AssetController_arrayLjava_lang_String_Handler")]
+		public virtual unsafe void SetAttachedImages (global::Com.Client.Sdk.Android.Core.Asset.AssetController p0, string[] p1)
+		{
+			if (id_setAttachedImages_Lcom_client_sdk_android_core_asset_AssetController_arrayLjava_lang_String_ == IntPtr.Zero)
+				id_setAttachedImages_Lcom_client_sdk_android_core_asset_AssetController_arrayLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setAttachedImages", "(Lcom/client/sdk/android/core/asset/AssetController;[Ljava/lang/String;)V");
+			IntPtr native_p1 = JNIEnv.NewArray (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setAttachedImages_Lcom_client_sdk_android_core_asset_AssetController_arrayLjava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAttachedImages", "(Lcom/client/sdk/android/core/asset/AssetController;[Ljava/lang/String;)V"), __args);
+			} finally {
+				if (p1 != null) {
+					JNIEnv.CopyArray (native_p1, p1);
+					JNIEnv.DeleteLocalRef (native_p1);
+				}
+			}
+		}
+
 		static Delegate cb_setCharacterLimit_I;
 #pragma warning disable 0169
 		static Delegate GetSetCharacterLimit_IHandler ()
@@ -629,6 +787,23 @@ namespace Com.Client.Sdk.Android.UI {
 #pragma warning restore 0169
 
 		static IntPtr id_setCharacterLimit_I;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui']/class[@name='ReplyView']/method[@name='setCharacterLimit' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("setCharacterLimit", "(I)V", "GetSetCharacterLimit_IHandler")]
+		public virtual unsafe void SetCharacterLimit (int p0)
+		{
+			if (id_setCharacterLimit_I == IntPtr.Zero)
+				id_setCharacterLimit_I = JNIEnv.GetMethodID (class_ref, "setCharacterLimit", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setCharacterLimit_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCharacterLimit", "(I)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setMaxAttachments_I;
 #pragma warning disable 0169
@@ -650,6 +825,23 @@ namespace Com.Client.Sdk.Android.UI {
 
 		static IntPtr id_setMaxAttachments_I;
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui']/class[@name='ReplyView']/method[@name='setMaxAttachments' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("setMaxAttachments", "(I)V", "GetSetMaxAttachments_IHandler")]
+		public virtual unsafe void SetMaxAttachments (int p0)
+		{
+			if (id_setMaxAttachments_I == IntPtr.Zero)
+				id_setMaxAttachments_I = JNIEnv.GetMethodID (class_ref, "setMaxAttachments", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setMaxAttachments_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMaxAttachments", "(I)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_setThrowableListener_Lcom_client_sdk_android_internal_utils_ThrowableListener_;
 #pragma warning disable 0169
 		static Delegate GetSetThrowableListener_Lcom_client_sdk_android_internal_utils_ThrowableListener_Handler ()
@@ -668,6 +860,23 @@ namespace Com.Client.Sdk.Android.UI {
 #pragma warning restore 0169
 
 		static IntPtr id_setThrowableListener_Lcom_client_sdk_android_internal_utils_ThrowableListener_;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui']/class[@name='ReplyView']/method[@name='setThrowableListener' and count(parameter)=1 and parameter[1][@type='com.client.sdk.android.internal.utils.ThrowableListener']]"
+		[Register ("setThrowableListener", "(Lcom/client/sdk/android/internal/utils/ThrowableListener;)V", "GetSetThrowableListener_Lcom_client_sdk_android_internal_utils_ThrowableListener_Handler")]
+		public virtual unsafe void SetThrowableListener (global::Com.Client.Sdk.Android.Internal.Utils.IThrowableListener p0)
+		{
+			if (id_setThrowableListener_Lcom_client_sdk_android_internal_utils_ThrowableListener_ == IntPtr.Zero)
+				id_setThrowableListener_Lcom_client_sdk_android_internal_utils_ThrowableListener_ = JNIEnv.GetMethodID (class_ref, "setThrowableListener", "(Lcom/client/sdk/android/internal/utils/ThrowableListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setThrowableListener_Lcom_client_sdk_android_internal_utils_ThrowableListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setThrowableListener", "(Lcom/client/sdk/android/internal/utils/ThrowableListener;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_uploadError_Lcom_client_sdk_android_ui_utils_ImageAttachmentView_Ljava_lang_Exception_;
 #pragma warning disable 0169
@@ -688,6 +897,24 @@ namespace Com.Client.Sdk.Android.UI {
 
 		static IntPtr id_uploadError_Lcom_client_sdk_android_ui_utils_ImageAttachmentView_Ljava_lang_Exception_;
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui']/class[@name='ReplyView']/method[@name='uploadError' and count(parameter)=2 and parameter[1][@type='com.client.sdk.android.ui.utils.ImageAttachmentView'] and parameter[2][@type='java.lang.Exception']]"
+		[Register ("uploadError", "(Lcom/client/sdk/android/ui/utils/ImageAttachmentView;Ljava/lang/Exception;)V", "GetUploadError_Lcom_client_sdk_android_ui_utils_ImageAttachmentView_Ljava_lang_Exception_Handler")]
+		public virtual unsafe void UploadError (global::Com.Client.Sdk.Android.UI.Utils.ImageAttachmentView p0, global::Java.Lang.Exception p1)
+		{
+			if (id_uploadError_Lcom_client_sdk_android_ui_utils_ImageAttachmentView_Ljava_lang_Exception_ == IntPtr.Zero)
+				id_uploadError_Lcom_client_sdk_android_ui_utils_ImageAttachmentView_Ljava_lang_Exception_ = JNIEnv.GetMethodID (class_ref, "uploadError", "(Lcom/client/sdk/android/ui/utils/ImageAttachmentView;Ljava/lang/Exception;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_uploadError_Lcom_client_sdk_android_ui_utils_ImageAttachmentView_Ljava_lang_Exception_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "uploadError", "(Lcom/client/sdk/android/ui/utils/ImageAttachmentView;Ljava/lang/Exception;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_uploaded_Lcom_client_sdk_android_ui_utils_ImageAttachmentView_;
 #pragma warning disable 0169
 		static Delegate GetUploaded_Lcom_client_sdk_android_ui_utils_ImageAttachmentView_Handler ()
@@ -704,6 +931,23 @@ namespace Com.Client.Sdk.Android.UI {
 #pragma warning restore 0169
 
 		static IntPtr id_uploaded_Lcom_client_sdk_android_ui_utils_ImageAttachmentView_;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui']/class[@name='ReplyView']/method[@name='uploaded' and count(parameter)=1 and parameter[1][@type='com.client.sdk.android.ui.utils.ImageAttachmentView']]"
+		[Register ("uploaded", "(Lcom/client/sdk/android/ui/utils/ImageAttachmentView;)V", "GetUploaded_Lcom_client_sdk_android_ui_utils_ImageAttachmentView_Handler")]
+		public virtual unsafe void Uploaded (global::Com.Client.Sdk.Android.UI.Utils.ImageAttachmentView p0)
+		{
+			if (id_uploaded_Lcom_client_sdk_android_ui_utils_ImageAttachmentView_ == IntPtr.Zero)
+				id_uploaded_Lcom_client_sdk_android_ui_utils_ImageAttachmentView_ = JNIEnv.GetMethodID (class_ref, "uploaded", "(Lcom/client/sdk/android/ui/utils/ImageAttachmentView;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_uploaded_Lcom_client_sdk_android_ui_utils_ImageAttachmentView_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "uploaded", "(Lcom/client/sdk/android/ui/utils/ImageAttachmentView;)V"), __args);
+			} finally {
+			}
+		}
 
 		/// <java-name>
 		/// com/client/sdk/android/ui/ReplyView$ReplyListener
@@ -835,6 +1079,14 @@ namespace Com.Client.Sdk.Android.UI {
 #pragma warning restore 0169
 
 			IntPtr id_loadAttachmentView_Ljava_io_File_;
+			public unsafe void LoadAttachmentView (global::Java.IO.File p0)
+			{
+				if (id_loadAttachmentView_Ljava_io_File_ == IntPtr.Zero)
+					id_loadAttachmentView_Ljava_io_File_ = JNIEnv.GetMethodID (class_ref, "loadAttachmentView", "(Ljava/io/File;)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_loadAttachmentView_Ljava_io_File_, __args);
+			}
 
 			static Delegate cb_reply_Ljava_lang_String_Ljava_util_List_;
 #pragma warning disable 0169
@@ -856,6 +1108,19 @@ namespace Com.Client.Sdk.Android.UI {
 #pragma warning restore 0169
 
 			IntPtr id_reply_Ljava_lang_String_Ljava_util_List_;
+			public unsafe void Reply (string p0, global::System.Collections.Generic.IList<global::Com.Client.Sdk.Android.Core.Asset.Asset> p1)
+			{
+				if (id_reply_Ljava_lang_String_Ljava_util_List_ == IntPtr.Zero)
+					id_reply_Ljava_lang_String_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "reply", "(Ljava/lang/String;Ljava/util/List;)V");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				IntPtr native_p1 = global::Android.Runtime.JavaList<global::Com.Client.Sdk.Android.Core.Asset.Asset>.ToLocalJniHandle (p1);
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_reply_Ljava_lang_String_Ljava_util_List_, __args);
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 
 			static Delegate cb_replyAndUpload_Ljava_lang_String_Ljava_util_List_;
 #pragma warning disable 0169
@@ -875,6 +1140,19 @@ namespace Com.Client.Sdk.Android.UI {
 #pragma warning restore 0169
 
 			IntPtr id_replyAndUpload_Ljava_lang_String_Ljava_util_List_;
+			public unsafe void ReplyAndUpload (string p0, global::System.Collections.Generic.IList<global::Java.IO.File> p1)
+			{
+				if (id_replyAndUpload_Ljava_lang_String_Ljava_util_List_ == IntPtr.Zero)
+					id_replyAndUpload_Ljava_lang_String_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "replyAndUpload", "(Ljava/lang/String;Ljava/util/List;)V");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				IntPtr native_p1 = global::Android.Runtime.JavaList<global::Java.IO.File>.ToLocalJniHandle (p1);
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_replyAndUpload_Ljava_lang_String_Ljava_util_List_, __args);
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		public partial class LoadAttachmentViewEventArgs : global::System.EventArgs {

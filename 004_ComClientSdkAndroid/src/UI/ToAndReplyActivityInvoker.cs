@@ -71,6 +71,39 @@ namespace Com.Client.Sdk.Android.UI
             }
         }
 
+        [global::Android.Runtime.Register("showProgressForInitialisation", "(Lcom/client/sdk/android/core/BrivadorClient$State;Z)V", "GetShowProgressForInitialisation_Lcom_client_sdk_android_core_BrivadorClient_State_ZHandler")]
+        protected override unsafe void ShowProgressForInitialisation(global::Com.Client.Sdk.Android.Core.BrivadorClient.State p0, bool p1)
+        {
+            if (id_showProgressForInitialisation_Lcom_client_sdk_android_core_BrivadorClient_State_Z == IntPtr.Zero)
+                id_showProgressForInitialisation_Lcom_client_sdk_android_core_BrivadorClient_State_Z = JNIEnv.GetMethodID(class_ref, "showProgressForInitialisation", "(Lcom/client/sdk/android/core/BrivadorClient$State;Z)V");
+            try
+            {
+                JValue* __args = stackalloc JValue[2];
+                __args[0] = new JValue(p0);
+                __args[1] = new JValue(p1);
+                JNIEnv.CallVoidMethod(Handle, id_showProgressForInitialisation_Lcom_client_sdk_android_core_BrivadorClient_State_Z, __args);
+            }
+            finally
+            {
+            }
+        }
+
+        [global::Android.Runtime.Register("addExtraToNavigateUpIntent", "(Landroid/content/Intent;)V", "GetAddExtraToNavigateUpIntent_Landroid_content_Intent_Handler")]
+        protected override unsafe void AddExtraToNavigateUpIntent(global::Android.Content.Intent p0)
+        {
+            if (id_addExtraToNavigateUpIntent_Landroid_content_Intent_ == IntPtr.Zero)
+                id_addExtraToNavigateUpIntent_Landroid_content_Intent_ = JNIEnv.GetMethodID(class_ref, "addExtraToNavigateUpIntent", "(Landroid/content/Intent;)V");
+            try
+            {
+                JValue* __args = stackalloc JValue[1];
+                __args[0] = new JValue(p0);
+                JNIEnv.CallVoidMethod(Handle, id_addExtraToNavigateUpIntent_Landroid_content_Intent_, __args);
+            }
+            finally
+            {
+            }
+        }
+
     }
 
 }

@@ -112,6 +112,19 @@ namespace Sdk.Core.Offercheck.Evaluationtests {
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core.offercheck.evaluationtests']/class[@name='EvaluationTestResult']/method[@name='setCriterion' and count(parameter)=1 and parameter[1][@type='sdk.core.offercheck.Criterion']]"
+			[Register ("setCriterion", "(Lsdk/core/offercheck/Criterion;)V", "GetSetCriterion_Lsdk_core_offercheck_Criterion_Handler")]
+			set {
+				if (id_setCriterion_Lsdk_core_offercheck_Criterion_ == IntPtr.Zero)
+					id_setCriterion_Lsdk_core_offercheck_Criterion_ = JNIEnv.GetMethodID (class_ref, "setCriterion", "(Lsdk/core/offercheck/Criterion;)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setCriterion_Lsdk_core_offercheck_Criterion_, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCriterion", "(Lsdk/core/offercheck/Criterion;)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		/// <summary>
@@ -169,6 +182,19 @@ namespace Sdk.Core.Offercheck.Evaluationtests {
 						return JNIEnv.CallDoubleMethod (Handle, id_getPossibility);
 					else
 						return JNIEnv.CallNonvirtualDoubleMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPossibility", "()D"));
+				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core.offercheck.evaluationtests']/class[@name='EvaluationTestResult']/method[@name='setPossibility' and count(parameter)=1 and parameter[1][@type='double']]"
+			[Register ("setPossibility", "(D)V", "GetSetPossibility_DHandler")]
+			set {
+				if (id_setPossibility_D == IntPtr.Zero)
+					id_setPossibility_D = JNIEnv.GetMethodID (class_ref, "setPossibility", "(D)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setPossibility_D, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPossibility", "(D)V"), new JValue (value));
 				} finally {
 				}
 			}

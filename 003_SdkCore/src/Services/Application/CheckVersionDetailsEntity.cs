@@ -147,6 +147,21 @@ namespace Sdk.Core.Services.Application
 			} finally {
 			}
 		}
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core.services.application']/class[@name='CheckVersionDetailsEntity']/method[@name='setApplicationName' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("setApplicationName", "(Ljava/lang/String;)V", "GetSetApplicationName_Ljava_lang_String_Handler")]
+		set {
+			if (id_setApplicationName_Ljava_lang_String_ == IntPtr.Zero)
+				id_setApplicationName_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setApplicationName", "(Ljava/lang/String;)V");
+			IntPtr native_value = JNIEnv.NewString (value);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setApplicationName_Ljava_lang_String_, new JValue (native_value));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setApplicationName", "(Ljava/lang/String;)V"), new JValue (native_value));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_value);
+			}
+		}
 	}
 
 	static Delegate cb_getDeviceType;
@@ -200,6 +215,21 @@ namespace Sdk.Core.Services.Application
 				else
 					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDeviceType", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 			} finally {
+			}
+		}
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core.services.application']/class[@name='CheckVersionDetailsEntity']/method[@name='setDeviceType' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("setDeviceType", "(Ljava/lang/String;)V", "GetSetDeviceType_Ljava_lang_String_Handler")]
+		set {
+			if (id_setDeviceType_Ljava_lang_String_ == IntPtr.Zero)
+				id_setDeviceType_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setDeviceType", "(Ljava/lang/String;)V");
+			IntPtr native_value = JNIEnv.NewString (value);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setDeviceType_Ljava_lang_String_, new JValue (native_value));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDeviceType", "(Ljava/lang/String;)V"), new JValue (native_value));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_value);
 			}
 		}
 	}
@@ -257,6 +287,21 @@ namespace Sdk.Core.Services.Application
 			} finally {
 			}
 		}
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core.services.application']/class[@name='CheckVersionDetailsEntity']/method[@name='setLocale' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("setLocale", "(Ljava/lang/String;)V", "GetSetLocale_Ljava_lang_String_Handler")]
+		set {
+			if (id_setLocale_Ljava_lang_String_ == IntPtr.Zero)
+				id_setLocale_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setLocale", "(Ljava/lang/String;)V");
+			IntPtr native_value = JNIEnv.NewString (value);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLocale_Ljava_lang_String_, new JValue (native_value));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLocale", "(Ljava/lang/String;)V"), new JValue (native_value));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_value);
+			}
+		}
 	}
 
 	static Delegate cb_getMiscData;
@@ -310,6 +355,21 @@ namespace Sdk.Core.Services.Application
 				else
 					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMiscData", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 			} finally {
+			}
+		}
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core.services.application']/class[@name='CheckVersionDetailsEntity']/method[@name='setMiscData' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("setMiscData", "(Ljava/lang/String;)V", "GetSetMiscData_Ljava_lang_String_Handler")]
+		set {
+			if (id_setMiscData_Ljava_lang_String_ == IntPtr.Zero)
+				id_setMiscData_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMiscData", "(Ljava/lang/String;)V");
+			IntPtr native_value = JNIEnv.NewString (value);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setMiscData_Ljava_lang_String_, new JValue (native_value));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMiscData", "(Ljava/lang/String;)V"), new JValue (native_value));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_value);
 			}
 		}
 	}
@@ -367,6 +427,21 @@ namespace Sdk.Core.Services.Application
 			} finally {
 			}
 		}
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core.services.application']/class[@name='CheckVersionDetailsEntity']/method[@name='setNetworkName' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("setNetworkName", "(Ljava/lang/String;)V", "GetSetNetworkName_Ljava_lang_String_Handler")]
+		set {
+			if (id_setNetworkName_Ljava_lang_String_ == IntPtr.Zero)
+				id_setNetworkName_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setNetworkName", "(Ljava/lang/String;)V");
+			IntPtr native_value = JNIEnv.NewString (value);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setNetworkName_Ljava_lang_String_, new JValue (native_value));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setNetworkName", "(Ljava/lang/String;)V"), new JValue (native_value));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_value);
+			}
+		}
 	}
 
 	static Delegate cb_getSystemInfo;
@@ -422,6 +497,21 @@ namespace Sdk.Core.Services.Application
 			} finally {
 			}
 		}
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core.services.application']/class[@name='CheckVersionDetailsEntity']/method[@name='setSystemInfo' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("setSystemInfo", "(Ljava/lang/String;)V", "GetSetSystemInfo_Ljava_lang_String_Handler")]
+		set {
+			if (id_setSystemInfo_Ljava_lang_String_ == IntPtr.Zero)
+				id_setSystemInfo_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setSystemInfo", "(Ljava/lang/String;)V");
+			IntPtr native_value = JNIEnv.NewString (value);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setSystemInfo_Ljava_lang_String_, new JValue (native_value));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSystemInfo", "(Ljava/lang/String;)V"), new JValue (native_value));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_value);
+			}
+		}
 	}
 
 	static Delegate cb_getVersionNumber;
@@ -475,6 +565,21 @@ namespace Sdk.Core.Services.Application
 				else
 					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getVersionNumber", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 			} finally {
+			}
+		}
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core.services.application']/class[@name='CheckVersionDetailsEntity']/method[@name='setVersionNumber' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("setVersionNumber", "(Ljava/lang/String;)V", "GetSetVersionNumber_Ljava_lang_String_Handler")]
+		set {
+			if (id_setVersionNumber_Ljava_lang_String_ == IntPtr.Zero)
+				id_setVersionNumber_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setVersionNumber", "(Ljava/lang/String;)V");
+			IntPtr native_value = JNIEnv.NewString (value);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setVersionNumber_Ljava_lang_String_, new JValue (native_value));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setVersionNumber", "(Ljava/lang/String;)V"), new JValue (native_value));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_value);
 			}
 		}
 	}

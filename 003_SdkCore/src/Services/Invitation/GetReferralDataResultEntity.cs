@@ -155,6 +155,20 @@ namespace Sdk.Core.Services.Invitation
 				{
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core.services.invitation']/class[@name='GetReferralDataResultEntity']/method[@name='setCode' and count(parameter)=1 and parameter[1][@type='sdk.core.lang.RespondCodes']]"
+			[Register ("setCode", "(Lsdk/core/lang/RespondCodes;)V", "GetSetCode_Lsdk_core_lang_RespondCodes_Handler")]
+			set
+			{
+				if (id_setCode_Lsdk_core_lang_RespondCodes_ == IntPtr.Zero)
+					id_setCode_Lsdk_core_lang_RespondCodes_ = JNIEnv.GetMethodID (class_ref, "setCode", "(Lsdk/core/lang/RespondCodes;)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setCode_Lsdk_core_lang_RespondCodes_, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCode", "(Lsdk/core/lang/RespondCodes;)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static Delegate GetGetReferralCurrencyHandler()
@@ -206,6 +220,22 @@ namespace Sdk.Core.Services.Invitation
 				{
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core.services.invitation']/class[@name='GetReferralDataResultEntity']/method[@name='setReferralCurrency' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setReferralCurrency", "(Ljava/lang/String;)V", "GetSetReferralCurrency_Ljava_lang_String_Handler")]
+			set
+			{
+				if (id_setReferralCurrency_Ljava_lang_String_ == IntPtr.Zero)
+					id_setReferralCurrency_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setReferralCurrency", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setReferralCurrency_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setReferralCurrency", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate GetGetReferralFirstValueHandler()
@@ -254,6 +284,20 @@ namespace Sdk.Core.Services.Invitation
 				{
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core.services.invitation']/class[@name='GetReferralDataResultEntity']/method[@name='setReferralFirstValue' and count(parameter)=1 and parameter[1][@type='int']]"
+			[Register ("setReferralFirstValue", "(I)V", "GetSetReferralFirstValue_IHandler")]
+			set
+			{
+				if (id_setReferralFirstValue_I == IntPtr.Zero)
+					id_setReferralFirstValue_I = JNIEnv.GetMethodID (class_ref, "setReferralFirstValue", "(I)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setReferralFirstValue_I, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setReferralFirstValue", "(I)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static Delegate GetGetReferralSecondValueHandler()
@@ -298,6 +342,20 @@ namespace Sdk.Core.Services.Invitation
 				}
 				finally
 				{
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core.services.invitation']/class[@name='GetReferralDataResultEntity']/method[@name='setReferralSecondValue' and count(parameter)=1 and parameter[1][@type='int']]"
+			[Register ("setReferralSecondValue", "(I)V", "GetSetReferralSecondValue_IHandler")]
+			set
+			{
+				if (id_setReferralSecondValue_I == IntPtr.Zero)
+					id_setReferralSecondValue_I = JNIEnv.GetMethodID (class_ref, "setReferralSecondValue", "(I)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setReferralSecondValue_I, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setReferralSecondValue", "(I)V"), new JValue (value));
+				} finally {
 				}
 			}
 		}
@@ -346,6 +404,20 @@ namespace Sdk.Core.Services.Invitation
 				{
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core.services.invitation']/class[@name='GetReferralDataResultEntity']/method[@name='setReferralValue' and count(parameter)=1 and parameter[1][@type='int']]"
+			[Register ("setReferralValue", "(I)V", "GetSetReferralValue_IHandler")]
+			set
+			{
+				if (id_setReferralValue_I == IntPtr.Zero)
+					id_setReferralValue_I = JNIEnv.GetMethodID (class_ref, "setReferralValue", "(I)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setReferralValue_I, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setReferralValue", "(I)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static Delegate GetGetStatusHandler()
@@ -392,6 +464,22 @@ namespace Sdk.Core.Services.Invitation
 				}
 				finally
 				{
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core.services.invitation']/class[@name='GetReferralDataResultEntity']/method[@name='setStatus' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setStatus", "(Ljava/lang/String;)V", "GetSetStatus_Ljava_lang_String_Handler")]
+			set
+			{
+				if (id_setStatus_Ljava_lang_String_ == IntPtr.Zero)
+					id_setStatus_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setStatus", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setStatus_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setStatus", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}

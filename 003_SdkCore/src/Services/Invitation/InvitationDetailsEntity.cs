@@ -153,6 +153,21 @@ namespace Sdk.Core.Services.Invitation
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core.services.invitation']/class[@name='InvitationDetailsEntity']/method[@name='setCountryCodeInviting' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setCountryCodeInviting", "(Ljava/lang/String;)V", "GetSetCountryCodeInviting_Ljava_lang_String_Handler")]
+			set {
+				if (id_setCountryCodeInviting_Ljava_lang_String_ == IntPtr.Zero)
+					id_setCountryCodeInviting_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setCountryCodeInviting", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setCountryCodeInviting_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCountryCodeInviting", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getEmailInvited;
@@ -213,6 +228,21 @@ namespace Sdk.Core.Services.Invitation
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core.services.invitation']/class[@name='InvitationDetailsEntity']/method[@name='setEmailInvited' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setEmailInvited", "(Ljava/lang/String;)V", "GetSetEmailInvited_Ljava_lang_String_Handler")]
+			set {
+				if (id_setEmailInvited_Ljava_lang_String_ == IntPtr.Zero)
+					id_setEmailInvited_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setEmailInvited", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setEmailInvited_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEmailInvited", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getEmailInviting;
@@ -265,6 +295,21 @@ namespace Sdk.Core.Services.Invitation
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getEmailInviting", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core.services.invitation']/class[@name='InvitationDetailsEntity']/method[@name='setEmailInviting' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setEmailInviting", "(Ljava/lang/String;)V", "GetSetEmailInviting_Ljava_lang_String_Handler")]
+			set {
+				if (id_setEmailInviting_Ljava_lang_String_ == IntPtr.Zero)
+					id_setEmailInviting_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setEmailInviting", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setEmailInviting_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEmailInviting", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -321,6 +366,21 @@ namespace Sdk.Core.Services.Invitation
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core.services.invitation']/class[@name='InvitationDetailsEntity']/method[@name='setMiscData' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setMiscData", "(Ljava/lang/String;)V", "GetSetMiscData_Ljava_lang_String_Handler")]
+			set {
+				if (id_setMiscData_Ljava_lang_String_ == IntPtr.Zero)
+					id_setMiscData_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMiscData", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setMiscData_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMiscData", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getNetworkName;
@@ -372,6 +432,21 @@ namespace Sdk.Core.Services.Invitation
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getNetworkName", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core.services.invitation']/class[@name='InvitationDetailsEntity']/method[@name='setNetworkName' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setNetworkName", "(Ljava/lang/String;)V", "GetSetNetworkName_Ljava_lang_String_Handler")]
+			set {
+				if (id_setNetworkName_Ljava_lang_String_ == IntPtr.Zero)
+					id_setNetworkName_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setNetworkName", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setNetworkName_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setNetworkName", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -428,6 +503,21 @@ namespace Sdk.Core.Services.Invitation
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core.services.invitation']/class[@name='InvitationDetailsEntity']/method[@name='setPhoneNumberExtInviting' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setPhoneNumberExtInviting", "(Ljava/lang/String;)V", "GetSetPhoneNumberExtInviting_Ljava_lang_String_Handler")]
+			set {
+				if (id_setPhoneNumberExtInviting_Ljava_lang_String_ == IntPtr.Zero)
+					id_setPhoneNumberExtInviting_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setPhoneNumberExtInviting", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setPhoneNumberExtInviting_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPhoneNumberExtInviting", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getPhoneNumberInviting;
@@ -482,6 +572,21 @@ namespace Sdk.Core.Services.Invitation
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core.services.invitation']/class[@name='InvitationDetailsEntity']/method[@name='setPhoneNumberInviting' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setPhoneNumberInviting", "(Ljava/lang/String;)V", "GetSetPhoneNumberInviting_Ljava_lang_String_Handler")]
+			set {
+				if (id_setPhoneNumberInviting_Ljava_lang_String_ == IntPtr.Zero)
+					id_setPhoneNumberInviting_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setPhoneNumberInviting", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setPhoneNumberInviting_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPhoneNumberInviting", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getSystemInfo;
@@ -534,6 +639,21 @@ namespace Sdk.Core.Services.Invitation
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSystemInfo", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core.services.invitation']/class[@name='InvitationDetailsEntity']/method[@name='setSystemInfo' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setSystemInfo", "(Ljava/lang/String;)V", "GetSetSystemInfo_Ljava_lang_String_Handler")]
+			set {
+				if (id_setSystemInfo_Ljava_lang_String_ == IntPtr.Zero)
+					id_setSystemInfo_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setSystemInfo", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setSystemInfo_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSystemInfo", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}

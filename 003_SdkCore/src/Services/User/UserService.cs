@@ -60,6 +60,23 @@ namespace Sdk.Core.Services.User
 		/// pattern holds for every id_ field below.
 		/// </summary>
 		static IntPtr id_changeDeviceTracking_Lsdk_core_services_user_ChangeDeviceTrackingDetailsEntity_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core.services.user']/class[@name='UserService']/method[@name='changeDeviceTracking' and count(parameter)=1 and parameter[1][@type='sdk.core.services.user.ChangeDeviceTrackingDetailsEntity']]"
+		[Register ("changeDeviceTracking", "(Lsdk/core/services/user/ChangeDeviceTrackingDetailsEntity;)Lsdk/core/services/user/ChangeDeviceTrackingResultEntity;", "GetChangeDeviceTracking_Lsdk_core_services_user_ChangeDeviceTrackingDetailsEntity_Handler")]
+		public virtual unsafe global::Sdk.Core.Services.User.ChangeDeviceTrackingResultEntity ChangeDeviceTracking (global::Sdk.Core.Services.User.ChangeDeviceTrackingDetailsEntity p0)
+		{
+			if (id_changeDeviceTracking_Lsdk_core_services_user_ChangeDeviceTrackingDetailsEntity_ == IntPtr.Zero)
+				id_changeDeviceTracking_Lsdk_core_services_user_ChangeDeviceTrackingDetailsEntity_ = JNIEnv.GetMethodID (class_ref, "changeDeviceTracking", "(Lsdk/core/services/user/ChangeDeviceTrackingDetailsEntity;)Lsdk/core/services/user/ChangeDeviceTrackingResultEntity;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.User.ChangeDeviceTrackingResultEntity> (JNIEnv.CallObjectMethod  (Handle, id_changeDeviceTracking_Lsdk_core_services_user_ChangeDeviceTrackingDetailsEntity_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.User.ChangeDeviceTrackingResultEntity> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "changeDeviceTracking", "(Lsdk/core/services/user/ChangeDeviceTrackingDetailsEntity;)Lsdk/core/services/user/ChangeDeviceTrackingResultEntity;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 		/// <summary>
 		/// Creates the callback delegate once and keeps it in a static field. Native code holds a
 		/// pointer to it, so it must stay reachable or the garbage collector could free it while
@@ -99,6 +116,23 @@ namespace Sdk.Core.Services.User
 		static Delegate cb_changePassword_Lsdk_core_services_user_ChangePasswordDetailsEntity_;
 #pragma warning restore 0169
 		static IntPtr id_changePassword_Lsdk_core_services_user_ChangePasswordDetailsEntity_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core.services.user']/class[@name='UserService']/method[@name='changePassword' and count(parameter)=1 and parameter[1][@type='sdk.core.services.user.ChangePasswordDetailsEntity']]"
+		[Register ("changePassword", "(Lsdk/core/services/user/ChangePasswordDetailsEntity;)Lsdk/core/services/user/ChangePasswordResultEntity;", "GetChangePassword_Lsdk_core_services_user_ChangePasswordDetailsEntity_Handler")]
+		public virtual unsafe global::Sdk.Core.Services.User.ChangePasswordResultEntity ChangePassword (global::Sdk.Core.Services.User.ChangePasswordDetailsEntity p0)
+		{
+			if (id_changePassword_Lsdk_core_services_user_ChangePasswordDetailsEntity_ == IntPtr.Zero)
+				id_changePassword_Lsdk_core_services_user_ChangePasswordDetailsEntity_ = JNIEnv.GetMethodID (class_ref, "changePassword", "(Lsdk/core/services/user/ChangePasswordDetailsEntity;)Lsdk/core/services/user/ChangePasswordResultEntity;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.User.ChangePasswordResultEntity> (JNIEnv.CallObjectMethod  (Handle, id_changePassword_Lsdk_core_services_user_ChangePasswordDetailsEntity_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.User.ChangePasswordResultEntity> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "changePassword", "(Lsdk/core/services/user/ChangePasswordDetailsEntity;)Lsdk/core/services/user/ChangePasswordResultEntity;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 		/// <summary>
 		/// Same delegate caching as above, for changePassword. The delegate must stay alive for as
 		/// long as Java can call it.
@@ -126,6 +160,23 @@ namespace Sdk.Core.Services.User
 		static Delegate cb_enableChangeDeviceTracking_Lsdk_core_services_user_EnableChangeDeviceTrackingDetailsEntity_;
 #pragma warning restore 0169
 		static IntPtr id_enableChangeDeviceTracking_Lsdk_core_services_user_EnableChangeDeviceTrackingDetailsEntity_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core.services.user']/class[@name='UserService']/method[@name='enableChangeDeviceTracking' and count(parameter)=1 and parameter[1][@type='sdk.core.services.user.EnableChangeDeviceTrackingDetailsEntity']]"
+		[Register ("enableChangeDeviceTracking", "(Lsdk/core/services/user/EnableChangeDeviceTrackingDetailsEntity;)Lsdk/core/services/user/EnableChangeDeviceTrackingResultEntity;", "GetEnableChangeDeviceTracking_Lsdk_core_services_user_EnableChangeDeviceTrackingDetailsEntity_Handler")]
+		public virtual unsafe global::Sdk.Core.Services.User.EnableChangeDeviceTrackingResultEntity EnableChangeDeviceTracking (global::Sdk.Core.Services.User.EnableChangeDeviceTrackingDetailsEntity p0)
+		{
+			if (id_enableChangeDeviceTracking_Lsdk_core_services_user_EnableChangeDeviceTrackingDetailsEntity_ == IntPtr.Zero)
+				id_enableChangeDeviceTracking_Lsdk_core_services_user_EnableChangeDeviceTrackingDetailsEntity_ = JNIEnv.GetMethodID (class_ref, "enableChangeDeviceTracking", "(Lsdk/core/services/user/EnableChangeDeviceTrackingDetailsEntity;)Lsdk/core/services/user/EnableChangeDeviceTrackingResultEntity;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.User.EnableChangeDeviceTrackingResultEntity> (JNIEnv.CallObjectMethod  (Handle, id_enableChangeDeviceTracking_Lsdk_core_services_user_EnableChangeDeviceTrackingDetailsEntity_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.User.EnableChangeDeviceTrackingResultEntity> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "enableChangeDeviceTracking", "(Lsdk/core/services/user/EnableChangeDeviceTrackingDetailsEntity;)Lsdk/core/services/user/EnableChangeDeviceTrackingResultEntity;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 		/// <summary>
 		/// Lazily cached delegate for enableChangeDeviceTracking. The benign race rule from above
 		/// applies.
@@ -153,6 +204,23 @@ namespace Sdk.Core.Services.User
 		static Delegate cb_enableMobile_Lsdk_core_services_user_EnableMobileDetailsEntity_;
 #pragma warning restore 0169
 		static IntPtr id_enableMobile_Lsdk_core_services_user_EnableMobileDetailsEntity_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core.services.user']/class[@name='UserService']/method[@name='enableMobile' and count(parameter)=1 and parameter[1][@type='sdk.core.services.user.EnableMobileDetailsEntity']]"
+		[Register ("enableMobile", "(Lsdk/core/services/user/EnableMobileDetailsEntity;)Lsdk/core/services/user/EnableMobileResultEntity;", "GetEnableMobile_Lsdk_core_services_user_EnableMobileDetailsEntity_Handler")]
+		public virtual unsafe global::Sdk.Core.Services.User.EnableMobileResultEntity EnableMobile (global::Sdk.Core.Services.User.EnableMobileDetailsEntity p0)
+		{
+			if (id_enableMobile_Lsdk_core_services_user_EnableMobileDetailsEntity_ == IntPtr.Zero)
+				id_enableMobile_Lsdk_core_services_user_EnableMobileDetailsEntity_ = JNIEnv.GetMethodID (class_ref, "enableMobile", "(Lsdk/core/services/user/EnableMobileDetailsEntity;)Lsdk/core/services/user/EnableMobileResultEntity;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.User.EnableMobileResultEntity> (JNIEnv.CallObjectMethod  (Handle, id_enableMobile_Lsdk_core_services_user_EnableMobileDetailsEntity_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.User.EnableMobileResultEntity> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "enableMobile", "(Lsdk/core/services/user/EnableMobileDetailsEntity;)Lsdk/core/services/user/EnableMobileResultEntity;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 		/// <summary>
 		/// Lazily cached delegate for enableMobile.
 		/// </summary>
@@ -178,6 +246,23 @@ namespace Sdk.Core.Services.User
 		static Delegate cb_getClickHistory_Lsdk_core_services_user_GetClickHistoryDetailsEntity_;
 #pragma warning restore 0169
 		static IntPtr id_getClickHistory_Lsdk_core_services_user_GetClickHistoryDetailsEntity_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core.services.user']/class[@name='UserService']/method[@name='getClickHistory' and count(parameter)=1 and parameter[1][@type='sdk.core.services.user.GetClickHistoryDetailsEntity']]"
+		[Register ("getClickHistory", "(Lsdk/core/services/user/GetClickHistoryDetailsEntity;)Lsdk/core/services/user/GetClickHistoryResultEntity;", "GetGetClickHistory_Lsdk_core_services_user_GetClickHistoryDetailsEntity_Handler")]
+		public virtual unsafe global::Sdk.Core.Services.User.GetClickHistoryResultEntity GetClickHistory (global::Sdk.Core.Services.User.GetClickHistoryDetailsEntity p0)
+		{
+			if (id_getClickHistory_Lsdk_core_services_user_GetClickHistoryDetailsEntity_ == IntPtr.Zero)
+				id_getClickHistory_Lsdk_core_services_user_GetClickHistoryDetailsEntity_ = JNIEnv.GetMethodID (class_ref, "getClickHistory", "(Lsdk/core/services/user/GetClickHistoryDetailsEntity;)Lsdk/core/services/user/GetClickHistoryResultEntity;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.User.GetClickHistoryResultEntity> (JNIEnv.CallObjectMethod  (Handle, id_getClickHistory_Lsdk_core_services_user_GetClickHistoryDetailsEntity_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.User.GetClickHistoryResultEntity> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getClickHistory", "(Lsdk/core/services/user/GetClickHistoryDetailsEntity;)Lsdk/core/services/user/GetClickHistoryResultEntity;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 		/// <summary>
 		/// Lazily cached delegate for getClickHistory.
 		/// </summary>
@@ -204,6 +289,23 @@ namespace Sdk.Core.Services.User
 		static Delegate cb_isUserRegisteredWithDevice_Lsdk_core_services_user_IsUserRegisteredWithDeviceDetailsEntity_;
 #pragma warning restore 0169
 		static IntPtr id_isUserRegisteredWithDevice_Lsdk_core_services_user_IsUserRegisteredWithDeviceDetailsEntity_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core.services.user']/class[@name='UserService']/method[@name='isUserRegisteredWithDevice' and count(parameter)=1 and parameter[1][@type='sdk.core.services.user.IsUserRegisteredWithDeviceDetailsEntity']]"
+		[Register ("isUserRegisteredWithDevice", "(Lsdk/core/services/user/IsUserRegisteredWithDeviceDetailsEntity;)Lsdk/core/services/user/IsUserRegisteredWithDeviceResultEntity;", "GetIsUserRegisteredWithDevice_Lsdk_core_services_user_IsUserRegisteredWithDeviceDetailsEntity_Handler")]
+		public virtual unsafe global::Sdk.Core.Services.User.IsUserRegisteredWithDeviceResultEntity IsUserRegisteredWithDevice (global::Sdk.Core.Services.User.IsUserRegisteredWithDeviceDetailsEntity p0)
+		{
+			if (id_isUserRegisteredWithDevice_Lsdk_core_services_user_IsUserRegisteredWithDeviceDetailsEntity_ == IntPtr.Zero)
+				id_isUserRegisteredWithDevice_Lsdk_core_services_user_IsUserRegisteredWithDeviceDetailsEntity_ = JNIEnv.GetMethodID (class_ref, "isUserRegisteredWithDevice", "(Lsdk/core/services/user/IsUserRegisteredWithDeviceDetailsEntity;)Lsdk/core/services/user/IsUserRegisteredWithDeviceResultEntity;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.User.IsUserRegisteredWithDeviceResultEntity> (JNIEnv.CallObjectMethod  (Handle, id_isUserRegisteredWithDevice_Lsdk_core_services_user_IsUserRegisteredWithDeviceDetailsEntity_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.User.IsUserRegisteredWithDeviceResultEntity> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isUserRegisteredWithDevice", "(Lsdk/core/services/user/IsUserRegisteredWithDeviceDetailsEntity;)Lsdk/core/services/user/IsUserRegisteredWithDeviceResultEntity;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 		/// <summary>
 		/// Lazily cached delegate for isUserRegisteredWithDevice.
 		/// </summary>
@@ -230,6 +332,23 @@ namespace Sdk.Core.Services.User
 		static Delegate cb_loginUser_Lsdk_core_services_user_UserDetailsEntity_;
 #pragma warning restore 0169
 		static IntPtr id_loginUser_Lsdk_core_services_user_UserDetailsEntity_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core.services.user']/class[@name='UserService']/method[@name='loginUser' and count(parameter)=1 and parameter[1][@type='sdk.core.services.user.UserDetailsEntity']]"
+		[Register ("loginUser", "(Lsdk/core/services/user/UserDetailsEntity;)Lsdk/core/services/user/LoginResultEntity;", "GetLoginUser_Lsdk_core_services_user_UserDetailsEntity_Handler")]
+		public virtual unsafe global::Sdk.Core.Services.User.LoginResultEntity LoginUser (global::Sdk.Core.Services.User.UserDetailsEntity p0)
+		{
+			if (id_loginUser_Lsdk_core_services_user_UserDetailsEntity_ == IntPtr.Zero)
+				id_loginUser_Lsdk_core_services_user_UserDetailsEntity_ = JNIEnv.GetMethodID (class_ref, "loginUser", "(Lsdk/core/services/user/UserDetailsEntity;)Lsdk/core/services/user/LoginResultEntity;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.User.LoginResultEntity> (JNIEnv.CallObjectMethod  (Handle, id_loginUser_Lsdk_core_services_user_UserDetailsEntity_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.User.LoginResultEntity> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loginUser", "(Lsdk/core/services/user/UserDetailsEntity;)Lsdk/core/services/user/LoginResultEntity;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 		/// <summary>
 		/// Lazily cached delegate for loginUser.
 		/// </summary>
@@ -260,6 +379,23 @@ namespace Sdk.Core.Services.User
 		static Delegate cb_loginUserWtihDeviceInfo_Lsdk_core_services_user_UserDetailsEntity_;
 #pragma warning restore 0169
 		static IntPtr id_loginUserWtihDeviceInfo_Lsdk_core_services_user_UserDetailsEntity_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core.services.user']/class[@name='UserService']/method[@name='loginUserWtihDeviceInfo' and count(parameter)=1 and parameter[1][@type='sdk.core.services.user.UserDetailsEntity']]"
+		[Register ("loginUserWtihDeviceInfo", "(Lsdk/core/services/user/UserDetailsEntity;)Lsdk/core/services/user/LoginResultEntity;", "GetLoginUserWtihDeviceInfo_Lsdk_core_services_user_UserDetailsEntity_Handler")]
+		public virtual unsafe global::Sdk.Core.Services.User.LoginResultEntity LoginUserWithDeviceInfo (global::Sdk.Core.Services.User.UserDetailsEntity p0)
+		{
+			if (id_loginUserWtihDeviceInfo_Lsdk_core_services_user_UserDetailsEntity_ == IntPtr.Zero)
+				id_loginUserWtihDeviceInfo_Lsdk_core_services_user_UserDetailsEntity_ = JNIEnv.GetMethodID (class_ref, "loginUserWtihDeviceInfo", "(Lsdk/core/services/user/UserDetailsEntity;)Lsdk/core/services/user/LoginResultEntity;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.User.LoginResultEntity> (JNIEnv.CallObjectMethod  (Handle, id_loginUserWtihDeviceInfo_Lsdk_core_services_user_UserDetailsEntity_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.User.LoginResultEntity> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loginUserWtihDeviceInfo", "(Lsdk/core/services/user/UserDetailsEntity;)Lsdk/core/services/user/LoginResultEntity;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 		static Delegate GetLoginUserWtihDeviceInfo_Lsdk_core_services_user_UserDetailsEntity_Handler ()
 		{
 			if (cb_loginUserWtihDeviceInfo_Lsdk_core_services_user_UserDetailsEntity_ == null)
@@ -282,6 +418,23 @@ namespace Sdk.Core.Services.User
 		static Delegate cb_registerUser_Lsdk_core_services_user_UserDetailsEntity_;
 #pragma warning restore 0169
 		static IntPtr id_registerUser_Lsdk_core_services_user_UserDetailsEntity_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core.services.user']/class[@name='UserService']/method[@name='registerUser' and count(parameter)=1 and parameter[1][@type='sdk.core.services.user.UserDetailsEntity']]"
+		[Register ("registerUser", "(Lsdk/core/services/user/UserDetailsEntity;)Lsdk/core/services/user/RegisterResultEntity;", "GetRegisterUser_Lsdk_core_services_user_UserDetailsEntity_Handler")]
+		public virtual unsafe global::Sdk.Core.Services.User.RegisterResultEntity RegisterUser (global::Sdk.Core.Services.User.UserDetailsEntity p0)
+		{
+			if (id_registerUser_Lsdk_core_services_user_UserDetailsEntity_ == IntPtr.Zero)
+				id_registerUser_Lsdk_core_services_user_UserDetailsEntity_ = JNIEnv.GetMethodID (class_ref, "registerUser", "(Lsdk/core/services/user/UserDetailsEntity;)Lsdk/core/services/user/RegisterResultEntity;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.User.RegisterResultEntity> (JNIEnv.CallObjectMethod  (Handle, id_registerUser_Lsdk_core_services_user_UserDetailsEntity_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.User.RegisterResultEntity> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "registerUser", "(Lsdk/core/services/user/UserDetailsEntity;)Lsdk/core/services/user/RegisterResultEntity;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 		/// <summary>
 		/// Lazily cached delegate for registerUser.
 		/// </summary>
@@ -308,6 +461,23 @@ namespace Sdk.Core.Services.User
 		static Delegate cb_restoreUserPassword_Lsdk_core_services_user_UserDetailsEntity_;
 #pragma warning restore 0169
 		static IntPtr id_restoreUserPassword_Lsdk_core_services_user_UserDetailsEntity_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core.services.user']/class[@name='UserService']/method[@name='restoreUserPassword' and count(parameter)=1 and parameter[1][@type='sdk.core.services.user.UserDetailsEntity']]"
+		[Register ("restoreUserPassword", "(Lsdk/core/services/user/UserDetailsEntity;)Lsdk/core/services/user/RestorePasswordResultEntity;", "GetRestoreUserPassword_Lsdk_core_services_user_UserDetailsEntity_Handler")]
+		public virtual unsafe global::Sdk.Core.Services.User.RestorePasswordResultEntity RestoreUserPassword (global::Sdk.Core.Services.User.UserDetailsEntity p0)
+		{
+			if (id_restoreUserPassword_Lsdk_core_services_user_UserDetailsEntity_ == IntPtr.Zero)
+				id_restoreUserPassword_Lsdk_core_services_user_UserDetailsEntity_ = JNIEnv.GetMethodID (class_ref, "restoreUserPassword", "(Lsdk/core/services/user/UserDetailsEntity;)Lsdk/core/services/user/RestorePasswordResultEntity;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.User.RestorePasswordResultEntity> (JNIEnv.CallObjectMethod  (Handle, id_restoreUserPassword_Lsdk_core_services_user_UserDetailsEntity_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.User.RestorePasswordResultEntity> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "restoreUserPassword", "(Lsdk/core/services/user/UserDetailsEntity;)Lsdk/core/services/user/RestorePasswordResultEntity;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 		/// <summary>
 		/// Lazily cached delegate for restoreUserPassword.
 		/// </summary>
@@ -334,6 +504,23 @@ namespace Sdk.Core.Services.User
 		static Delegate cb_updateUser_Lsdk_core_services_user_UserDetailsEntity_;
 #pragma warning restore 0169
 		static IntPtr id_updateUser_Lsdk_core_services_user_UserDetailsEntity_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core.services.user']/class[@name='UserService']/method[@name='updateUser' and count(parameter)=1 and parameter[1][@type='sdk.core.services.user.UserDetailsEntity']]"
+		[Register ("updateUser", "(Lsdk/core/services/user/UserDetailsEntity;)Lsdk/core/services/user/UpdateUserResultEntity;", "GetUpdateUser_Lsdk_core_services_user_UserDetailsEntity_Handler")]
+		public virtual unsafe global::Sdk.Core.Services.User.UpdateUserResultEntity UpdateUser (global::Sdk.Core.Services.User.UserDetailsEntity p0)
+		{
+			if (id_updateUser_Lsdk_core_services_user_UserDetailsEntity_ == IntPtr.Zero)
+				id_updateUser_Lsdk_core_services_user_UserDetailsEntity_ = JNIEnv.GetMethodID (class_ref, "updateUser", "(Lsdk/core/services/user/UserDetailsEntity;)Lsdk/core/services/user/UpdateUserResultEntity;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.User.UpdateUserResultEntity> (JNIEnv.CallObjectMethod  (Handle, id_updateUser_Lsdk_core_services_user_UserDetailsEntity_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.User.UpdateUserResultEntity> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "updateUser", "(Lsdk/core/services/user/UserDetailsEntity;)Lsdk/core/services/user/UpdateUserResultEntity;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 		/// <summary>
 		/// Lazily cached delegate for updateUser.
 		/// </summary>

@@ -44,6 +44,23 @@ namespace Sdk.Core.Services.Wall
 
 		static Delegate cb_getCompositeOfferWall_Lsdk_core_services_wall_CompositeWallDetailsEntity_;
 		static IntPtr id_getCompositeOfferWall_Lsdk_core_services_wall_CompositeWallDetailsEntity_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core.services.wall']/class[@name='PaidWallService']/method[@name='getCompositeOfferWall' and count(parameter)=1 and parameter[1][@type='sdk.core.services.wall.CompositeWallDetailsEntity']]"
+		[Register ("getCompositeOfferWall", "(Lsdk/core/services/wall/CompositeWallDetailsEntity;)Lsdk/core/services/wall/CompositeWallResultEntity;", "GetGetCompositeOfferWall_Lsdk_core_services_wall_CompositeWallDetailsEntity_Handler")]
+		public virtual unsafe global::Sdk.Core.Services.Wall.CompositeWallResultEntity GetCompositeOfferWall (global::Sdk.Core.Services.Wall.CompositeWallDetailsEntity p0)
+		{
+			if (id_getCompositeOfferWall_Lsdk_core_services_wall_CompositeWallDetailsEntity_ == IntPtr.Zero)
+				id_getCompositeOfferWall_Lsdk_core_services_wall_CompositeWallDetailsEntity_ = JNIEnv.GetMethodID (class_ref, "getCompositeOfferWall", "(Lsdk/core/services/wall/CompositeWallDetailsEntity;)Lsdk/core/services/wall/CompositeWallResultEntity;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.Wall.CompositeWallResultEntity> (JNIEnv.CallObjectMethod  (Handle, id_getCompositeOfferWall_Lsdk_core_services_wall_CompositeWallDetailsEntity_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.Wall.CompositeWallResultEntity> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCompositeOfferWall", "(Lsdk/core/services/wall/CompositeWallDetailsEntity;)Lsdk/core/services/wall/CompositeWallResultEntity;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 #pragma warning disable 0169
 		/// <summary>
 		/// Created on first request and then reused. Java reaches it through the handler name in
@@ -69,6 +86,23 @@ namespace Sdk.Core.Services.Wall
 
 		static Delegate cb_getTargetWallIds_Lsdk_core_services_wall_TargetWallDetailsEntity_;
 		static IntPtr id_getTargetWallIds_Lsdk_core_services_wall_TargetWallDetailsEntity_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core.services.wall']/class[@name='PaidWallService']/method[@name='getTargetWallIds' and count(parameter)=1 and parameter[1][@type='sdk.core.services.wall.TargetWallDetailsEntity']]"
+		[Register ("getTargetWallIds", "(Lsdk/core/services/wall/TargetWallDetailsEntity;)Lsdk/core/services/wall/TargetWallResultEntity;", "GetGetTargetWallIds_Lsdk_core_services_wall_TargetWallDetailsEntity_Handler")]
+		public virtual unsafe global::Sdk.Core.Services.Wall.TargetWallResultEntity GetTargetWallIds (global::Sdk.Core.Services.Wall.TargetWallDetailsEntity p0)
+		{
+			if (id_getTargetWallIds_Lsdk_core_services_wall_TargetWallDetailsEntity_ == IntPtr.Zero)
+				id_getTargetWallIds_Lsdk_core_services_wall_TargetWallDetailsEntity_ = JNIEnv.GetMethodID (class_ref, "getTargetWallIds", "(Lsdk/core/services/wall/TargetWallDetailsEntity;)Lsdk/core/services/wall/TargetWallResultEntity;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.Wall.TargetWallResultEntity> (JNIEnv.CallObjectMethod  (Handle, id_getTargetWallIds_Lsdk_core_services_wall_TargetWallDetailsEntity_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Sdk.Core.Services.Wall.TargetWallResultEntity> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTargetWallIds", "(Lsdk/core/services/wall/TargetWallDetailsEntity;)Lsdk/core/services/wall/TargetWallResultEntity;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 		static Delegate GetGetTargetWallIds_Lsdk_core_services_wall_TargetWallDetailsEntity_Handler ()
 		{
 			if (cb_getTargetWallIds_Lsdk_core_services_wall_TargetWallDetailsEntity_ == null)

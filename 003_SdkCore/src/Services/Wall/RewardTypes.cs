@@ -69,6 +69,22 @@ namespace Sdk.Core.Services.Wall
 		/// full signature.
 		/// </summary>
 		static IntPtr id_getRewardType_Ljava_lang_String_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core.services.wall']/class[@name='RewardTypes']/method[@name='getRewardType' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("getRewardType", "(Ljava/lang/String;)Ljava/lang/String;", "")]
+		public static unsafe string GetRewardType (string p0)
+		{
+			if (id_getRewardType_Ljava_lang_String_ == IntPtr.Zero)
+				id_getRewardType_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "getRewardType", "(Ljava/lang/String;)Ljava/lang/String;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				return JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_getRewardType_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 		static IntPtr id_getRewardType_Ljava_lang_String_Ljava_lang_String_;
 		static IntPtr id_getRewardType_Ljava_lang_String_Lsdk_core_utils_DebugLevel_;
 		#pragma warning restore 1591

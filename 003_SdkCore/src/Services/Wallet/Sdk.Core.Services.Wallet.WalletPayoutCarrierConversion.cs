@@ -137,6 +137,21 @@ namespace Sdk.Core.Services.Wallet {
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core.services.wallet']/class[@name='WalletPayoutCarrierConversion']/method[@name='setCarrierName' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setCarrierName", "(Ljava/lang/String;)V", "GetSetCarrierName_Ljava_lang_String_Handler")]
+			set {
+				if (id_setCarrierName_Ljava_lang_String_ == IntPtr.Zero)
+					id_setCarrierName_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setCarrierName", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setCarrierName_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCarrierName", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getRestAmount;
@@ -190,6 +205,19 @@ namespace Sdk.Core.Services.Wallet {
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core.services.wallet']/class[@name='WalletPayoutCarrierConversion']/method[@name='setRestAmount' and count(parameter)=1 and parameter[1][@type='double']]"
+			[Register ("setRestAmount", "(D)V", "GetSetRestAmount_DHandler")]
+			set {
+				if (id_setRestAmount_D == IntPtr.Zero)
+					id_setRestAmount_D = JNIEnv.GetMethodID (class_ref, "setRestAmount", "(D)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setRestAmount_D, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRestAmount", "(D)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getResultAmount;
@@ -238,6 +266,19 @@ namespace Sdk.Core.Services.Wallet {
 						return JNIEnv.CallDoubleMethod  (Handle, id_getResultAmount);
 					else
 						return JNIEnv.CallNonvirtualDoubleMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getResultAmount", "()D"));
+				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core.services.wallet']/class[@name='WalletPayoutCarrierConversion']/method[@name='setResultAmount' and count(parameter)=1 and parameter[1][@type='double']]"
+			[Register ("setResultAmount", "(D)V", "GetSetResultAmount_DHandler")]
+			set {
+				if (id_setResultAmount_D == IntPtr.Zero)
+					id_setResultAmount_D = JNIEnv.GetMethodID (class_ref, "setResultAmount", "(D)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setResultAmount_D, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setResultAmount", "(D)V"), new JValue (value));
 				} finally {
 				}
 			}

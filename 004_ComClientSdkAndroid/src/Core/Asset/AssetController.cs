@@ -1192,7 +1192,19 @@ namespace Com.Client.Sdk.Android.Core.Asset {
 #pragma warning restore 0169
 
             IntPtr id_attachmentStatusChanged_Lcom_client_sdk_android_internal_AssetControllerInternal_Status_;
-        }
+
+	public unsafe void AttachmentStatusChanged (global::Com.Client.Sdk.Android.Internal.AssetControllerInternal.Status p0)
+	{
+		if (id_attachmentStatusChanged_Lcom_client_sdk_android_internal_AssetControllerInternal_Status_ == IntPtr.Zero)
+			id_attachmentStatusChanged_Lcom_client_sdk_android_internal_AssetControllerInternal_Status_ = JNIEnv.GetMethodID (class_ref, "attachmentStatusChanged", "(Lcom/client/sdk/android/internal/AssetControllerInternal$Status;)V");
+		try {
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_attachmentStatusChanged_Lcom_client_sdk_android_internal_AssetControllerInternal_Status_, __args);
+		} finally {
+		}
+	}
+}
 
         [global::Android.Runtime.Register ("com/client/sdk/android/core/asset/AssetController$BrivadorFileLoadingListener", DoNotGenerateAcw=true)]
         internal partial class IBrivadorFileLoadingListenerInvoker : global::Java.Lang.Object, IBrivadorFileLoadingListener {
@@ -1333,7 +1345,55 @@ namespace Com.Client.Sdk.Android.Core.Asset {
 #pragma warning restore 0169
 
             IntPtr id_onLoadingStarted_Lcom_client_sdk_android_core_asset_Asset_;
-        }
+
+	public unsafe void OnLoadingComplete (global::Com.Client.Sdk.Android.Core.Asset.Asset p0)
+	{
+		if (id_onLoadingComplete_Lcom_client_sdk_android_core_asset_Asset_ == IntPtr.Zero)
+			id_onLoadingComplete_Lcom_client_sdk_android_core_asset_Asset_ = JNIEnv.GetMethodID (class_ref, "onLoadingComplete", "(Lcom/client/sdk/android/core/asset/Asset;)V");
+		try {
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onLoadingComplete_Lcom_client_sdk_android_core_asset_Asset_, __args);
+		} finally {
+		}
+	}
+
+	public unsafe void OnLoadingFailed (global::Com.Client.Sdk.Android.Core.Asset.Asset p0)
+	{
+		if (id_onLoadingFailed_Lcom_client_sdk_android_core_asset_Asset_ == IntPtr.Zero)
+			id_onLoadingFailed_Lcom_client_sdk_android_core_asset_Asset_ = JNIEnv.GetMethodID (class_ref, "onLoadingFailed", "(Lcom/client/sdk/android/core/asset/Asset;)V");
+		try {
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onLoadingFailed_Lcom_client_sdk_android_core_asset_Asset_, __args);
+		} finally {
+		}
+	}
+
+	public unsafe void OnLoadingReset (global::Com.Client.Sdk.Android.Core.Asset.Asset p0)
+	{
+		if (id_onLoadingReset_Lcom_client_sdk_android_core_asset_Asset_ == IntPtr.Zero)
+			id_onLoadingReset_Lcom_client_sdk_android_core_asset_Asset_ = JNIEnv.GetMethodID (class_ref, "onLoadingReset", "(Lcom/client/sdk/android/core/asset/Asset;)V");
+		try {
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onLoadingReset_Lcom_client_sdk_android_core_asset_Asset_, __args);
+		} finally {
+		}
+	}
+
+	public unsafe void OnLoadingStarted (global::Com.Client.Sdk.Android.Core.Asset.Asset p0)
+	{
+		if (id_onLoadingStarted_Lcom_client_sdk_android_core_asset_Asset_ == IntPtr.Zero)
+			id_onLoadingStarted_Lcom_client_sdk_android_core_asset_Asset_ = JNIEnv.GetMethodID (class_ref, "onLoadingStarted", "(Lcom/client/sdk/android/core/asset/Asset;)V");
+		try {
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onLoadingStarted_Lcom_client_sdk_android_core_asset_Asset_, __args);
+		} finally {
+		}
+	}
+}
 
         [global::Android.Runtime.Register ("com/client/sdk/android/core/asset/AssetController$BrivadorImageLoadingListener", DoNotGenerateAcw=true)]
         internal partial class IBrivadorImageLoadingListenerInvoker : global::Java.Lang.Object, IBrivadorImageLoadingListener {
@@ -1470,7 +1530,53 @@ namespace Com.Client.Sdk.Android.Core.Asset {
 #pragma warning restore 0169
 
             IntPtr id_onLoadingStarted_Ljava_lang_String_Landroid_view_View_;
-        }
+
+	public unsafe void OnImageLoadingComplete (string p0, global::Android.Views.View p1, global::Android.Graphics.Bitmap p2)
+	{
+		if (id_onLoadingComplete_Ljava_lang_String_Landroid_view_View_Landroid_graphics_Bitmap_ == IntPtr.Zero)
+			id_onLoadingComplete_Ljava_lang_String_Landroid_view_View_Landroid_graphics_Bitmap_ = JNIEnv.GetMethodID (class_ref, "onLoadingComplete", "(Ljava/lang/String;Landroid/view/View;Landroid/graphics/Bitmap;)V");
+		IntPtr native_p0 = JNIEnv.NewString (p0);
+		try {
+			JValue* __args = stackalloc JValue [3];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (p2);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onLoadingComplete_Ljava_lang_String_Landroid_view_View_Landroid_graphics_Bitmap_, __args);
+		} finally {
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+	}
+
+	public unsafe void OnImageLoadingFailed (string p0, global::Android.Views.View p1)
+	{
+		if (id_onLoadingFailed_Ljava_lang_String_Landroid_view_View_ == IntPtr.Zero)
+			id_onLoadingFailed_Ljava_lang_String_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "onLoadingFailed", "(Ljava/lang/String;Landroid/view/View;)V");
+		IntPtr native_p0 = JNIEnv.NewString (p0);
+		try {
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue (p1);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onLoadingFailed_Ljava_lang_String_Landroid_view_View_, __args);
+		} finally {
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+	}
+
+	public unsafe void OnImageLoadingStarted (string p0, global::Android.Views.View p1)
+	{
+		if (id_onLoadingStarted_Ljava_lang_String_Landroid_view_View_ == IntPtr.Zero)
+			id_onLoadingStarted_Ljava_lang_String_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "onLoadingStarted", "(Ljava/lang/String;Landroid/view/View;)V");
+		IntPtr native_p0 = JNIEnv.NewString (p0);
+		try {
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue (p1);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onLoadingStarted_Ljava_lang_String_Landroid_view_View_, __args);
+		} finally {
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+	}
+}
 
         [global::Android.Runtime.Register ("com/client/sdk/android/core/asset/AssetController$BrivadorSimpleImageLoadingListener", DoNotGenerateAcw=true)]
         public partial class BrivadorSimpleImageLoadingListener : global::Java.Lang.Object {

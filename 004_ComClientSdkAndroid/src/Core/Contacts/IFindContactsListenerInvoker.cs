@@ -127,5 +127,31 @@ namespace Com.Client.Sdk.Android.Core.Contacts {
 				id_noContactsFound = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "noContactsFound", "()V");
 			global::Android.Runtime.JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_noContactsFound);
 		}
+
+		public unsafe void ContactsFound (global::System.Collections.Generic.IList<global::Com.Client.Sdk.Android.Core.Contacts.Contact> p0)
+		{
+			if (id_contactsFound_Ljava_util_List_ == IntPtr.Zero)
+				id_contactsFound_Ljava_util_List_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "contactsFound", "(Ljava/util/List;)V");
+			IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Client.Sdk.Android.Core.Contacts.Contact>.ToLocalJniHandle (p0);
+			try {
+				global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [1];
+				__args [0] = new global::Android.Runtime.JValue (native_p0);
+				global::Android.Runtime.JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_contactsFound_Ljava_util_List_, __args);
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		public unsafe void FindContactsError (global::Com.Client.Sdk.Android.Core.Common.BrivadorException p0)
+		{
+			if (id_findContactsError_Lcom_client_sdk_android_core_common_BrivadorException_ == IntPtr.Zero)
+				id_findContactsError_Lcom_client_sdk_android_core_common_BrivadorException_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "findContactsError", "(Lcom/client/sdk/android/core/common/BrivadorException;)V");
+			try {
+				global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [1];
+				__args [0] = new global::Android.Runtime.JValue (p0);
+				global::Android.Runtime.JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_findContactsError_Lcom_client_sdk_android_core_common_BrivadorException_, __args);
+			} finally {
+			}
+		}
 	}
 }

@@ -114,5 +114,24 @@ namespace Com.Client.Sdk.Android.Core.Message
 			return JNIEnv.CallBooleanMethod  (Handle, id_dontShowNewMessageNotification);
 		}
 
+		public unsafe void ConversationsUpdated (global::System.Collections.Generic.IList<global::Com.Client.Sdk.Android.Core.Message.ConversationThread> p0, global::System.Collections.Generic.IList<global::Com.Client.Sdk.Android.Core.Message.ConversationThread> p1, global::System.Collections.Generic.IList<global::Com.Client.Sdk.Android.Core.Message.ConversationThread> p2)
+		{
+			if (id_conversationsUpdated_Ljava_util_List_Ljava_util_List_Ljava_util_List_ == IntPtr.Zero)
+				id_conversationsUpdated_Ljava_util_List_Ljava_util_List_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "conversationsUpdated", "(Ljava/util/List;Ljava/util/List;Ljava/util/List;)V");
+			IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Client.Sdk.Android.Core.Message.ConversationThread>.ToLocalJniHandle (p0);
+			IntPtr native_p1 = global::Android.Runtime.JavaList<global::Com.Client.Sdk.Android.Core.Message.ConversationThread>.ToLocalJniHandle (p1);
+			IntPtr native_p2 = global::Android.Runtime.JavaList<global::Com.Client.Sdk.Android.Core.Message.ConversationThread>.ToLocalJniHandle (p2);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_conversationsUpdated_Ljava_util_List_Ljava_util_List_Ljava_util_List_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
 	}
 }

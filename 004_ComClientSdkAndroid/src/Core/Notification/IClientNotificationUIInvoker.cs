@@ -249,5 +249,104 @@ namespace Com.Client.Sdk.Android.Core.Notification {
 		/// process. Validate compares every incoming handle against it.
 		/// </summary>
 		static IntPtr java_class_ref = JNIEnv.FindClass ("com/client/sdk/android/core/notification/ClientNotificationUI");
+
+		public unsafe global::Android.App.PendingIntent GetGenericNotificationIntent (global::Com.Client.Sdk.Android.Core.Notification.ClientNotificationType p0, global::Android.Content.Context p1)
+		{
+			if (id_getGenericNotificationIntent_Lcom_client_sdk_android_core_notification_ClientNotificationType_Landroid_content_Context_ == IntPtr.Zero)
+				id_getGenericNotificationIntent_Lcom_client_sdk_android_core_notification_ClientNotificationType_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "getGenericNotificationIntent", "(Lcom/client/sdk/android/core/notification/ClientNotificationType;Landroid/content/Context;)Landroid/app/PendingIntent;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				return global::Java.Lang.Object.GetObject<global::Android.App.PendingIntent> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getGenericNotificationIntent_Lcom_client_sdk_android_core_notification_ClientNotificationType_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		public unsafe global::Android.App.PendingIntent GetInteractiveNotificationIntent (global::Android.Content.Context p0, global::Com.Client.Sdk.Android.Internal.Message.InteractiveSimpleMessage.InteractionType p1, string p2, global::System.Collections.Generic.IDictionary<string, string> p3, global::System.Collections.Generic.IDictionary<string, string> p4, global::Java.Lang.Integer p5)
+		{
+			if (id_getInteractiveNotificationIntent_Landroid_content_Context_Lcom_client_sdk_android_internal_message_InteractiveSimpleMessage_InteractionType_Ljava_lang_String_Ljava_util_HashMap_Ljava_util_HashMap_Ljava_lang_Integer_ == IntPtr.Zero)
+				id_getInteractiveNotificationIntent_Landroid_content_Context_Lcom_client_sdk_android_internal_message_InteractiveSimpleMessage_InteractionType_Ljava_lang_String_Ljava_util_HashMap_Ljava_util_HashMap_Ljava_lang_Integer_ = JNIEnv.GetMethodID (class_ref, "getInteractiveNotificationIntent", "(Landroid/content/Context;Lcom/client/sdk/android/internal/message/InteractiveSimpleMessage$InteractionType;Ljava/lang/String;Ljava/util/HashMap;Ljava/util/HashMap;Ljava/lang/Integer;)Landroid/app/PendingIntent;");
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			IntPtr native_p3 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p3);
+			IntPtr native_p4 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p4);
+			try {
+				JValue* __args = stackalloc JValue [6];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (native_p3);
+				__args [4] = new JValue (native_p4);
+				__args [5] = new JValue (p5);
+				return global::Java.Lang.Object.GetObject<global::Android.App.PendingIntent> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getInteractiveNotificationIntent_Landroid_content_Context_Lcom_client_sdk_android_internal_message_InteractiveSimpleMessage_InteractionType_Ljava_lang_String_Ljava_util_HashMap_Ljava_util_HashMap_Ljava_lang_Integer_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p2);
+				JNIEnv.DeleteLocalRef (native_p3);
+				JNIEnv.DeleteLocalRef (native_p4);
+			}
+		}
+
+		public unsafe string GetMessageEmptyBody (global::Com.Client.Sdk.Android.Core.Message.Message p0, global::Android.Content.Context p1)
+		{
+			if (id_getMessageEmptyBody_Lcom_client_sdk_android_core_message_Message_Landroid_content_Context_ == IntPtr.Zero)
+				id_getMessageEmptyBody_Lcom_client_sdk_android_core_message_Message_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "getMessageEmptyBody", "(Lcom/client/sdk/android/core/message/Message;Landroid/content/Context;)Ljava/lang/String;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getMessageEmptyBody_Lcom_client_sdk_android_core_message_Message_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		public unsafe global::Android.App.PendingIntent GetMessageNotificationIntent (global::Com.Client.Sdk.Android.Core.Message.ConversationThread p0, global::Android.Content.Context p1)
+		{
+			if (id_getMessageNotificationIntent_Lcom_client_sdk_android_core_message_ConversationThread_Landroid_content_Context_ == IntPtr.Zero)
+				id_getMessageNotificationIntent_Lcom_client_sdk_android_core_message_ConversationThread_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "getMessageNotificationIntent", "(Lcom/client/sdk/android/core/message/ConversationThread;Landroid/content/Context;)Landroid/app/PendingIntent;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				return global::Java.Lang.Object.GetObject<global::Android.App.PendingIntent> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getMessageNotificationIntent_Lcom_client_sdk_android_core_message_ConversationThread_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		public unsafe int GetNotificationIconId (global::Com.Client.Sdk.Android.Core.Notification.ClientNotificationType p0)
+		{
+			if (id_getNotificationIconId_Lcom_client_sdk_android_core_notification_ClientNotificationType_ == IntPtr.Zero)
+				id_getNotificationIconId_Lcom_client_sdk_android_core_notification_ClientNotificationType_ = JNIEnv.GetMethodID (class_ref, "getNotificationIconId", "(Lcom/client/sdk/android/core/notification/ClientNotificationType;)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getNotificationIconId_Lcom_client_sdk_android_core_notification_ClientNotificationType_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe int GetNotificationLEDColorId (global::Com.Client.Sdk.Android.Core.Notification.ClientNotificationType p0)
+		{
+			if (id_getNotificationLEDColorId_Lcom_client_sdk_android_core_notification_ClientNotificationType_ == IntPtr.Zero)
+				id_getNotificationLEDColorId_Lcom_client_sdk_android_core_notification_ClientNotificationType_ = JNIEnv.GetMethodID (class_ref, "getNotificationLEDColorId", "(Lcom/client/sdk/android/core/notification/ClientNotificationType;)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getNotificationLEDColorId_Lcom_client_sdk_android_core_notification_ClientNotificationType_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe global::Android.App.PendingIntent GetRichMessageNotificationIntent (global::Com.Client.Sdk.Android.Core.Richmessage.RichMessage p0, global::Android.Content.Context p1)
+		{
+			if (id_getRichMessageNotificationIntent_Lcom_client_sdk_android_core_richmessage_RichMessage_Landroid_content_Context_ == IntPtr.Zero)
+				id_getRichMessageNotificationIntent_Lcom_client_sdk_android_core_richmessage_RichMessage_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "getRichMessageNotificationIntent", "(Lcom/client/sdk/android/core/richmessage/RichMessage;Landroid/content/Context;)Landroid/app/PendingIntent;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				return global::Java.Lang.Object.GetObject<global::Android.App.PendingIntent> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getRichMessageNotificationIntent_Lcom_client_sdk_android_core_richmessage_RichMessage_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 	}
 }

@@ -130,5 +130,31 @@ namespace Com.Client.Sdk.Android.Core.Registration {
 		/// This is resolved once per process. Validate checks every incoming handle against it.
 		/// </summary>
 		static IntPtr java_class_ref = JNIEnv.FindClass ("com/client/sdk/android/core/registration/LoginListener");
+
+		public unsafe void LoginError (global::Com.Client.Sdk.Android.Core.Common.BrivadorException p0)
+		{
+			if (id_loginError_Lcom_client_sdk_android_core_common_BrivadorException_ == IntPtr.Zero)
+				id_loginError_Lcom_client_sdk_android_core_common_BrivadorException_ = JNIEnv.GetMethodID (class_ref, "loginError", "(Lcom/client/sdk/android/core/common/BrivadorException;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_loginError_Lcom_client_sdk_android_core_common_BrivadorException_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void LoginServiceError (global::System.Collections.Generic.IList<global::Com.Client.Sdk.Android.Core.Common.ValidationFailure> p0)
+		{
+			if (id_loginServiceError_Ljava_util_List_ == IntPtr.Zero)
+				id_loginServiceError_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "loginServiceError", "(Ljava/util/List;)V");
+			IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Client.Sdk.Android.Core.Common.ValidationFailure>.ToLocalJniHandle (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_loginServiceError_Ljava_util_List_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 	}
 }

@@ -118,5 +118,31 @@ namespace Com.Client.Sdk.Android.Core.Registration {
 				id_registrationSuccess = JNIEnv.GetMethodID (class_ref, "registrationSuccess", "()V");
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_registrationSuccess);
 		}
+
+		public unsafe void RegistrationError (global::Com.Client.Sdk.Android.Core.Common.BrivadorException p0)
+		{
+			if (id_registrationError_Lcom_client_sdk_android_core_common_BrivadorException_ == IntPtr.Zero)
+				id_registrationError_Lcom_client_sdk_android_core_common_BrivadorException_ = JNIEnv.GetMethodID (class_ref, "registrationError", "(Lcom/client/sdk/android/core/common/BrivadorException;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_registrationError_Lcom_client_sdk_android_core_common_BrivadorException_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void RegistrationServiceError (global::System.Collections.Generic.IList<global::Com.Client.Sdk.Android.Core.Common.ValidationFailure> p0)
+		{
+			if (id_registrationServiceError_Ljava_util_List_ == IntPtr.Zero)
+				id_registrationServiceError_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "registrationServiceError", "(Ljava/util/List;)V");
+			IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Client.Sdk.Android.Core.Common.ValidationFailure>.ToLocalJniHandle (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_registrationServiceError_Ljava_util_List_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 	}
 }

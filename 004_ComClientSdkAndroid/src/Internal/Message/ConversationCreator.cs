@@ -76,5 +76,17 @@ namespace Com.Client.Sdk.Android.Internal.Message {
 		/// This is resolved once at type initialisation and serves only Validate's instance check.
 		/// </summary>
 		static IntPtr java_class_ref = JNIEnv.FindClass ("com/client/sdk/android/internal/message/ConversationCreator");
+
+		public unsafe void SetConversationDetails (global::Com.Client.Sdk.Android.Internal.Database.Message.ConversationThread p0)
+		{
+			if (id_setConversationDetails_Lcom_client_sdk_android_internal_database_message_ConversationThread_ == IntPtr.Zero)
+				id_setConversationDetails_Lcom_client_sdk_android_internal_database_message_ConversationThread_ = JNIEnv.GetMethodID (class_ref, "setConversationDetails", "(Lcom/client/sdk/android/internal/database/message/ConversationThread;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setConversationDetails_Lcom_client_sdk_android_internal_database_message_ConversationThread_, __args);
+			} finally {
+			}
+		}
 	}
 }

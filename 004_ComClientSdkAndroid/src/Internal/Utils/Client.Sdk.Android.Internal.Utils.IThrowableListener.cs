@@ -102,5 +102,17 @@ namespace Com.Client.Sdk.Android.Internal.Utils {
 
 		IntPtr id_handleThrowable_Ljava_lang_Object_Ljava_lang_Throwable_;
 
+		public unsafe void HandleThrowable (global::Java.Lang.Object p0, global::Java.Lang.Throwable p1)
+		{
+			if (id_handleThrowable_Ljava_lang_Object_Ljava_lang_Throwable_ == IntPtr.Zero)
+				id_handleThrowable_Ljava_lang_Object_Ljava_lang_Throwable_ = JNIEnv.GetMethodID (class_ref, "handleThrowable", "(Ljava/lang/Object;Ljava/lang/Throwable;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_handleThrowable_Ljava_lang_Object_Ljava_lang_Throwable_, __args);
+			} finally {
+			}
+		}
 	}
 }

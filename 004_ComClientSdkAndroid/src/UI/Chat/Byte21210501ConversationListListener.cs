@@ -82,6 +82,15 @@ namespace Com.Client.Sdk.Android.UI.Chat {
 #pragma warning restore 0169
 
 		IntPtr id_conversationSelected_Lcom_client_sdk_android_core_message_ConversationThread_I;
+		public unsafe void ConversationSelected (global::Com.Client.Sdk.Android.Core.Message.ConversationThread p0, int p1)
+		{
+			if (id_conversationSelected_Lcom_client_sdk_android_core_message_ConversationThread_I == IntPtr.Zero)
+				id_conversationSelected_Lcom_client_sdk_android_core_message_ConversationThread_I = JNIEnv.GetMethodID (class_ref, "conversationSelected", "(Lcom/client/sdk/android/core/message/ConversationThread;I)V");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_conversationSelected_Lcom_client_sdk_android_core_message_ConversationThread_I, __args);
+		}
 
 		static Delegate cb_conversationsDeleted;
 #pragma warning disable 0169

@@ -118,6 +118,22 @@ namespace Com.Client.Sdk.Android.UI.Chat {
 #pragma warning restore 0169
 
 		static IntPtr id_init_Landroid_content_Context_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui.chat']/class[@name='MessageHeaderView']/method[@name='init' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+		[Register ("init", "(Landroid/content/Context;)V", "GetInit_Landroid_content_Context_Handler")]
+		protected virtual unsafe void Init (global::Android.Content.Context p0)
+		{
+			if (id_init_Landroid_content_Context_ == IntPtr.Zero)
+				id_init_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "init", "(Landroid/content/Context;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_init_Landroid_content_Context_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "init", "(Landroid/content/Context;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setHeader_Ljava_lang_Long_Ljava_text_DateFormat_;
 #pragma warning disable 0169
@@ -138,6 +154,23 @@ namespace Com.Client.Sdk.Android.UI.Chat {
 #pragma warning restore 0169
 
 		static IntPtr id_setHeader_Ljava_lang_Long_Ljava_text_DateFormat_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui.chat']/class[@name='MessageHeaderView']/method[@name='setHeader' and count(parameter)=2 and parameter[1][@type='java.lang.Long'] and parameter[2][@type='java.text.DateFormat']]"
+		[Register ("setHeader", "(Ljava/lang/Long;Ljava/text/DateFormat;)V", "GetSetHeader_Ljava_lang_Long_Ljava_text_DateFormat_Handler")]
+		public virtual unsafe void SetHeader (global::Java.Lang.Long p0, global::Java.Text.DateFormat p1)
+		{
+			if (id_setHeader_Ljava_lang_Long_Ljava_text_DateFormat_ == IntPtr.Zero)
+				id_setHeader_Ljava_lang_Long_Ljava_text_DateFormat_ = JNIEnv.GetMethodID (class_ref, "setHeader", "(Ljava/lang/Long;Ljava/text/DateFormat;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setHeader_Ljava_lang_Long_Ljava_text_DateFormat_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setHeader", "(Ljava/lang/Long;Ljava/text/DateFormat;)V"), __args);
+			} finally {
+			}
+		}
 	}
 
 	/// <summary>

@@ -165,6 +165,18 @@ namespace Com.Client.Sdk.Android.UI.Chat {
 		}
 
 		static IntPtr id_attachmentClicked_Landroid_view_View_;
+		[global::Android.Runtime.Register ("attachmentClicked", "(Landroid/view/View;)V", "GetAttachmentClicked_Landroid_view_View_Handler")]
+		public override unsafe void AttachmentClicked (global::Android.Views.View p0)
+		{
+			if (id_attachmentClicked_Landroid_view_View_ == IntPtr.Zero)
+				id_attachmentClicked_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "attachmentClicked", "(Landroid/view/View;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod  (Handle, id_attachmentClicked_Landroid_view_View_, __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_getCount;
 		/// <summary>
@@ -184,10 +196,48 @@ namespace Com.Client.Sdk.Android.UI.Chat {
 		}
 
 		static IntPtr id_getItem_I;
+		[global::Android.Runtime.Register ("getItem", "(I)Ljava/lang/Object;", "GetGetItem_IHandler")]
+		public override unsafe global::Java.Lang.Object GetItem (int p0)
+		{
+			if (id_getItem_I == IntPtr.Zero)
+				id_getItem_I = JNIEnv.GetMethodID (class_ref, "getItem", "(I)Ljava/lang/Object;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_getItem_I, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static IntPtr id_getItemId_I;
+		[global::Android.Runtime.Register ("getItemId", "(I)J", "GetGetItemId_IHandler")]
+		public override unsafe long GetItemId (int p0)
+		{
+			if (id_getItemId_I == IntPtr.Zero)
+				id_getItemId_I = JNIEnv.GetMethodID (class_ref, "getItemId", "(I)J");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				return JNIEnv.CallLongMethod  (Handle, id_getItemId_I, __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_getView_ILandroid_view_View_Landroid_view_ViewGroup_;
+		[global::Android.Runtime.Register ("getView", "(ILandroid/view/View;Landroid/view/ViewGroup;)Landroid/view/View;", "GetGetView_ILandroid_view_View_Landroid_view_ViewGroup_Handler")]
+		public override unsafe global::Android.Views.View GetView (int p0, global::Android.Views.View p1, global::Android.Views.ViewGroup p2)
+		{
+			if (id_getView_ILandroid_view_View_Landroid_view_ViewGroup_ == IntPtr.Zero)
+				id_getView_ILandroid_view_View_Landroid_view_ViewGroup_ = JNIEnv.GetMethodID (class_ref, "getView", "(ILandroid/view/View;Landroid/view/ViewGroup;)Landroid/view/View;");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallObjectMethod  (Handle, id_getView_ILandroid_view_View_Landroid_view_ViewGroup_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 	}
 
 }

@@ -94,6 +94,25 @@ namespace Com.Client.Sdk.Android.UI.Contacts {
 			__this.ContactsFound (p0);
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui.contacts']/class[@name='FindContactsDialogFragment']/method[@name='contactsFound' and count(parameter)=1 and parameter[1][@type='java.util.List&lt;com.client.sdk.android.core.contacts.Contact&gt;']]"
+		[Register ("contactsFound", "(Ljava/util/List;)V", "GetContactsFound_Ljava_util_List_Handler")]
+		public virtual unsafe void ContactsFound (global::System.Collections.Generic.IList<global::Com.Client.Sdk.Android.Core.Contacts.Contact> p0)
+		{
+			if (id_contactsFound_Ljava_util_List_ == IntPtr.Zero)
+				id_contactsFound_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "contactsFound", "(Ljava/util/List;)V");
+			IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Client.Sdk.Android.Core.Contacts.Contact>.ToLocalJniHandle (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_contactsFound_Ljava_util_List_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "contactsFound", "(Ljava/util/List;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		static Delegate GetFindContactsError_Lcom_client_sdk_android_core_common_BrivadorException_Handler ()
 		{
 			if (cb_findContactsError_Lcom_client_sdk_android_core_common_BrivadorException_ == null)
@@ -106,6 +125,23 @@ namespace Com.Client.Sdk.Android.UI.Contacts {
 			Com.Client.Sdk.Android.UI.Contacts.FindContactsDialogFragment __this = global::Java.Lang.Object.GetObject<Com.Client.Sdk.Android.UI.Contacts.FindContactsDialogFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			Com.Client.Sdk.Android.Core.Common.BrivadorException p0 = global::Java.Lang.Object.GetObject<Com.Client.Sdk.Android.Core.Common.BrivadorException> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.FindContactsError (p0);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui.contacts']/class[@name='FindContactsDialogFragment']/method[@name='findContactsError' and count(parameter)=1 and parameter[1][@type='com.client.sdk.android.core.common.BrivadorException']]"
+		[Register ("findContactsError", "(Lcom/client/sdk/android/core/common/BrivadorException;)V", "GetFindContactsError_Lcom_client_sdk_android_core_common_BrivadorException_Handler")]
+		public virtual unsafe void FindContactsError (global::Com.Client.Sdk.Android.Core.Common.BrivadorException p0)
+		{
+			if (id_findContactsError_Lcom_client_sdk_android_core_common_BrivadorException_ == IntPtr.Zero)
+				id_findContactsError_Lcom_client_sdk_android_core_common_BrivadorException_ = JNIEnv.GetMethodID (class_ref, "findContactsError", "(Lcom/client/sdk/android/core/common/BrivadorException;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_findContactsError_Lcom_client_sdk_android_core_common_BrivadorException_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "findContactsError", "(Lcom/client/sdk/android/core/common/BrivadorException;)V"), __args);
+			} finally {
+			}
 		}
 
 		static Delegate GetNoContactsFoundHandler ()
@@ -155,6 +191,23 @@ namespace Com.Client.Sdk.Android.UI.Contacts {
 			__this.SetOnDismissListener (p0);
 		}
 #pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui.contacts']/class[@name='FindContactsDialogFragment']/method[@name='setOnDismissListener' and count(parameter)=1 and parameter[1][@type='android.content.DialogInterface.OnDismissListener']]"
+		[Register ("setOnDismissListener", "(Landroid/content/DialogInterface$OnDismissListener;)V", "GetSetOnDismissListener_Landroid_content_DialogInterface_OnDismissListener_Handler")]
+		public virtual unsafe void SetOnDismissListener (global::Android.Content.IDialogInterfaceOnDismissListener p0)
+		{
+			if (id_setOnDismissListener_Landroid_content_DialogInterface_OnDismissListener_ == IntPtr.Zero)
+				id_setOnDismissListener_Landroid_content_DialogInterface_OnDismissListener_ = JNIEnv.GetMethodID (class_ref, "setOnDismissListener", "(Landroid/content/DialogInterface$OnDismissListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setOnDismissListener_Landroid_content_DialogInterface_OnDismissListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOnDismissListener", "(Landroid/content/DialogInterface$OnDismissListener;)V"), __args);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Wraps a Java object that implements FindContactTargetFragment when no C# implementation

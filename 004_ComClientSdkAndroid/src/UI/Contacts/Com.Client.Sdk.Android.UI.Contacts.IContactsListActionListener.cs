@@ -79,6 +79,18 @@ namespace Com.Client.Sdk.Android.UI.Contacts {
 #pragma warning restore 0169
 
 		IntPtr id_createMessage_Ljava_util_List_ZZ;
+		public unsafe void CreateMessage (global::System.Collections.Generic.IList<global::Com.Client.Sdk.Android.Core.Contacts.Contact> p0, bool p1, bool p2)
+		{
+			if (id_createMessage_Ljava_util_List_ZZ == IntPtr.Zero)
+				id_createMessage_Ljava_util_List_ZZ = JNIEnv.GetMethodID (class_ref, "createMessage", "(Ljava/util/List;ZZ)V");
+			IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Client.Sdk.Android.Core.Contacts.Contact>.ToLocalJniHandle (p0);
+			JValue* __args = stackalloc JValue [3];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (p2);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_createMessage_Ljava_util_List_ZZ, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
 
 	}
 }

@@ -79,6 +79,15 @@ namespace Com.Client.Sdk.Android.UI.Contacts {
 #pragma warning restore 0169
 
 		IntPtr id_contactSelected_Lcom_client_sdk_android_core_contacts_Contact_Z;
+		public unsafe bool ContactSelected (global::Com.Client.Sdk.Android.Core.Contacts.Contact p0, bool p1)
+		{
+			if (id_contactSelected_Lcom_client_sdk_android_core_contacts_Contact_Z == IntPtr.Zero)
+				id_contactSelected_Lcom_client_sdk_android_core_contacts_Contact_Z = JNIEnv.GetMethodID (class_ref, "contactSelected", "(Lcom/client/sdk/android/core/contacts/Contact;Z)Z");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_contactSelected_Lcom_client_sdk_android_core_contacts_Contact_Z, __args);
+		}
 
 	}
 }

@@ -149,6 +149,23 @@ namespace Com.Client.Sdk.Android.UI.Richmessage {
 		}
 #pragma warning restore 0169
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui.richmessage']/class[@name='RichMessageDetailActivity']/method[@name='addExtraToNavigateUpIntent' and count(parameter)=1 and parameter[1][@type='android.content.Intent']]"
+		[Register ("addExtraToNavigateUpIntent", "(Landroid/content/Intent;)V", "GetAddExtraToNavigateUpIntent_Landroid_content_Intent_Handler")]
+		protected override unsafe void AddExtraToNavigateUpIntent (global::Android.Content.Intent p0)
+		{
+			if (id_addExtraToNavigateUpIntent_Landroid_content_Intent_ == IntPtr.Zero)
+				id_addExtraToNavigateUpIntent_Landroid_content_Intent_ = JNIEnv.GetMethodID (class_ref, "addExtraToNavigateUpIntent", "(Landroid/content/Intent;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_addExtraToNavigateUpIntent_Landroid_content_Intent_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addExtraToNavigateUpIntent", "(Landroid/content/Intent;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_handleBackPressed;
 		static IntPtr id_handleBackPressed;
 #pragma warning disable 0169
@@ -204,6 +221,24 @@ namespace Com.Client.Sdk.Android.UI.Richmessage {
 			__this.ShowProgressForInitialisation (p0, p1);
 		}
 #pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui.richmessage']/class[@name='RichMessageDetailActivity']/method[@name='showProgressForInitialisation' and count(parameter)=2 and parameter[1][@type='com.client.sdk.android.core.BrivadorClient.State'] and parameter[2][@type='boolean']]"
+		[Register ("showProgressForInitialisation", "(Lcom/client/sdk/android/core/BrivadorClient$State;Z)V", "GetShowProgressForInitialisation_Lcom_client_sdk_android_core_BrivadorClient_State_ZHandler")]
+		protected override unsafe void ShowProgressForInitialisation (global::Com.Client.Sdk.Android.Core.BrivadorClient.State p0, bool p1)
+		{
+			if (id_showProgressForInitialisation_Lcom_client_sdk_android_core_BrivadorClient_State_Z == IntPtr.Zero)
+				id_showProgressForInitialisation_Lcom_client_sdk_android_core_BrivadorClient_State_Z = JNIEnv.GetMethodID (class_ref, "showProgressForInitialisation", "(Lcom/client/sdk/android/core/BrivadorClient$State;Z)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_showProgressForInitialisation_Lcom_client_sdk_android_core_BrivadorClient_State_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "showProgressForInitialisation", "(Lcom/client/sdk/android/core/BrivadorClient$State;Z)V"), __args);
+			} finally {
+			}
+		}
 
 	}
 }

@@ -57,6 +57,27 @@ namespace Com.Client.Sdk.Android.UI.Richmessage {
 		}
 #pragma warning restore 0169
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui.richmessage']/class[@name='RichMessageSummaryView']/method[@name='setRichMessage' and count(parameter)=5 and parameter[1][@type='com.client.sdk.android.core.richmessage.RichMessage'] and parameter[2][@type='boolean'] and parameter[3][@type='com.client.sdk.android.core.asset.AssetController'] and parameter[4][@type='java.text.DateFormat'] and parameter[5][@type='java.text.DateFormat']]"
+		[Register ("setRichMessage", "(Lcom/client/sdk/android/core/richmessage/RichMessage;ZLcom/client/sdk/android/core/asset/AssetController;Ljava/text/DateFormat;Ljava/text/DateFormat;)V", "GetSetRichMessage_Lcom_client_sdk_android_core_richmessage_RichMessage_ZLcom_client_sdk_android_core_asset_AssetController_Ljava_text_DateFormat_Ljava_text_DateFormat_Handler")]
+		public virtual unsafe void SetRichMessage (global::Com.Client.Sdk.Android.Core.Richmessage.RichMessage p0, bool p1, global::Com.Client.Sdk.Android.Core.Asset.AssetController p2, global::Java.Text.DateFormat p3, global::Java.Text.DateFormat p4)
+		{
+			if (id_setRichMessage_Lcom_client_sdk_android_core_richmessage_RichMessage_ZLcom_client_sdk_android_core_asset_AssetController_Ljava_text_DateFormat_Ljava_text_DateFormat_ == IntPtr.Zero)
+				id_setRichMessage_Lcom_client_sdk_android_core_richmessage_RichMessage_ZLcom_client_sdk_android_core_asset_AssetController_Ljava_text_DateFormat_Ljava_text_DateFormat_ = JNIEnv.GetMethodID (class_ref, "setRichMessage", "(Lcom/client/sdk/android/core/richmessage/RichMessage;ZLcom/client/sdk/android/core/asset/AssetController;Ljava/text/DateFormat;Ljava/text/DateFormat;)V");
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (p4);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setRichMessage_Lcom_client_sdk_android_core_richmessage_RichMessage_ZLcom_client_sdk_android_core_asset_AssetController_Ljava_text_DateFormat_Ljava_text_DateFormat_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRichMessage", "(Lcom/client/sdk/android/core/richmessage/RichMessage;ZLcom/client/sdk/android/core/asset/AssetController;Ljava/text/DateFormat;Ljava/text/DateFormat;)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Each constructor caches its own method ID because each has a different descriptor. This
 		/// three-argument form matches Android's standard view constructor with a style attribute.

@@ -116,6 +116,29 @@ namespace Com.Client.Sdk.Android.UI.Settings
 
 		static IntPtr id_setNotificationSetting_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Boolean_;
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui.settings']/class[@name='SettingSummaryView']/method[@name='setNotificationSetting' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.Boolean']]"
+		[Register ("setNotificationSetting", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Boolean;)V", "GetSetNotificationSetting_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Boolean_Handler")]
+		public virtual unsafe void SetNotificationSetting (string p0, string p1, global::Java.Lang.Boolean p2)
+		{
+			if (id_setNotificationSetting_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Boolean_ == IntPtr.Zero)
+				id_setNotificationSetting_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Boolean_ = JNIEnv.GetMethodID (class_ref, "setNotificationSetting", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Boolean;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setNotificationSetting_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Boolean_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setNotificationSetting", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Boolean;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
 		static Delegate cb_setSetting_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetSetting_Ljava_lang_String_Handler ()
@@ -137,6 +160,25 @@ namespace Com.Client.Sdk.Android.UI.Settings
 #pragma warning restore 0169
 
 		static IntPtr id_setSetting_Ljava_lang_String_;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui.settings']/class[@name='SettingSummaryView']/method[@name='setSetting' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("setSetting", "(Ljava/lang/String;)V", "GetSetSetting_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetSetting (string p0)
+		{
+			if (id_setSetting_Ljava_lang_String_ == IntPtr.Zero)
+				id_setSetting_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setSetting", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setSetting_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSetting", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static Delegate cb_setSetting_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -162,6 +204,28 @@ namespace Com.Client.Sdk.Android.UI.Settings
 
 		static IntPtr id_setSetting_Ljava_lang_String_Ljava_lang_String_;
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui.settings']/class[@name='SettingSummaryView']/method[@name='setSetting' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
+		[Register ("setSetting", "(Ljava/lang/String;Ljava/lang/String;)V", "GetSetSetting_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetSetting (string p0, string p1)
+		{
+			if (id_setSetting_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_setSetting_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setSetting", "(Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setSetting_Ljava_lang_String_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSetting", "(Ljava/lang/String;Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
 		static Delegate cb_setSetting_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Boolean_;
 #pragma warning disable 0169
 		static Delegate GetSetSetting_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Boolean_Handler ()
@@ -185,6 +249,29 @@ namespace Com.Client.Sdk.Android.UI.Settings
 #pragma warning restore 0169
 
 		static IntPtr id_setSetting_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Boolean_;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui.settings']/class[@name='SettingSummaryView']/method[@name='setSetting' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.Boolean']]"
+		[Register ("setSetting", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Boolean;)V", "GetSetSetting_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Boolean_Handler")]
+		public virtual unsafe void SetSetting (string p0, string p1, global::Java.Lang.Boolean p2)
+		{
+			if (id_setSetting_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Boolean_ == IntPtr.Zero)
+				id_setSetting_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Boolean_ = JNIEnv.GetMethodID (class_ref, "setSetting", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Boolean;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setSetting_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Boolean_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSetting", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Boolean;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 
 		static Delegate cb_setSetting_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -210,6 +297,31 @@ namespace Com.Client.Sdk.Android.UI.Settings
 #pragma warning restore 0169
 
 		static IntPtr id_setSetting_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui.settings']/class[@name='SettingSummaryView']/method[@name='setSetting' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String']]"
+		[Register ("setSetting", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", "GetSetSetting_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetSetting (string p0, string p1, string p2)
+		{
+			if (id_setSetting_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_setSetting_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setSetting", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setSetting_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSetting", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
 
 		static Delegate cb_setSetting_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Boolean_Landroid_widget_CompoundButton_OnCheckedChangeListener_;
 #pragma warning disable 0169
@@ -237,5 +349,32 @@ namespace Com.Client.Sdk.Android.UI.Settings
 #pragma warning restore 0169
 
 		static IntPtr id_setSetting_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Boolean_Landroid_widget_CompoundButton_OnCheckedChangeListener_;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui.settings']/class[@name='SettingSummaryView']/method[@name='setSetting' and count(parameter)=5 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='java.lang.Boolean'] and parameter[5][@type='android.widget.CompoundButton.OnCheckedChangeListener']]"
+		[Register ("setSetting", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/Boolean;Landroid/widget/CompoundButton$OnCheckedChangeListener;)V", "GetSetSetting_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Boolean_Landroid_widget_CompoundButton_OnCheckedChangeListener_Handler")]
+		public virtual unsafe void SetSetting (string p0, string p1, string p2, global::Java.Lang.Boolean p3, global::Android.Widget.CompoundButton.IOnCheckedChangeListener p4)
+		{
+			if (id_setSetting_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Boolean_Landroid_widget_CompoundButton_OnCheckedChangeListener_ == IntPtr.Zero)
+				id_setSetting_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Boolean_Landroid_widget_CompoundButton_OnCheckedChangeListener_ = JNIEnv.GetMethodID (class_ref, "setSetting", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/Boolean;Landroid/widget/CompoundButton$OnCheckedChangeListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (p4);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setSetting_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Boolean_Landroid_widget_CompoundButton_OnCheckedChangeListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSetting", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/Boolean;Landroid/widget/CompoundButton$OnCheckedChangeListener;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
 	}
 }

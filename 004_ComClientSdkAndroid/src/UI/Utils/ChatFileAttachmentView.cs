@@ -51,10 +51,79 @@ namespace Com.Client.Sdk.Android.UI.Utils
 		/// </summary>
 		static IntPtr id_getImageView;
 		static IntPtr id_attachmentStatusChanged_Lcom_client_sdk_android_internal_AssetControllerInternal_Status_;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui.utils']/class[@name='ChatFileAttachmentView']/method[@name='attachmentStatusChanged' and count(parameter)=1 and parameter[1][@type='com.client.sdk.android.internal.AssetControllerInternal.Status']]"
+		[Register ("attachmentStatusChanged", "(Lcom/client/sdk/android/internal/AssetControllerInternal$Status;)V", "GetAttachmentStatusChanged_Lcom_client_sdk_android_internal_AssetControllerInternal_Status_Handler")]
+		public virtual unsafe void AttachmentStatusChanged (global::Com.Client.Sdk.Android.Internal.AssetControllerInternal.Status p0)
+		{
+			if (id_attachmentStatusChanged_Lcom_client_sdk_android_internal_AssetControllerInternal_Status_ == IntPtr.Zero)
+				id_attachmentStatusChanged_Lcom_client_sdk_android_internal_AssetControllerInternal_Status_ = JNIEnv.GetMethodID (class_ref, "attachmentStatusChanged", "(Lcom/client/sdk/android/internal/AssetControllerInternal$Status;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_attachmentStatusChanged_Lcom_client_sdk_android_internal_AssetControllerInternal_Status_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "attachmentStatusChanged", "(Lcom/client/sdk/android/internal/AssetControllerInternal$Status;)V"), __args);
+			} finally {
+			}
+		}
 		static IntPtr id_init;
 		static IntPtr id_setAsset_Lcom_client_sdk_android_core_asset_AssetController_Lcom_client_sdk_android_core_asset_Asset_;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui.utils']/class[@name='ChatFileAttachmentView']/method[@name='setAsset' and count(parameter)=2 and parameter[1][@type='com.client.sdk.android.core.asset.AssetController'] and parameter[2][@type='com.client.sdk.android.core.asset.Asset']]"
+		[Register ("setAsset", "(Lcom/client/sdk/android/core/asset/AssetController;Lcom/client/sdk/android/core/asset/Asset;)V", "GetSetAsset_Lcom_client_sdk_android_core_asset_AssetController_Lcom_client_sdk_android_core_asset_Asset_Handler")]
+		public virtual unsafe void SetAsset (global::Com.Client.Sdk.Android.Core.Asset.AssetController p0, global::Com.Client.Sdk.Android.Core.Asset.Asset p1)
+		{
+			if (id_setAsset_Lcom_client_sdk_android_core_asset_AssetController_Lcom_client_sdk_android_core_asset_Asset_ == IntPtr.Zero)
+				id_setAsset_Lcom_client_sdk_android_core_asset_AssetController_Lcom_client_sdk_android_core_asset_Asset_ = JNIEnv.GetMethodID (class_ref, "setAsset", "(Lcom/client/sdk/android/core/asset/AssetController;Lcom/client/sdk/android/core/asset/Asset;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setAsset_Lcom_client_sdk_android_core_asset_AssetController_Lcom_client_sdk_android_core_asset_Asset_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAsset", "(Lcom/client/sdk/android/core/asset/AssetController;Lcom/client/sdk/android/core/asset/Asset;)V"), __args);
+			} finally {
+			}
+		}
 		static IntPtr id_setHardwareAccelerated_Z;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui.utils']/class[@name='ChatFileAttachmentView']/method[@name='setHardwareAccelerated' and count(parameter)=1 and parameter[1][@type='boolean']]"
+		[Register ("setHardwareAccelerated", "(Z)V", "GetSetHardwareAccelerated_ZHandler")]
+		public virtual unsafe void SetHardwareAccelerated (bool p0)
+		{
+			if (id_setHardwareAccelerated_Z == IntPtr.Zero)
+				id_setHardwareAccelerated_Z = JNIEnv.GetMethodID (class_ref, "setHardwareAccelerated", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setHardwareAccelerated_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setHardwareAccelerated", "(Z)V"), __args);
+			} finally {
+			}
+		}
 		static IntPtr id_updateStatus_Lcom_client_sdk_android_internal_AssetControllerInternal_Status_;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui.utils']/class[@name='ChatFileAttachmentView']/method[@name='updateStatus' and count(parameter)=1 and parameter[1][@type='com.client.sdk.android.internal.AssetControllerInternal.Status']]"
+		[Register ("updateStatus", "(Lcom/client/sdk/android/internal/AssetControllerInternal$Status;)V", "GetUpdateStatus_Lcom_client_sdk_android_internal_AssetControllerInternal_Status_Handler")]
+		public virtual unsafe void UpdateStatus (global::Com.Client.Sdk.Android.Internal.AssetControllerInternal.Status p0)
+		{
+			if (id_updateStatus_Lcom_client_sdk_android_internal_AssetControllerInternal_Status_ == IntPtr.Zero)
+				id_updateStatus_Lcom_client_sdk_android_internal_AssetControllerInternal_Status_ = JNIEnv.GetMethodID (class_ref, "updateStatus", "(Lcom/client/sdk/android/internal/AssetControllerInternal$Status;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_updateStatus_Lcom_client_sdk_android_internal_AssetControllerInternal_Status_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "updateStatus", "(Lcom/client/sdk/android/internal/AssetControllerInternal$Status;)V"), __args);
+			} finally {
+			}
+		}
 
 		// metadata.xml XPath class reference: path="/api/package[@name='com.client.sdk.android.ui.utils']/class[@name='ChatFileAttachmentView']"
 		internal static new IntPtr class_ref {

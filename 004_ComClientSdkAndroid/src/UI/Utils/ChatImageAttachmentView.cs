@@ -43,7 +43,42 @@ namespace Com.Client.Sdk.Android.UI.Utils
 		static IntPtr id_getImageView;
 		static IntPtr id_init;
 		static IntPtr id_setAsset_Lcom_client_sdk_android_core_asset_AssetController_Lcom_client_sdk_android_core_asset_Asset_;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui.utils']/class[@name='ChatImageAttachmentView']/method[@name='setAsset' and count(parameter)=2 and parameter[1][@type='com.client.sdk.android.core.asset.AssetController'] and parameter[2][@type='com.client.sdk.android.core.asset.Asset']]"
+		[Register ("setAsset", "(Lcom/client/sdk/android/core/asset/AssetController;Lcom/client/sdk/android/core/asset/Asset;)V", "GetSetAsset_Lcom_client_sdk_android_core_asset_AssetController_Lcom_client_sdk_android_core_asset_Asset_Handler")]
+		public virtual unsafe void SetAsset (global::Com.Client.Sdk.Android.Core.Asset.AssetController p0, global::Com.Client.Sdk.Android.Core.Asset.Asset p1)
+		{
+			if (id_setAsset_Lcom_client_sdk_android_core_asset_AssetController_Lcom_client_sdk_android_core_asset_Asset_ == IntPtr.Zero)
+				id_setAsset_Lcom_client_sdk_android_core_asset_AssetController_Lcom_client_sdk_android_core_asset_Asset_ = JNIEnv.GetMethodID (class_ref, "setAsset", "(Lcom/client/sdk/android/core/asset/AssetController;Lcom/client/sdk/android/core/asset/Asset;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setAsset_Lcom_client_sdk_android_core_asset_AssetController_Lcom_client_sdk_android_core_asset_Asset_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAsset", "(Lcom/client/sdk/android/core/asset/AssetController;Lcom/client/sdk/android/core/asset/Asset;)V"), __args);
+			} finally {
+			}
+		}
 		static IntPtr id_setHardwareAccelerated_Z;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui.utils']/class[@name='ChatImageAttachmentView']/method[@name='setHardwareAccelerated' and count(parameter)=1 and parameter[1][@type='boolean']]"
+		[Register ("setHardwareAccelerated", "(Z)V", "GetSetHardwareAccelerated_ZHandler")]
+		public virtual unsafe void SetHardwareAccelerated (bool p0)
+		{
+			if (id_setHardwareAccelerated_Z == IntPtr.Zero)
+				id_setHardwareAccelerated_Z = JNIEnv.GetMethodID (class_ref, "setHardwareAccelerated", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setHardwareAccelerated_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setHardwareAccelerated", "(Z)V"), __args);
+			} finally {
+			}
+		}
 
 		// metadata.xml XPath class reference: path="/api/package[@name='com.client.sdk.android.ui.utils']/class[@name='ChatImageAttachmentView']"
 		internal static new IntPtr class_ref {

@@ -108,6 +108,20 @@ namespace Com.Client.Sdk.Android.UI.Utils
 				} finally {
 				}
 			}
+			[Register ("setFollowingEnd", "(Z)V", "GetSetFollowingEnd_ZHandler")]
+			set {
+				if (id_setFollowingEnd_Z == IntPtr.Zero)
+					id_setFollowingEnd_Z = JNIEnv.GetMethodID (class_ref, "setFollowingEnd", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setFollowingEnd_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFollowingEnd", "(Z)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate GetOnScroll_Landroid_widget_AbsListView_IIIHandler ()
@@ -129,6 +143,26 @@ namespace Com.Client.Sdk.Android.UI.Utils
 			__this.OnScroll (p0, p1, p2, p3);
 		}
 
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui.utils']/class[@name='EndScrollingListView']/method[@name='onScroll' and count(parameter)=4 and parameter[1][@type='android.widget.AbsListView'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='int']]"
+		[Register ("onScroll", "(Landroid/widget/AbsListView;III)V", "GetOnScroll_Landroid_widget_AbsListView_IIIHandler")]
+		public virtual unsafe void OnScroll (global::Android.Widget.AbsListView p0, int p1, int p2, int p3)
+		{
+			if (id_onScroll_Landroid_widget_AbsListView_III == IntPtr.Zero)
+				id_onScroll_Landroid_widget_AbsListView_III = JNIEnv.GetMethodID (class_ref, "onScroll", "(Landroid/widget/AbsListView;III)V");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onScroll_Landroid_widget_AbsListView_III, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onScroll", "(Landroid/widget/AbsListView;III)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetOnScrollStateChanged_Landroid_widget_AbsListView_IHandler ()
 		{
 			if (cb_onScrollStateChanged_Landroid_widget_AbsListView_I == null)
@@ -144,6 +178,24 @@ namespace Com.Client.Sdk.Android.UI.Utils
 			// enum still passes through as that number.
 			global::Android.Widget.ScrollState p1 = (global::Android.Widget.ScrollState) native_p1;
 			__this.OnScrollStateChanged (p0, p1);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui.utils']/class[@name='EndScrollingListView']/method[@name='onScrollStateChanged' and count(parameter)=2 and parameter[1][@type='android.widget.AbsListView'] and parameter[2][@type='int']]"
+		[Register ("onScrollStateChanged", "(Landroid/widget/AbsListView;I)V", "GetOnScrollStateChanged_Landroid_widget_AbsListView_IHandler")]
+		public virtual unsafe void OnScrollStateChanged (global::Android.Widget.AbsListView p0, global::Android.Widget.ScrollState p1)
+		{
+			if (id_onScrollStateChanged_Landroid_widget_AbsListView_I == IntPtr.Zero)
+				id_onScrollStateChanged_Landroid_widget_AbsListView_I = JNIEnv.GetMethodID (class_ref, "onScrollStateChanged", "(Landroid/widget/AbsListView;I)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue ((int) p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onScrollStateChanged_Landroid_widget_AbsListView_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onScrollStateChanged", "(Landroid/widget/AbsListView;I)V"), __args);
+			} finally {
+			}
 		}
 
 	}

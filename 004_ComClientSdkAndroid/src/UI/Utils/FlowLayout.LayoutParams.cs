@@ -111,6 +111,23 @@ namespace Com.Client.Sdk.Android.UI.Utils
 			}
 
 			static IntPtr id_setPosition_II;
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui.utils']/class[@name='FlowLayout.LayoutParams']/method[@name='setPosition' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
+			[Register ("setPosition", "(II)V", "GetSetPosition_IIHandler")]
+			public virtual unsafe void SetPosition (int p0, int p1)
+			{
+				if (id_setPosition_II == IntPtr.Zero)
+					id_setPosition_II = JNIEnv.GetMethodID (class_ref, "setPosition", "(II)V");
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (p0);
+					__args [1] = new JValue (p1);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setPosition_II, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPosition", "(II)V"), __args);
+				} finally {
+				}
+			}
 
 			static IntPtr id_verticalSpacingSpecified;
 			/// <java-name>
@@ -177,6 +194,27 @@ namespace Com.Client.Sdk.Android.UI.Utils
 		}
 
 		static IntPtr id_onLayout_ZIIII;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui.utils']/class[@name='FlowLayout']/method[@name='onLayout' and count(parameter)=5 and parameter[1][@type='boolean'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='int'] and parameter[5][@type='int']]"
+		[Register ("onLayout", "(ZIIII)V", "GetOnLayout_ZIIIIHandler")]
+		protected override unsafe void OnLayout (bool p0, int p1, int p2, int p3, int p4)
+		{
+			if (id_onLayout_ZIIII == IntPtr.Zero)
+				id_onLayout_ZIIII = JNIEnv.GetMethodID (class_ref, "onLayout", "(ZIIII)V");
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (p4);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onLayout_ZIIII, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onLayout", "(ZIIII)V"), __args);
+			} finally {
+			}
+		}
 
 		// The following are fields from: com.client.sdk.android.ui.utils.FlowLayout
 

@@ -241,6 +241,24 @@ namespace Com.Client.Sdk.Android.UI.Utils
 		}
 #pragma warning restore 0169
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui.utils']/class[@name='ImageAttachmentView']/method[@name='handleThrowable' and count(parameter)=2 and parameter[1][@type='java.lang.Object'] and parameter[2][@type='java.lang.Throwable']]"
+		[Register ("handleThrowable", "(Ljava/lang/Object;Ljava/lang/Throwable;)V", "GetHandleThrowable_Ljava_lang_Object_Ljava_lang_Throwable_Handler")]
+		public virtual unsafe void HandleThrowable (global::Java.Lang.Object p0, global::Java.Lang.Throwable p1)
+		{
+			if (id_handleThrowable_Ljava_lang_Object_Ljava_lang_Throwable_ == IntPtr.Zero)
+				id_handleThrowable_Ljava_lang_Object_Ljava_lang_Throwable_ = JNIEnv.GetMethodID (class_ref, "handleThrowable", "(Ljava/lang/Object;Ljava/lang/Throwable;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_handleThrowable_Ljava_lang_Object_Ljava_lang_Throwable_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "handleThrowable", "(Ljava/lang/Object;Ljava/lang/Throwable;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_onClick_Landroid_view_View_;
 #pragma warning disable 0169
 		static Delegate GetOnClick_Landroid_view_View_Handler ()
@@ -563,6 +581,15 @@ namespace Com.Client.Sdk.Android.UI.Utils
 			}
 #pragma warning restore 0169
 
+			public unsafe void LoadView (global::Java.IO.File p0)
+			{
+				if (id_loadView_Ljava_io_File_ == IntPtr.Zero)
+					id_loadView_Ljava_io_File_ = JNIEnv.GetMethodID (class_ref, "loadView", "(Ljava/io/File;)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_loadView_Ljava_io_File_, __args);
+			}
+
 			IntPtr id_remove_Lcom_client_sdk_android_ui_utils_ImageAttachmentView_;
 			static Delegate cb_remove_Lcom_client_sdk_android_ui_utils_ImageAttachmentView_;
 #pragma warning disable 0169
@@ -580,6 +607,15 @@ namespace Com.Client.Sdk.Android.UI.Utils
 				__this.Remove (p0);
 			}
 #pragma warning restore 0169
+
+			public unsafe void Remove (global::Com.Client.Sdk.Android.UI.Utils.ImageAttachmentView p0)
+			{
+				if (id_remove_Lcom_client_sdk_android_ui_utils_ImageAttachmentView_ == IntPtr.Zero)
+					id_remove_Lcom_client_sdk_android_ui_utils_ImageAttachmentView_ = JNIEnv.GetMethodID (class_ref, "remove", "(Lcom/client/sdk/android/ui/utils/ImageAttachmentView;)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_remove_Lcom_client_sdk_android_ui_utils_ImageAttachmentView_, __args);
+			}
 
 			IntPtr id_uploadError_Lcom_client_sdk_android_ui_utils_ImageAttachmentView_Ljava_lang_Exception_;
 			static Delegate cb_uploadError_Lcom_client_sdk_android_ui_utils_ImageAttachmentView_Ljava_lang_Exception_;
@@ -600,6 +636,16 @@ namespace Com.Client.Sdk.Android.UI.Utils
 			}
 #pragma warning restore 0169
 
+			public unsafe void UploadError (global::Com.Client.Sdk.Android.UI.Utils.ImageAttachmentView p0, global::Java.Lang.Exception p1)
+			{
+				if (id_uploadError_Lcom_client_sdk_android_ui_utils_ImageAttachmentView_Ljava_lang_Exception_ == IntPtr.Zero)
+					id_uploadError_Lcom_client_sdk_android_ui_utils_ImageAttachmentView_Ljava_lang_Exception_ = JNIEnv.GetMethodID (class_ref, "uploadError", "(Lcom/client/sdk/android/ui/utils/ImageAttachmentView;Ljava/lang/Exception;)V");
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_uploadError_Lcom_client_sdk_android_ui_utils_ImageAttachmentView_Ljava_lang_Exception_, __args);
+			}
+
 			IntPtr id_uploaded_Lcom_client_sdk_android_ui_utils_ImageAttachmentView_;
 			static Delegate cb_uploaded_Lcom_client_sdk_android_ui_utils_ImageAttachmentView_;
 #pragma warning disable 0169
@@ -617,6 +663,15 @@ namespace Com.Client.Sdk.Android.UI.Utils
 				__this.Uploaded (p0);
 			}
 #pragma warning restore 0169
+
+			public unsafe void Uploaded (global::Com.Client.Sdk.Android.UI.Utils.ImageAttachmentView p0)
+			{
+				if (id_uploaded_Lcom_client_sdk_android_ui_utils_ImageAttachmentView_ == IntPtr.Zero)
+					id_uploaded_Lcom_client_sdk_android_ui_utils_ImageAttachmentView_ = JNIEnv.GetMethodID (class_ref, "uploaded", "(Lcom/client/sdk/android/ui/utils/ImageAttachmentView;)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_uploaded_Lcom_client_sdk_android_ui_utils_ImageAttachmentView_, __args);
+			}
 		}
 
 		/// <summary>
@@ -840,6 +895,23 @@ namespace Com.Client.Sdk.Android.UI.Utils
 			}
 #pragma warning restore 0169
 
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui.utils']/class[@name='ImageAttachmentView.ImageAttachmentViewAssetUploadListener']/method[@name='error' and count(parameter)=1 and parameter[1][@type='com.client.sdk.android.core.common.BrivadorException']]"
+			[Register ("error", "(Lcom/client/sdk/android/core/common/BrivadorException;)V", "GetError_Lcom_client_sdk_android_core_common_BrivadorException_Handler")]
+			public virtual unsafe void Error (global::Com.Client.Sdk.Android.Core.Common.BrivadorException p0)
+			{
+				if (id_error_Lcom_client_sdk_android_core_common_BrivadorException_ == IntPtr.Zero)
+					id_error_Lcom_client_sdk_android_core_common_BrivadorException_ = JNIEnv.GetMethodID (class_ref, "error", "(Lcom/client/sdk/android/core/common/BrivadorException;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (p0);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_error_Lcom_client_sdk_android_core_common_BrivadorException_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "error", "(Lcom/client/sdk/android/core/common/BrivadorException;)V"), __args);
+				} finally {
+				}
+			}
+
 			static Delegate cb_serviceError_Ljava_util_List_;
 			static IntPtr id_serviceError_Ljava_util_List_;
 #pragma warning disable 0169
@@ -860,6 +932,25 @@ namespace Com.Client.Sdk.Android.UI.Utils
 			}
 #pragma warning restore 0169
 
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui.utils']/class[@name='ImageAttachmentView.ImageAttachmentViewAssetUploadListener']/method[@name='serviceError' and count(parameter)=1 and parameter[1][@type='java.util.List&lt;com.client.sdk.android.core.common.ValidationFailure&gt;']]"
+			[Register ("serviceError", "(Ljava/util/List;)V", "GetServiceError_Ljava_util_List_Handler")]
+			public virtual unsafe void ServiceError (global::System.Collections.Generic.IList<global::Com.Client.Sdk.Android.Core.Common.ValidationFailure> p0)
+			{
+				if (id_serviceError_Ljava_util_List_ == IntPtr.Zero)
+					id_serviceError_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "serviceError", "(Ljava/util/List;)V");
+				IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Client.Sdk.Android.Core.Common.ValidationFailure>.ToLocalJniHandle (p0);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_p0);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_serviceError_Ljava_util_List_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "serviceError", "(Ljava/util/List;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
+
 			static Delegate cb_success_Ljava_lang_String_;
 			static IntPtr id_success_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -878,6 +969,25 @@ namespace Com.Client.Sdk.Android.UI.Utils
 				__this.Success (p0);
 			}
 #pragma warning restore 0169
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui.utils']/class[@name='ImageAttachmentView.ImageAttachmentViewAssetUploadListener']/method[@name='success' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("success", "(Ljava/lang/String;)V", "GetSuccess_Ljava_lang_String_Handler")]
+			public virtual unsafe void Success (string p0)
+			{
+				if (id_success_Ljava_lang_String_ == IntPtr.Zero)
+					id_success_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "success", "(Ljava/lang/String;)V");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_p0);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_success_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "success", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
 		}
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.client.sdk.android.ui.utils']/interface[@name='ImageAttachmentView.ImageAttachmentListener']"

@@ -64,6 +64,7 @@ namespace Android.App {
 		public virtual bool OnPrepareOptionsMenu (IMenu menu) => true;
 		public virtual bool OnOptionsItemSelected (IMenuItem item) => false;
 		protected virtual void OnPostCreate (Bundle savedInstanceState) { }
+		protected virtual void OnSaveInstanceState (Bundle outState) { }
 		public virtual void OnConfigurationChanged (Android.Content.Res.Configuration newConfig) { }
 
 		/// <summary>Runs a lifecycle step by name ("OnCreate", "OnResume"…); the host's entry into the protected callbacks.</summary>

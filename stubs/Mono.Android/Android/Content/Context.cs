@@ -64,6 +64,7 @@ namespace Android.Content {
 			case TelephonyService: return Android.Telephony.TelephonyManager.Instance;
 			case PowerService: return Android.OS.PowerManager.Instance;
 			case LayoutInflaterService: return new Android.Views.LayoutInflater (this);
+			case WifiService: return Android.Net.Wifi.WifiManager.Instance;
 			}
 			throw new Java.Lang.IllegalArgumentException ("no system service " + name + " in the stand-in");
 		}

@@ -87,6 +87,12 @@ namespace Java.Lang {
 		public NullPointerException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
+	[Register ("java/lang/SecurityException", DoNotGenerateAcw = true)]
+	public class SecurityException : RuntimeException {
+		public SecurityException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public SecurityException (string message) : base (message) { }
+	}
+
 	[Register ("java/lang/ClassCastException", DoNotGenerateAcw = true)]
 	public class ClassCastException : RuntimeException {
 		public ClassCastException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }

@@ -99,6 +99,22 @@ namespace Com.Belronix.Sdk.Data
 				} finally {
 				}
 			}
+			[Register ("setConnectivity", "(Ljava/lang/String;)V", "GetSetConnectivity_Ljava_lang_String_Handler")]
+			set {
+				if (id_setConnectivity_Ljava_lang_String_ == IntPtr.Zero)
+					id_setConnectivity_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setConnectivity", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (((object) this).GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setConnectivity_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setConnectivity", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getSessionEndTime;
@@ -152,6 +168,20 @@ namespace Com.Belronix.Sdk.Data
 				} finally {
 				}
 			}
+			[Register ("setSessionEndTime", "(J)V", "GetSetSessionEndTime_JHandler")]
+			set {
+				if (id_setSessionEndTime_J == IntPtr.Zero)
+					id_setSessionEndTime_J = JNIEnv.GetMethodID (class_ref, "setSessionEndTime", "(J)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (((object) this).GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setSessionEndTime_J, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSessionEndTime", "(J)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getSessionStartTime;
@@ -200,6 +230,20 @@ namespace Com.Belronix.Sdk.Data
 						return JNIEnv.CallLongMethod  (Handle, id_getSessionStartTime);
 					else
 						return JNIEnv.CallNonvirtualLongMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSessionStartTime", "()J"));
+				} finally {
+				}
+			}
+			[Register ("setSessionStartTime", "(J)V", "GetSetSessionStartTime_JHandler")]
+			set {
+				if (id_setSessionStartTime_J == IntPtr.Zero)
+					id_setSessionStartTime_J = JNIEnv.GetMethodID (class_ref, "setSessionStartTime", "(J)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (((object) this).GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setSessionStartTime_J, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSessionStartTime", "(J)V"), __args);
 				} finally {
 				}
 			}

@@ -249,6 +249,20 @@ namespace Com.Belronix.Sdk.Utils
                     return JNIEnv.GetString(JNIEnv.CallObjectMethod(Handle, id_getCurrentSDKVersion), JniHandleOwnership.TransferLocalRef);
                 return JNIEnv.GetString(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getCurrentSDKVersion", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
             }
+            [Register("setCurrentSDKVersion", "(Ljava/lang/String;)V", "GetSetCurrentSDKVersion_Ljava_lang_String_Handler")]
+            set {
+                if (id_setCurrentSDKVersion_Ljava_lang_String_ == IntPtr.Zero)
+                    id_setCurrentSDKVersion_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "setCurrentSDKVersion", "(Ljava/lang/String;)V");
+                IntPtr native_value = JNIEnv.NewString(value);
+                try {
+                    if (GetType() == ThresholdType)
+                        JNIEnv.CallVoidMethod(Handle, id_setCurrentSDKVersion_Ljava_lang_String_, new JValue(native_value));
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setCurrentSDKVersion", "(Ljava/lang/String;)V"), new JValue(native_value));
+                } finally {
+                    JNIEnv.DeleteLocalRef(native_value);
+                }
+            }
         }
 
         private static Delegate GetGetReportAppStartedHandler()
@@ -293,6 +307,18 @@ namespace Com.Belronix.Sdk.Utils
                 if (GetType() == ThresholdType)
                     return JNIEnv.CallBooleanMethod(Handle, id_getReportAppStarted);
                 return JNIEnv.CallNonvirtualBooleanMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getReportAppStarted", "()Z"));
+            }
+            [Register("setReportAppStarted", "(Z)V", "GetSetReportAppStarted_ZHandler")]
+            set {
+                if (id_setReportAppStarted_Z == IntPtr.Zero)
+                    id_setReportAppStarted_Z = JNIEnv.GetMethodID(class_ref, "setReportAppStarted", "(Z)V");
+                try {
+                    if (GetType() == ThresholdType)
+                        JNIEnv.CallVoidMethod(Handle, id_setReportAppStarted_Z, new JValue(value));
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setReportAppStarted", "(Z)V"), new JValue(value));
+                } finally {
+                }
             }
         }
 

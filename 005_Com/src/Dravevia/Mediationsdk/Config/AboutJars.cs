@@ -44,6 +44,23 @@ namespace Com.Dravevia.Mediationsdk.Config
 		}
 
 		static IntPtr id_adapterPostValidation_Lorg_json_JSONObject_Lcom_dravevia_mediationsdk_config_ConfigValidationResult_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dravevia.mediationsdk.config']/class[@name='AbstractAdapterConfig']/method[@name='adapterPostValidation' and count(parameter)=2 and parameter[1][@type='org.json.JSONObject'] and parameter[2][@type='com.dravevia.mediationsdk.config.ConfigValidationResult']]"
+		[Register ("adapterPostValidation", "(Lorg/json/JSONObject;Lcom/dravevia/mediationsdk/config/ConfigValidationResult;)V", "GetAdapterPostValidation_Lorg_json_JSONObject_Lcom_dravevia_mediationsdk_config_ConfigValidationResult_Handler")]
+		protected override unsafe void AdapterPostValidation (global::Org.Json.JSONObject p0, global::Com.Dravevia.Mediationsdk.Config.ConfigValidationResult p1)
+		{
+			if (id_adapterPostValidation_Lorg_json_JSONObject_Lcom_dravevia_mediationsdk_config_ConfigValidationResult_ == IntPtr.Zero)
+				id_adapterPostValidation_Lorg_json_JSONObject_Lcom_dravevia_mediationsdk_config_ConfigValidationResult_ = JNIEnv.GetMethodID (class_ref, "adapterPostValidation", "(Lorg/json/JSONObject;Lcom/dravevia/mediationsdk/config/ConfigValidationResult;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_adapterPostValidation_Lorg_json_JSONObject_Lcom_dravevia_mediationsdk_config_ConfigValidationResult_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "adapterPostValidation", "(Lorg/json/JSONObject;Lcom/dravevia/mediationsdk/config/ConfigValidationResult;)V"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_initializeMandatoryFields;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dravevia.mediationsdk.config']/class[@name='AbstractAdapterConfig']/method[@name='initializeMandatoryFields' and count(parameter)=0]"

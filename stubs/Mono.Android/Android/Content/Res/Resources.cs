@@ -107,6 +107,9 @@ namespace Android {
 			public const int SimpleSpinnerDropDownItem = 0x01090009;
 			public const int SimpleListItem1 = 0x01090003;
 		}
+		public sealed partial class Id {
+			public const int Home = 0x0102002c;
+		}
 		public sealed partial class Drawable {
 			public const int IcDialogInfo = 0x0108009b;
 		}
