@@ -104,6 +104,9 @@ namespace PRIRAVEX.Droid
 			public const int txtSecretAnswer = 0x7f080034;
 			public const int txtSubHeading = 0x7f080035;
 			public const int wvDescription = 0x7f080036;
+			public const int btnWatchVideo = 0x7f080037;
+			public const int txtVideoReward = 0x7f080038;
+			public const int txtVideoStatus = 0x7f080039;
 		}
 		
 		public partial class Layout
@@ -132,6 +135,7 @@ namespace PRIRAVEX.Droid
 			public const int no_adverts = 0x7f030014;
 			public const int progress_dialog = 0x7f030015;
 			public const int spinner_item = 0x7f030016;
+			public const int video_rewardz = 0x7f030017;
 		}
 		
 		public partial class Menu

@@ -12,7 +12,7 @@ namespace PRIRAVEX.Droid
     using Android.Widget;
     using Com.Client.Sdk.Android.Core;
     using Com.Client.Sdk.Android.Core.Service;
-    using DonkyCore;
+    using Com.Client.Sdk.Android.Core.Common;
     using Org.Acra;
     using Org.Acra.Annotation;
     using Org.Acra.Sender;

@@ -20,7 +20,7 @@ namespace PRIRAVEX.Droid
     using System;
     using System.Threading.Tasks;
     using Android.Telephony;
-    using DonkyCore;
+    using Com.Client.Sdk.Android.Core.Common;
     using Com.Client.Sdk.Android.Core;
     using Android.Content.Res;
     using Android.Net;
@@ -147,10 +147,17 @@ namespace PRIRAVEX.Droid
                     return entity2;
                 });
 
+                IsBusy = false;
+                if (result.Code == RespondCodes.Success)
                 {
-                    IsBusy = false;
-                    Intent intent = new Intent(this, typeof(RegistrationActivity));
+                    Globals.mUserDetailsEntity = result.UserDetailsEntity;
+                    Globals.mUiStateHolderEntity = result.UiStateHolderEntity;
+                    Intent intent = new Intent(this, typeof(WallsActivity));
                     StartActivity(intent);
+                }
+                else
+                {
+                    new ARUIHelperMethods().generateModalInfoView(this, "Login error:", ARUIHelperMethods.getErrorMessageForWSErrorCode(result.Code));
                 }
 
             }

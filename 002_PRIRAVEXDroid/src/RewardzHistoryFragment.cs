@@ -249,11 +249,11 @@ namespace PRIRAVEX.Droid
 				string strIssueDescription = "Problem with reward - ";
 				if (objConversionHistoryEntryEntity.OfferTitle.Equals ("Video"))
 				{
-					strIssueDescription = strIssueDescription + "<video offer> on " + objConversionHistoryEntryEntity.OriginatedTime;	
+					strIssueDescription = strIssueDescription + "<video offer> on " + objConversionHistoryEntryEntity.ClickTimestamp;	
 				}
 				else
 				{
-					strIssueDescription = strIssueDescription + objConversionHistoryEntryEntity.OfferTitle + " on " + objConversionHistoryEntryEntity.OriginatedTime;
+					strIssueDescription = strIssueDescription + objConversionHistoryEntryEntity.OfferTitle + " on " + objConversionHistoryEntryEntity.ClickTimestamp;
 				}
 				
 				// Create the user details entity

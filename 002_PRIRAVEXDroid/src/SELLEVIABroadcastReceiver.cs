@@ -4,7 +4,7 @@ using Android.OS;
 using Android.Util;
 using Com.Client.Sdk.Android.Core;
 using Com.Client.Sdk.Android.Core.Service;
-using DonkyCore;
+using Com.Client.Sdk.Android.Core.Common;
 using Java.Net;
 using System;
 

@@ -12,20 +12,21 @@ using Android.Telephony;
 using Com.Client.Sdk.Android.Core.Common;
 using Com.Client.Sdk.Android.Core;
 using Com.Client.Sdk.Android.UI;
+using KeyValuePair = Com.Client.Sdk.Android.Core.Common.KeyValuePair;
 
 namespace PRIRAVEX.Droid
 {
     /// <summary>
-    /// Callback object handed to DonkyClient.GetInstance; it only logs and leaves breadcrumbs, so
+    /// Callback object handed to BrivadorClient.GetInstance; it only logs and leaves breadcrumbs, so
     /// initialisation failure is reported but not retried here.
     /// </summary>
-    public class SELLEVIAGetDonky : GetDonky
+    public class SELLEVIAGetDonky : GetBrivador
     {
         public SELLEVIAGetDonky()
         {
         }
 
-        public override void ErrorInitialising(DonkyException p0)
+        public override void ErrorInitialising(BrivadorException p0)
         {
             ARUIHelperMethods.setACRABreadcrumb("SELLEVIADonkyManager.ErrorInitalising()");
             // The base handler runs before the console log, so the cause is printed after the SDK
@@ -34,7 +35,7 @@ namespace PRIRAVEX.Droid
             System.Console.WriteLine("Error initialising: " + p0.Cause);//Called then there's an error Initialising Donky SDK
         }
 
-        public override void OnInitialised(DonkyClient p0)
+        public override void OnInitialised(BrivadorClient p0)
         {
             ARUIHelperMethods.setACRABreadcrumb("SELLEVIADonkyManager.OnInitalised()");
             System.Console.WriteLine("initialised");
@@ -53,7 +54,7 @@ namespace PRIRAVEX.Droid
 
         /// <summary>
         /// Must run before RegisterWithExternalUserId, LoginDKUser or ShowDonky, which all read
-        /// DonkyClient.Instance or DonkyUI.Instance.
+        /// BrivadorClient.Instance or BrivadorUI.Instance.
         /// </summary>
         public static void initialiseDonkyChat(Application objApplication)
         {
@@ -64,8 +65,8 @@ namespace PRIRAVEX.Droid
 
                 // The UI layer is initialised before the client so the client callback finds it
                 // ready.
-                Com.Client.Sdk.Android.UI.DonkyUI.Initialise(objApplication, true);
-                DonkyClient.GetInstance(new SELLEVIAGetDonky());
+                Com.Client.Sdk.Android.UI.BrivadorUI.Initialise(objApplication, true);
+                BrivadorClient.GetInstance(new SELLEVIAGetDonky());
 
                 Console.WriteLine("init DK event stop");
             }
@@ -101,7 +102,7 @@ namespace PRIRAVEX.Droid
 
                 _ListProperties.Add(new KeyValuePair("country", strCountryCode3Letter));
                 _ListProperties.Add(new KeyValuePair("application", "Air Rewardz Kenya"));
-                DonkyClient.Instance.Register(strID, strFullName, strCountryCode3Letter, strEmailAddress, strExternalId, _ListProperties);
+                BrivadorClient.Instance.Register(strID, strFullName, strCountryCode3Letter, strEmailAddress, strExternalId, _ListProperties);
                 Console.WriteLine("DK reg event stop");
             }
             catch (System.Exception objException)
@@ -123,19 +124,19 @@ namespace PRIRAVEX.Droid
             {
                 // The stored extension has no plus sign, so one is added before looking up the
                 // country, e.g. "254" becomes "+254".
-                string strCountryCode3Letter = ARUIHelperMethods.getCountryCodeFromPhoneNumberExtDesc("+" + objLoginResultEntity.UserData.PhoneNumberExt);
-                if (DonkyClient.Instance.IsRegistered == false)
+                string strCountryCode3Letter = ARUIHelperMethods.getCountryCodeFromPhoneNumberExtDesc("+" + objLoginResultEntity.UserData.PhoneNumberExt, false);
+                if (BrivadorClient.Instance.IsRegistered == false)
                 {
                     Console.WriteLine("DK user exists, but DK didn't login during init");
                     SELLEVIADonkyChatManager.RegisterWithExternalUserId(objLoginResultEntity.UserData.PhoneNumber, objLoginResultEntity.UserData.FullName, objLoginResultEntity.UserData.Email, objLoginResultEntity.UserData.Gender, objLoginResultEntity.UserData.AgeRange, strCountryCode3Letter);
                 }
                 else
                 {
-                    string strExternalUserId = DonkyClient.Instance.AppUserDetails.User.ExternalId;
+                    string strExternalUserId = BrivadorClient.Instance.AppUserDetails.User.ExternalId;
                     if (strExternalUserId == objLoginResultEntity.UserData.PhoneNumber)
                     {
-                        if (DonkyClient.Instance.IsLoggedIn == false)
-                            DonkyClient.Instance.Login();
+                        if (BrivadorClient.Instance.IsLoggedIn == false)
+                            BrivadorClient.Instance.Login();
                     }
                     else
                     {
@@ -160,7 +161,7 @@ namespace PRIRAVEX.Droid
             ARUIHelperMethods.setACRABreadcrumb("SELLEVIADonkyManager.ShowDonky()");
             try
             {
-                Intent objIntent = DonkyUI.Instance.GetIntentForRichMessages(objContext);
+                Intent objIntent = BrivadorUI.Instance.GetIntentForRichMessages(objContext);
                 if (objIntent != null)
                 {
                     // check for chat+ first time

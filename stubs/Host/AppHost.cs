@@ -44,6 +44,8 @@ namespace Host {
 		/// <summary>What happened outside the screen: URLs opened, crashes, GCM traffic.</summary>
 		public IReadOnlyList<string> Log => log;
 		public bool Stopped { get; private set; }
+		/// <summary>The id the GCM stand-in gave the app.</summary>
+		public string GcmRegistrationId => gcmRegistrationId;
 
 		/// <summary>Starts the app as Android would: manifest, Application.OnCreate, the launcher activity.</summary>
 		public void Start ()
@@ -79,12 +81,20 @@ namespace Host {
 			Settle ();
 		}
 
+		/// <summary>
+		/// A component as Android makes it: by its default constructor, or, where it has only the
+		/// (IntPtr, JniHandleOwnership) one, as the peer of a Java object the runtime made first.
+		/// </summary>
 		static T Create<T> (Type t)
 		{
 			var ctor = t.GetConstructor (Type.EmptyTypes);
 			if (ctor != null)
 				return (T) ctor.Invoke (null);
-			return (T) Activator.CreateInstance (t, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object [] { IntPtr.Zero, Android.Runtime.JniHandleOwnership.DoNotTransfer }, null);
+			ctor = t.GetConstructor (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new [] { typeof (IntPtr), typeof (Android.Runtime.JniHandleOwnership) }, null)
+				?? throw new MissingMethodException (t.FullName + " has no constructor Android can call");
+			var peer = System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject (t);
+			ctor.Invoke (peer, new object [] { Jvm.Vm.RegisterSelf ((Android.Runtime.IJavaObject) peer), Android.Runtime.JniHandleOwnership.DoNotTransfer });
+			return (T) peer;
 		}
 
 		/// <summary>Runs the UI thread until the app is idle.</summary>
@@ -100,7 +110,7 @@ namespace Host {
 
 		void Crash (Exception e)
 		{
-			log.Add ("crash: " + e.GetType ().FullName + ": " + e.Message);
+			log.Add ("crash: " + e);
 			Android.Runtime.AndroidEnvironment.UnhandledException (e);
 			// The process goes, as it does on Android; its screens with it.
 			Stopped = true;

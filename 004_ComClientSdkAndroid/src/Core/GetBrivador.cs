@@ -132,6 +132,23 @@ namespace Com.Client.Sdk.Android.Core
         }
         
         static Delegate cb_onInitialised_Lcom_client_sdk_android_core_BrivadorClient_;
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core']/class[@name='GetBrivador']/method[@name='errorInitialising' and count(parameter)=1 and parameter[1][@type='com.client.sdk.android.core.common.BrivadorException']]"
+        [Register ("errorInitialising", "(Lcom/client/sdk/android/core/common/BrivadorException;)V", "GetErrorInitialising_Lcom_client_sdk_android_core_common_BrivadorException_Handler")]
+        public virtual unsafe void ErrorInitialising (global::Com.Client.Sdk.Android.Core.Common.BrivadorException p0)
+        {
+            if (id_errorInitialising_Lcom_client_sdk_android_core_common_BrivadorException_ == IntPtr.Zero)
+                id_errorInitialising_Lcom_client_sdk_android_core_common_BrivadorException_ = JNIEnv.GetMethodID (class_ref, "errorInitialising", "(Lcom/client/sdk/android/core/common/BrivadorException;)V");
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (p0);
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_errorInitialising_Lcom_client_sdk_android_core_common_BrivadorException_, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "errorInitialising", "(Lcom/client/sdk/android/core/common/BrivadorException;)V"), __args);
+            } finally {
+            }
+        }
     }
 
         [global::Android.Runtime.Register ("com/client/sdk/android/core/GetBrivador", DoNotGenerateAcw=true)]

@@ -119,18 +119,18 @@ namespace Com.Client.Sdk.Android.Core
             JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_notificationExchangeStarted);
         }
 
-	public unsafe void NotificationExchangeComplete (bool p0, bool p1, global::Android.Content.Intent p2)
-	{
-		if (id_notificationExchangeComplete_ZZLandroid_content_Intent_ == IntPtr.Zero)
-			id_notificationExchangeComplete_ZZLandroid_content_Intent_ = JNIEnv.GetMethodID (class_ref, "notificationExchangeComplete", "(ZZLandroid/content/Intent;)V");
-		try {
-			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (p0);
-			__args [1] = new JValue (p1);
-			__args [2] = new JValue (p2);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_notificationExchangeComplete_ZZLandroid_content_Intent_, __args);
-		} finally {
-		}
-	}
-}
+        public unsafe void NotificationExchangeComplete (bool p0, bool p1, global::Android.Content.Intent p2)
+        {
+            if (id_notificationExchangeComplete_ZZLandroid_content_Intent_ == IntPtr.Zero)
+                id_notificationExchangeComplete_ZZLandroid_content_Intent_ = JNIEnv.GetMethodID (class_ref, "notificationExchangeComplete", "(ZZLandroid/content/Intent;)V");
+            try {
+                JValue* __args = stackalloc JValue [3];
+                __args [0] = new JValue (p0);
+                __args [1] = new JValue (p1);
+                __args [2] = new JValue (p2);
+                JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_notificationExchangeComplete_ZZLandroid_content_Intent_, __args);
+            } finally {
+            }
+        }
+    }
 }

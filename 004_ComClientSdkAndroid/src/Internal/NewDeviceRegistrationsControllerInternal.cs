@@ -278,5 +278,77 @@ namespace Com.Client.Sdk.Android.Internal {
 			}
 
 		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.internal']/class[@name='NewDeviceRegistrationsControllerInternal']/method[@name='deleteNewDeviceRegistration' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("deleteNewDeviceRegistration", "(Ljava/lang/String;)V", "GetDeleteNewDeviceRegistration_Ljava_lang_String_Handler")]
+		public virtual unsafe void DeleteNewDeviceRegistration (string p0)
+		{
+			if (id_deleteNewDeviceRegistration_Ljava_lang_String_ == IntPtr.Zero)
+				id_deleteNewDeviceRegistration_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "deleteNewDeviceRegistration", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_deleteNewDeviceRegistration_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "deleteNewDeviceRegistration", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.internal']/class[@name='NewDeviceRegistrationsControllerInternal']/method[@name='getNewDeviceRegistartion' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("getNewDeviceRegistartion", "(Ljava/lang/String;)Lcom/client/sdk/android/internal/database/NewDevice;", "GetGetNewDeviceRegistartion_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Com.Client.Sdk.Android.Internal.Database.NewDevice GetNewDeviceRegistartion (string p0)
+		{
+			if (id_getNewDeviceRegistartion_Ljava_lang_String_ == IntPtr.Zero)
+				id_getNewDeviceRegistartion_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getNewDeviceRegistartion", "(Ljava/lang/String;)Lcom/client/sdk/android/internal/database/NewDevice;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Client.Sdk.Android.Internal.Database.NewDevice> (JNIEnv.CallObjectMethod (Handle, id_getNewDeviceRegistartion_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Client.Sdk.Android.Internal.Database.NewDevice> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getNewDeviceRegistartion", "(Ljava/lang/String;)Lcom/client/sdk/android/internal/database/NewDevice;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.internal']/class[@name='NewDeviceRegistrationsControllerInternal']/method[@name='notifyNewDevicesRegistered' and count(parameter)=1 and parameter[1][@type='com.client.sdk.android.core.newdevices.NewDevice']]"
+		[Register ("notifyNewDevicesRegistered", "(Lcom/client/sdk/android/core/newdevices/NewDevice;)V", "GetNotifyNewDevicesRegistered_Lcom_client_sdk_android_core_newdevices_NewDevice_Handler")]
+		public virtual unsafe void NotifyNewDevicesRegistered (global::Com.Client.Sdk.Android.Core.Newdevices.NewDevice p0)
+		{
+			if (id_notifyNewDevicesRegistered_Lcom_client_sdk_android_core_newdevices_NewDevice_ == IntPtr.Zero)
+				id_notifyNewDevicesRegistered_Lcom_client_sdk_android_core_newdevices_NewDevice_ = JNIEnv.GetMethodID (class_ref, "notifyNewDevicesRegistered", "(Lcom/client/sdk/android/core/newdevices/NewDevice;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_notifyNewDevicesRegistered_Lcom_client_sdk_android_core_newdevices_NewDevice_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "notifyNewDevicesRegistered", "(Lcom/client/sdk/android/core/newdevices/NewDevice;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.internal']/class[@name='NewDeviceRegistrationsControllerInternal']/method[@name='raportNewDeviceRegistartion' and count(parameter)=1 and parameter[1][@type='com.client.sdk.android.internal.database.NewDevice']]"
+		[Register ("raportNewDeviceRegistartion", "(Lcom/client/sdk/android/internal/database/NewDevice;)V", "GetRaportNewDeviceRegistartion_Lcom_client_sdk_android_internal_database_NewDevice_Handler")]
+		public virtual unsafe void RaportNewDeviceRegistartion (global::Com.Client.Sdk.Android.Internal.Database.NewDevice p0)
+		{
+			if (id_raportNewDeviceRegistartion_Lcom_client_sdk_android_internal_database_NewDevice_ == IntPtr.Zero)
+				id_raportNewDeviceRegistartion_Lcom_client_sdk_android_internal_database_NewDevice_ = JNIEnv.GetMethodID (class_ref, "raportNewDeviceRegistartion", "(Lcom/client/sdk/android/internal/database/NewDevice;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_raportNewDeviceRegistartion_Lcom_client_sdk_android_internal_database_NewDevice_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "raportNewDeviceRegistartion", "(Lcom/client/sdk/android/internal/database/NewDevice;)V"), __args);
+			} finally {
+			}
+		}
 	}
 }

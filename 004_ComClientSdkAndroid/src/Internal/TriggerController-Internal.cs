@@ -519,6 +519,23 @@ namespace Com.Client.Sdk.Android.Internal
 #pragma warning restore 0169
 
 			static IntPtr id_toTriggerConfiguration_Lcom_client_sdk_android_internal_database_triggers_TriggerThirdParty_;
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.internal']/class[@name='TriggerControllerInternal.ThirdPartyTriggerConfiguration']/method[@name='toTriggerConfiguration' and count(parameter)=1 and parameter[1][@type='com.client.sdk.android.internal.database.triggers.TriggerThirdParty']]"
+			[Register ("toTriggerConfiguration", "(Lcom/client/sdk/android/internal/database/triggers/TriggerThirdParty;)V", "GetToTriggerConfiguration_Lcom_client_sdk_android_internal_database_triggers_TriggerThirdParty_Handler")]
+			public virtual unsafe void ToTriggerConfiguration (global::Com.Client.Sdk.Android.Internal.Database.Triggers.TriggerThirdParty triggerThirdPartyConfig)
+			{
+				if (id_toTriggerConfiguration_Lcom_client_sdk_android_internal_database_triggers_TriggerThirdParty_ == IntPtr.Zero)
+					id_toTriggerConfiguration_Lcom_client_sdk_android_internal_database_triggers_TriggerThirdParty_ = JNIEnv.GetMethodID (class_ref, "toTriggerConfiguration", "(Lcom/client/sdk/android/internal/database/triggers/TriggerThirdParty;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (triggerThirdPartyConfig);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_toTriggerConfiguration_Lcom_client_sdk_android_internal_database_triggers_TriggerThirdParty_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "toTriggerConfiguration", "(Lcom/client/sdk/android/internal/database/triggers/TriggerThirdParty;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		[global::Android.Runtime.Register ("com/client/sdk/android/internal/TriggerControllerInternal$TriggerActionData", DoNotGenerateAcw=true)]
@@ -838,6 +855,23 @@ namespace Com.Client.Sdk.Android.Internal
 #pragma warning restore 0169
 
 			static IntPtr id_toTriggerConfiguration_Lcom_client_sdk_android_internal_database_triggers_TriggerThirdParty_;
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.internal']/class[@name='TriggerControllerInternal.TriggerConfiguration']/method[@name='toTriggerConfiguration' and count(parameter)=1 and parameter[1][@type='com.client.sdk.android.internal.database.triggers.TriggerThirdParty']]"
+			[Register ("toTriggerConfiguration", "(Lcom/client/sdk/android/internal/database/triggers/TriggerThirdParty;)V", "GetToTriggerConfiguration_Lcom_client_sdk_android_internal_database_triggers_TriggerThirdParty_Handler")]
+			public virtual unsafe void ToTriggerConfiguration (global::Com.Client.Sdk.Android.Internal.Database.Triggers.TriggerThirdParty triggerThirdPartyConfig)
+			{
+				if (id_toTriggerConfiguration_Lcom_client_sdk_android_internal_database_triggers_TriggerThirdParty_ == IntPtr.Zero)
+					id_toTriggerConfiguration_Lcom_client_sdk_android_internal_database_triggers_TriggerThirdParty_ = JNIEnv.GetMethodID (class_ref, "toTriggerConfiguration", "(Lcom/client/sdk/android/internal/database/triggers/TriggerThirdParty;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (triggerThirdPartyConfig);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_toTriggerConfiguration_Lcom_client_sdk_android_internal_database_triggers_TriggerThirdParty_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "toTriggerConfiguration", "(Lcom/client/sdk/android/internal/database/triggers/TriggerThirdParty;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		[global::Android.Runtime.Register ("com/client/sdk/android/internal/TriggerControllerInternal$TriggerData", DoNotGenerateAcw=true)]

@@ -251,6 +251,39 @@ namespace Com.Client.Sdk.Android.UI
 			return cb_attachingStarted;
 		}
 
+		static Delegate cb_onCreate_Landroid_os_Bundle_;
+		static IntPtr id_onCreate_Landroid_os_Bundle_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui']/class[@name='BrivadorActivity']/method[@name='onCreate' and count(parameter)=1 and parameter[1][@type='android.os.Bundle']]"
+		[global::Android.Runtime.Register ("onCreate", "(Landroid/os/Bundle;)V", "GetOnCreate_Landroid_os_Bundle_Handler")]
+		protected override unsafe void OnCreate (global::Android.OS.Bundle p0)
+		{
+			if (id_onCreate_Landroid_os_Bundle_ == IntPtr.Zero)
+				id_onCreate_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "onCreate", "(Landroid/os/Bundle;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onCreate_Landroid_os_Bundle_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onCreate", "(Landroid/os/Bundle;)V"), __args);
+			} finally {
+			}
+		}
+
+		private static void n_OnCreate_Landroid_os_Bundle_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.Client.Sdk.Android.UI.BrivadorActivity __this = global::Java.Lang.Object.GetObject<global::Com.Client.Sdk.Android.UI.BrivadorActivity> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Android.OS.Bundle p0 = global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.OnCreate (p0);
+		}
+
+		private static Delegate GetOnCreate_Landroid_os_Bundle_Handler ()
+		{
+			if (cb_onCreate_Landroid_os_Bundle_ == null)
+				cb_onCreate_Landroid_os_Bundle_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnCreate_Landroid_os_Bundle_);
+			return cb_onCreate_Landroid_os_Bundle_;
+		}
+
 		/// <summary>
 		/// Java-to-.NET path for conversationSelected(ConversationThread, int). The int position is
 		/// passed through unchanged.

@@ -86,18 +86,34 @@ namespace Jvm {
 
 		// ---- classes ----
 
+		static bool Skipped (string n) =>
+			n.StartsWith ("System") || n.StartsWith ("Microsoft") || n.StartsWith ("xunit") || n.StartsWith ("testhost") || n == "mscorlib" || n == "netstandard";
+
+		/// <summary>The classpath: the assemblies beside the program, where the Java side (stubs/JavaLibs) and the bindings are.</summary>
+		static IEnumerable<Assembly> ClassPath ()
+		{
+			foreach (var dll in System.IO.Directory.EnumerateFiles (AppContext.BaseDirectory, "*.dll")) {
+				var name = System.IO.Path.GetFileNameWithoutExtension (dll);
+				if (Skipped (name))
+					continue;
+				Assembly asm = null;
+				try { asm = Assembly.Load (new AssemblyName (name)); } catch (Exception) { }
+				if (asm != null)
+					yield return asm;
+			}
+		}
+
 		static void Scan ()
 		{
-			var pending = new Queue<Assembly> (AppDomain.CurrentDomain.GetAssemblies ());
+			var pending = new Queue<Assembly> (AppDomain.CurrentDomain.GetAssemblies ().Concat (scanned.Count == 0 ? ClassPath () : Enumerable.Empty<Assembly> ()));
 			while (pending.Count > 0) {
 				var asm = pending.Dequeue ();
 				if (!scanned.Add (asm) || asm.IsDynamic)
 					continue;
-				var n = asm.GetName ().Name;
-				if (n.StartsWith ("System") || n.StartsWith ("Microsoft") || n.StartsWith ("xunit") || n == "mscorlib" || n == "netstandard")
+				if (Skipped (asm.GetName ().Name))
 					continue;
 				foreach (var r in asm.GetReferencedAssemblies ()) {
-					if (r.Name.StartsWith ("System") || r.Name.StartsWith ("Microsoft"))
+					if (Skipped (r.Name))
 						continue;
 					try { pending.Enqueue (Assembly.Load (r)); } catch (Exception) { }
 				}

@@ -1193,18 +1193,18 @@ namespace Com.Client.Sdk.Android.Core.Asset {
 
             IntPtr id_attachmentStatusChanged_Lcom_client_sdk_android_internal_AssetControllerInternal_Status_;
 
-	public unsafe void AttachmentStatusChanged (global::Com.Client.Sdk.Android.Internal.AssetControllerInternal.Status p0)
-	{
-		if (id_attachmentStatusChanged_Lcom_client_sdk_android_internal_AssetControllerInternal_Status_ == IntPtr.Zero)
-			id_attachmentStatusChanged_Lcom_client_sdk_android_internal_AssetControllerInternal_Status_ = JNIEnv.GetMethodID (class_ref, "attachmentStatusChanged", "(Lcom/client/sdk/android/internal/AssetControllerInternal$Status;)V");
-		try {
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (p0);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_attachmentStatusChanged_Lcom_client_sdk_android_internal_AssetControllerInternal_Status_, __args);
-		} finally {
-		}
-	}
-}
+            public unsafe void AttachmentStatusChanged (global::Com.Client.Sdk.Android.Internal.AssetControllerInternal.Status p0)
+            {
+                if (id_attachmentStatusChanged_Lcom_client_sdk_android_internal_AssetControllerInternal_Status_ == IntPtr.Zero)
+                    id_attachmentStatusChanged_Lcom_client_sdk_android_internal_AssetControllerInternal_Status_ = JNIEnv.GetMethodID (class_ref, "attachmentStatusChanged", "(Lcom/client/sdk/android/internal/AssetControllerInternal$Status;)V");
+                try {
+                    JValue* __args = stackalloc JValue [1];
+                    __args [0] = new JValue (p0);
+                    JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_attachmentStatusChanged_Lcom_client_sdk_android_internal_AssetControllerInternal_Status_, __args);
+                } finally {
+                }
+            }
+        }
 
         [global::Android.Runtime.Register ("com/client/sdk/android/core/asset/AssetController$BrivadorFileLoadingListener", DoNotGenerateAcw=true)]
         internal partial class IBrivadorFileLoadingListenerInvoker : global::Java.Lang.Object, IBrivadorFileLoadingListener {
@@ -1346,54 +1346,54 @@ namespace Com.Client.Sdk.Android.Core.Asset {
 
             IntPtr id_onLoadingStarted_Lcom_client_sdk_android_core_asset_Asset_;
 
-	public unsafe void OnLoadingComplete (global::Com.Client.Sdk.Android.Core.Asset.Asset p0)
-	{
-		if (id_onLoadingComplete_Lcom_client_sdk_android_core_asset_Asset_ == IntPtr.Zero)
-			id_onLoadingComplete_Lcom_client_sdk_android_core_asset_Asset_ = JNIEnv.GetMethodID (class_ref, "onLoadingComplete", "(Lcom/client/sdk/android/core/asset/Asset;)V");
-		try {
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (p0);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onLoadingComplete_Lcom_client_sdk_android_core_asset_Asset_, __args);
-		} finally {
-		}
-	}
+            public unsafe void OnLoadingComplete (global::Com.Client.Sdk.Android.Core.Asset.Asset p0)
+            {
+                if (id_onLoadingComplete_Lcom_client_sdk_android_core_asset_Asset_ == IntPtr.Zero)
+                    id_onLoadingComplete_Lcom_client_sdk_android_core_asset_Asset_ = JNIEnv.GetMethodID (class_ref, "onLoadingComplete", "(Lcom/client/sdk/android/core/asset/Asset;)V");
+                try {
+                    JValue* __args = stackalloc JValue [1];
+                    __args [0] = new JValue (p0);
+                    JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onLoadingComplete_Lcom_client_sdk_android_core_asset_Asset_, __args);
+                } finally {
+                }
+            }
 
-	public unsafe void OnLoadingFailed (global::Com.Client.Sdk.Android.Core.Asset.Asset p0)
-	{
-		if (id_onLoadingFailed_Lcom_client_sdk_android_core_asset_Asset_ == IntPtr.Zero)
-			id_onLoadingFailed_Lcom_client_sdk_android_core_asset_Asset_ = JNIEnv.GetMethodID (class_ref, "onLoadingFailed", "(Lcom/client/sdk/android/core/asset/Asset;)V");
-		try {
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (p0);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onLoadingFailed_Lcom_client_sdk_android_core_asset_Asset_, __args);
-		} finally {
-		}
-	}
+            public unsafe void OnLoadingFailed (global::Com.Client.Sdk.Android.Core.Asset.Asset p0)
+            {
+                if (id_onLoadingFailed_Lcom_client_sdk_android_core_asset_Asset_ == IntPtr.Zero)
+                    id_onLoadingFailed_Lcom_client_sdk_android_core_asset_Asset_ = JNIEnv.GetMethodID (class_ref, "onLoadingFailed", "(Lcom/client/sdk/android/core/asset/Asset;)V");
+                try {
+                    JValue* __args = stackalloc JValue [1];
+                    __args [0] = new JValue (p0);
+                    JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onLoadingFailed_Lcom_client_sdk_android_core_asset_Asset_, __args);
+                } finally {
+                }
+            }
 
-	public unsafe void OnLoadingReset (global::Com.Client.Sdk.Android.Core.Asset.Asset p0)
-	{
-		if (id_onLoadingReset_Lcom_client_sdk_android_core_asset_Asset_ == IntPtr.Zero)
-			id_onLoadingReset_Lcom_client_sdk_android_core_asset_Asset_ = JNIEnv.GetMethodID (class_ref, "onLoadingReset", "(Lcom/client/sdk/android/core/asset/Asset;)V");
-		try {
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (p0);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onLoadingReset_Lcom_client_sdk_android_core_asset_Asset_, __args);
-		} finally {
-		}
-	}
+            public unsafe void OnLoadingReset (global::Com.Client.Sdk.Android.Core.Asset.Asset p0)
+            {
+                if (id_onLoadingReset_Lcom_client_sdk_android_core_asset_Asset_ == IntPtr.Zero)
+                    id_onLoadingReset_Lcom_client_sdk_android_core_asset_Asset_ = JNIEnv.GetMethodID (class_ref, "onLoadingReset", "(Lcom/client/sdk/android/core/asset/Asset;)V");
+                try {
+                    JValue* __args = stackalloc JValue [1];
+                    __args [0] = new JValue (p0);
+                    JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onLoadingReset_Lcom_client_sdk_android_core_asset_Asset_, __args);
+                } finally {
+                }
+            }
 
-	public unsafe void OnLoadingStarted (global::Com.Client.Sdk.Android.Core.Asset.Asset p0)
-	{
-		if (id_onLoadingStarted_Lcom_client_sdk_android_core_asset_Asset_ == IntPtr.Zero)
-			id_onLoadingStarted_Lcom_client_sdk_android_core_asset_Asset_ = JNIEnv.GetMethodID (class_ref, "onLoadingStarted", "(Lcom/client/sdk/android/core/asset/Asset;)V");
-		try {
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (p0);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onLoadingStarted_Lcom_client_sdk_android_core_asset_Asset_, __args);
-		} finally {
-		}
-	}
-}
+            public unsafe void OnLoadingStarted (global::Com.Client.Sdk.Android.Core.Asset.Asset p0)
+            {
+                if (id_onLoadingStarted_Lcom_client_sdk_android_core_asset_Asset_ == IntPtr.Zero)
+                    id_onLoadingStarted_Lcom_client_sdk_android_core_asset_Asset_ = JNIEnv.GetMethodID (class_ref, "onLoadingStarted", "(Lcom/client/sdk/android/core/asset/Asset;)V");
+                try {
+                    JValue* __args = stackalloc JValue [1];
+                    __args [0] = new JValue (p0);
+                    JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onLoadingStarted_Lcom_client_sdk_android_core_asset_Asset_, __args);
+                } finally {
+                }
+            }
+        }
 
         [global::Android.Runtime.Register ("com/client/sdk/android/core/asset/AssetController$BrivadorImageLoadingListener", DoNotGenerateAcw=true)]
         internal partial class IBrivadorImageLoadingListenerInvoker : global::Java.Lang.Object, IBrivadorImageLoadingListener {
@@ -1531,52 +1531,52 @@ namespace Com.Client.Sdk.Android.Core.Asset {
 
             IntPtr id_onLoadingStarted_Ljava_lang_String_Landroid_view_View_;
 
-	public unsafe void OnImageLoadingComplete (string p0, global::Android.Views.View p1, global::Android.Graphics.Bitmap p2)
-	{
-		if (id_onLoadingComplete_Ljava_lang_String_Landroid_view_View_Landroid_graphics_Bitmap_ == IntPtr.Zero)
-			id_onLoadingComplete_Ljava_lang_String_Landroid_view_View_Landroid_graphics_Bitmap_ = JNIEnv.GetMethodID (class_ref, "onLoadingComplete", "(Ljava/lang/String;Landroid/view/View;Landroid/graphics/Bitmap;)V");
-		IntPtr native_p0 = JNIEnv.NewString (p0);
-		try {
-			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			__args [2] = new JValue (p2);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onLoadingComplete_Ljava_lang_String_Landroid_view_View_Landroid_graphics_Bitmap_, __args);
-		} finally {
-			JNIEnv.DeleteLocalRef (native_p0);
-		}
-	}
+            public unsafe void OnImageLoadingComplete (string p0, global::Android.Views.View p1, global::Android.Graphics.Bitmap p2)
+            {
+                if (id_onLoadingComplete_Ljava_lang_String_Landroid_view_View_Landroid_graphics_Bitmap_ == IntPtr.Zero)
+                    id_onLoadingComplete_Ljava_lang_String_Landroid_view_View_Landroid_graphics_Bitmap_ = JNIEnv.GetMethodID (class_ref, "onLoadingComplete", "(Ljava/lang/String;Landroid/view/View;Landroid/graphics/Bitmap;)V");
+                IntPtr native_p0 = JNIEnv.NewString (p0);
+                try {
+                    JValue* __args = stackalloc JValue [3];
+                    __args [0] = new JValue (native_p0);
+                    __args [1] = new JValue (p1);
+                    __args [2] = new JValue (p2);
+                    JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onLoadingComplete_Ljava_lang_String_Landroid_view_View_Landroid_graphics_Bitmap_, __args);
+                } finally {
+                    JNIEnv.DeleteLocalRef (native_p0);
+                }
+            }
 
-	public unsafe void OnImageLoadingFailed (string p0, global::Android.Views.View p1)
-	{
-		if (id_onLoadingFailed_Ljava_lang_String_Landroid_view_View_ == IntPtr.Zero)
-			id_onLoadingFailed_Ljava_lang_String_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "onLoadingFailed", "(Ljava/lang/String;Landroid/view/View;)V");
-		IntPtr native_p0 = JNIEnv.NewString (p0);
-		try {
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onLoadingFailed_Ljava_lang_String_Landroid_view_View_, __args);
-		} finally {
-			JNIEnv.DeleteLocalRef (native_p0);
-		}
-	}
+            public unsafe void OnImageLoadingFailed (string p0, global::Android.Views.View p1)
+            {
+                if (id_onLoadingFailed_Ljava_lang_String_Landroid_view_View_ == IntPtr.Zero)
+                    id_onLoadingFailed_Ljava_lang_String_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "onLoadingFailed", "(Ljava/lang/String;Landroid/view/View;)V");
+                IntPtr native_p0 = JNIEnv.NewString (p0);
+                try {
+                    JValue* __args = stackalloc JValue [2];
+                    __args [0] = new JValue (native_p0);
+                    __args [1] = new JValue (p1);
+                    JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onLoadingFailed_Ljava_lang_String_Landroid_view_View_, __args);
+                } finally {
+                    JNIEnv.DeleteLocalRef (native_p0);
+                }
+            }
 
-	public unsafe void OnImageLoadingStarted (string p0, global::Android.Views.View p1)
-	{
-		if (id_onLoadingStarted_Ljava_lang_String_Landroid_view_View_ == IntPtr.Zero)
-			id_onLoadingStarted_Ljava_lang_String_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "onLoadingStarted", "(Ljava/lang/String;Landroid/view/View;)V");
-		IntPtr native_p0 = JNIEnv.NewString (p0);
-		try {
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onLoadingStarted_Ljava_lang_String_Landroid_view_View_, __args);
-		} finally {
-			JNIEnv.DeleteLocalRef (native_p0);
-		}
-	}
-}
+            public unsafe void OnImageLoadingStarted (string p0, global::Android.Views.View p1)
+            {
+                if (id_onLoadingStarted_Ljava_lang_String_Landroid_view_View_ == IntPtr.Zero)
+                    id_onLoadingStarted_Ljava_lang_String_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "onLoadingStarted", "(Ljava/lang/String;Landroid/view/View;)V");
+                IntPtr native_p0 = JNIEnv.NewString (p0);
+                try {
+                    JValue* __args = stackalloc JValue [2];
+                    __args [0] = new JValue (native_p0);
+                    __args [1] = new JValue (p1);
+                    JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onLoadingStarted_Ljava_lang_String_Landroid_view_View_, __args);
+                } finally {
+                    JNIEnv.DeleteLocalRef (native_p0);
+                }
+            }
+        }
 
         [global::Android.Runtime.Register ("com/client/sdk/android/core/asset/AssetController$BrivadorSimpleImageLoadingListener", DoNotGenerateAcw=true)]
         public partial class BrivadorSimpleImageLoadingListener : global::Java.Lang.Object {
@@ -1682,6 +1682,67 @@ namespace Com.Client.Sdk.Android.Core.Asset {
 #pragma warning restore 0169
 
             static IntPtr id_onLoadingStarted_Ljava_lang_String_Landroid_view_View_;
+
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.asset']/class[@name='AssetController.BrivadorSimpleImageLoadingListener']/method[@name='onLoadingCancelled' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='android.view.View']]"
+            [Register ("onLoadingCancelled", "(Ljava/lang/String;Landroid/view/View;)V", "GetOnLoadingCancelled_Ljava_lang_String_Landroid_view_View_Handler")]
+            public virtual unsafe void OnLoadingCancelled (string p0, global::Android.Views.View p1)
+            {
+                if (id_onLoadingCancelled_Ljava_lang_String_Landroid_view_View_ == IntPtr.Zero)
+                    id_onLoadingCancelled_Ljava_lang_String_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "onLoadingCancelled", "(Ljava/lang/String;Landroid/view/View;)V");
+                IntPtr native_p0 = JNIEnv.NewString (p0);
+                try {
+                    JValue* __args = stackalloc JValue [2];
+                    __args [0] = new JValue (native_p0);
+                    __args [1] = new JValue (p1);
+                    if (GetType () == ThresholdType)
+                        JNIEnv.CallVoidMethod (Handle, id_onLoadingCancelled_Ljava_lang_String_Landroid_view_View_, __args);
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onLoadingCancelled", "(Ljava/lang/String;Landroid/view/View;)V"), __args);
+                } finally {
+                    JNIEnv.DeleteLocalRef (native_p0);
+                }
+            }
+
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.asset']/class[@name='AssetController.BrivadorSimpleImageLoadingListener']/method[@name='onLoadingComplete' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='android.view.View'] and parameter[3][@type='android.graphics.Bitmap']]"
+            [Register ("onLoadingComplete", "(Ljava/lang/String;Landroid/view/View;Landroid/graphics/Bitmap;)V", "GetOnLoadingComplete_Ljava_lang_String_Landroid_view_View_Landroid_graphics_Bitmap_Handler")]
+            public virtual unsafe void OnLoadingComplete (string p0, global::Android.Views.View p1, global::Android.Graphics.Bitmap p2)
+            {
+                if (id_onLoadingComplete_Ljava_lang_String_Landroid_view_View_Landroid_graphics_Bitmap_ == IntPtr.Zero)
+                    id_onLoadingComplete_Ljava_lang_String_Landroid_view_View_Landroid_graphics_Bitmap_ = JNIEnv.GetMethodID (class_ref, "onLoadingComplete", "(Ljava/lang/String;Landroid/view/View;Landroid/graphics/Bitmap;)V");
+                IntPtr native_p0 = JNIEnv.NewString (p0);
+                try {
+                    JValue* __args = stackalloc JValue [3];
+                    __args [0] = new JValue (native_p0);
+                    __args [1] = new JValue (p1);
+                    __args [2] = new JValue (p2);
+                    if (GetType () == ThresholdType)
+                        JNIEnv.CallVoidMethod (Handle, id_onLoadingComplete_Ljava_lang_String_Landroid_view_View_Landroid_graphics_Bitmap_, __args);
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onLoadingComplete", "(Ljava/lang/String;Landroid/view/View;Landroid/graphics/Bitmap;)V"), __args);
+                } finally {
+                    JNIEnv.DeleteLocalRef (native_p0);
+                }
+            }
+
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.asset']/class[@name='AssetController.BrivadorSimpleImageLoadingListener']/method[@name='onLoadingStarted' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='android.view.View']]"
+            [Register ("onLoadingStarted", "(Ljava/lang/String;Landroid/view/View;)V", "GetOnLoadingStarted_Ljava_lang_String_Landroid_view_View_Handler")]
+            public virtual unsafe void OnLoadingStarted (string p0, global::Android.Views.View p1)
+            {
+                if (id_onLoadingStarted_Ljava_lang_String_Landroid_view_View_ == IntPtr.Zero)
+                    id_onLoadingStarted_Ljava_lang_String_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "onLoadingStarted", "(Ljava/lang/String;Landroid/view/View;)V");
+                IntPtr native_p0 = JNIEnv.NewString (p0);
+                try {
+                    JValue* __args = stackalloc JValue [2];
+                    __args [0] = new JValue (native_p0);
+                    __args [1] = new JValue (p1);
+                    if (GetType () == ThresholdType)
+                        JNIEnv.CallVoidMethod (Handle, id_onLoadingStarted_Ljava_lang_String_Landroid_view_View_, __args);
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onLoadingStarted", "(Ljava/lang/String;Landroid/view/View;)V"), __args);
+                } finally {
+                    JNIEnv.DeleteLocalRef (native_p0);
+                }
+            }
         }
 
         [global::Android.Runtime.Register ("com/client/sdk/android/core/asset/AssetController$DownloadAssetBroadcastReceiver", DoNotGenerateAcw=true)]
@@ -1742,6 +1803,24 @@ namespace Com.Client.Sdk.Android.Core.Asset {
 #pragma warning restore 0169
 
             static IntPtr id_onReceive_Landroid_content_Context_Landroid_content_Intent_;
+
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.asset']/class[@name='AssetController.DownloadAssetBroadcastReceiver']/method[@name='onReceive' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.content.Intent']]"
+            [Register ("onReceive", "(Landroid/content/Context;Landroid/content/Intent;)V", "GetOnReceive_Landroid_content_Context_Landroid_content_Intent_Handler")]
+            public override unsafe void OnReceive (global::Android.Content.Context p0, global::Android.Content.Intent p1)
+            {
+                if (id_onReceive_Landroid_content_Context_Landroid_content_Intent_ == IntPtr.Zero)
+                    id_onReceive_Landroid_content_Context_Landroid_content_Intent_ = JNIEnv.GetMethodID (class_ref, "onReceive", "(Landroid/content/Context;Landroid/content/Intent;)V");
+                try {
+                    JValue* __args = stackalloc JValue [2];
+                    __args [0] = new JValue (p0);
+                    __args [1] = new JValue (p1);
+                    if (GetType () == ThresholdType)
+                        JNIEnv.CallVoidMethod (Handle, id_onReceive_Landroid_content_Context_Landroid_content_Intent_, __args);
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onReceive", "(Landroid/content/Context;Landroid/content/Intent;)V"), __args);
+                } finally {
+                }
+            }
         }
 
         /// <summary>
@@ -1819,6 +1898,442 @@ namespace Com.Client.Sdk.Android.Core.Asset {
             /// </summary>
             [Register ("onLoadingStarted", "(Ljava/lang/String;Landroid/view/View;)V", "GetOnImageLoadingStarted_Ljava_lang_String_Landroid_view_View_Handler:Com.Client.Sdk.Android.Core.Asset.AssetController/IBrivadorImageLoadingListenerInvoker, ValriFen.JavaBinding")]
             void OnImageLoadingStarted (string p0, global::Android.Views.View p1);
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.asset']/class[@name='AssetController']/method[@name='addAttachmentStatusListeners' and count(parameter)=1 and parameter[1][@type='java.util.Map']]"
+        [Register ("addAttachmentStatusListeners", "(Ljava/util/Map;)V", "GetAddAttachmentStatusListeners_Ljava_util_Map_Handler")]
+        public virtual unsafe void AddAttachmentStatusListeners (global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Ref.WeakReference> p0)
+        {
+            if (id_addAttachmentStatusListeners_Ljava_util_Map_ == IntPtr.Zero)
+                id_addAttachmentStatusListeners_Ljava_util_Map_ = JNIEnv.GetMethodID (class_ref, "addAttachmentStatusListeners", "(Ljava/util/Map;)V");
+            IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Ref.WeakReference>.ToLocalJniHandle (p0);
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (native_p0);
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_addAttachmentStatusListeners_Ljava_util_Map_, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addAttachmentStatusListeners", "(Ljava/util/Map;)V"), __args);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.asset']/class[@name='AssetController']/method[@name='createMMLAssetImageGetter' and count(parameter)=1 and parameter[1][@type='android.view.View']]"
+        [Register ("createMMLAssetImageGetter", "(Landroid/view/View;)Landroid/text/Html$ImageGetter;", "GetCreateMMLAssetImageGetter_Landroid_view_View_Handler")]
+        public virtual unsafe global::Android.Text.Html.IImageGetter CreateMMLAssetImageGetter (global::Android.Views.View p0)
+        {
+            if (id_createMMLAssetImageGetter_Landroid_view_View_ == IntPtr.Zero)
+                id_createMMLAssetImageGetter_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "createMMLAssetImageGetter", "(Landroid/view/View;)Landroid/text/Html$ImageGetter;");
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (p0);
+                if (GetType () == ThresholdType)
+                    return global::Java.Lang.Object.GetObject<global::Android.Text.Html.IImageGetter> (JNIEnv.CallObjectMethod (Handle, id_createMMLAssetImageGetter_Landroid_view_View_, __args), JniHandleOwnership.TransferLocalRef);
+                else
+                    return global::Java.Lang.Object.GetObject<global::Android.Text.Html.IImageGetter> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "createMMLAssetImageGetter", "(Landroid/view/View;)Landroid/text/Html$ImageGetter;"), __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+            }
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.asset']/class[@name='AssetController']/method[@name='deleteAssetFromCache' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+        [Register ("deleteAssetFromCache", "(Ljava/lang/String;)V", "GetDeleteAssetFromCache_Ljava_lang_String_Handler")]
+        public virtual unsafe void DeleteAssetFromCache (string p0)
+        {
+            if (id_deleteAssetFromCache_Ljava_lang_String_ == IntPtr.Zero)
+                id_deleteAssetFromCache_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "deleteAssetFromCache", "(Ljava/lang/String;)V");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (native_p0);
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_deleteAssetFromCache_Ljava_lang_String_, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "deleteAssetFromCache", "(Ljava/lang/String;)V"), __args);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.asset']/class[@name='AssetController']/method[@name='getAssetCacheFile' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+        [Register ("getAssetCacheFile", "(Ljava/lang/String;)Ljava/io/File;", "GetGetAssetCacheFile_Ljava_lang_String_Handler")]
+        public virtual unsafe global::Java.IO.File GetAssetCacheFile (string p0)
+        {
+            if (id_getAssetCacheFile_Ljava_lang_String_ == IntPtr.Zero)
+                id_getAssetCacheFile_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getAssetCacheFile", "(Ljava/lang/String;)Ljava/io/File;");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (native_p0);
+                if (GetType () == ThresholdType)
+                    return global::Java.Lang.Object.GetObject<global::Java.IO.File> (JNIEnv.CallObjectMethod (Handle, id_getAssetCacheFile_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+                else
+                    return global::Java.Lang.Object.GetObject<global::Java.IO.File> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getAssetCacheFile", "(Ljava/lang/String;)Ljava/io/File;"), __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.asset']/class[@name='AssetController']/method[@name='getAssetMetaData' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
+        [Register ("getAssetMetaData", "(Ljava/lang/String;Ljava/lang/String;)Lcom/client/sdk/android/core/asset/Asset;", "GetGetAssetMetaData_Ljava_lang_String_Ljava_lang_String_Handler")]
+        public virtual unsafe global::Com.Client.Sdk.Android.Core.Asset.Asset GetAssetMetaData (string p0, string p1)
+        {
+            if (id_getAssetMetaData_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+                id_getAssetMetaData_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getAssetMetaData", "(Ljava/lang/String;Ljava/lang/String;)Lcom/client/sdk/android/core/asset/Asset;");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            try {
+                JValue* __args = stackalloc JValue [2];
+                __args [0] = new JValue (native_p0);
+                __args [1] = new JValue (native_p1);
+                if (GetType () == ThresholdType)
+                    return global::Java.Lang.Object.GetObject<global::Com.Client.Sdk.Android.Core.Asset.Asset> (JNIEnv.CallObjectMethod (Handle, id_getAssetMetaData_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+                else
+                    return global::Java.Lang.Object.GetObject<global::Com.Client.Sdk.Android.Core.Asset.Asset> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getAssetMetaData", "(Ljava/lang/String;Ljava/lang/String;)Lcom/client/sdk/android/core/asset/Asset;"), __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+                JNIEnv.DeleteLocalRef (native_p1);
+            }
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.asset']/class[@name='AssetController']/method[@name='getAssetWithId' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
+        [Register ("getAssetWithId", "(Ljava/lang/String;Ljava/lang/String;)Lcom/client/sdk/android/core/asset/Asset;", "GetGetAssetWithId_Ljava_lang_String_Ljava_lang_String_Handler")]
+        public virtual unsafe global::Com.Client.Sdk.Android.Core.Asset.Asset GetAssetWithId (string p0, string p1)
+        {
+            if (id_getAssetWithId_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+                id_getAssetWithId_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getAssetWithId", "(Ljava/lang/String;Ljava/lang/String;)Lcom/client/sdk/android/core/asset/Asset;");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            try {
+                JValue* __args = stackalloc JValue [2];
+                __args [0] = new JValue (native_p0);
+                __args [1] = new JValue (native_p1);
+                if (GetType () == ThresholdType)
+                    return global::Java.Lang.Object.GetObject<global::Com.Client.Sdk.Android.Core.Asset.Asset> (JNIEnv.CallObjectMethod (Handle, id_getAssetWithId_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+                else
+                    return global::Java.Lang.Object.GetObject<global::Com.Client.Sdk.Android.Core.Asset.Asset> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getAssetWithId", "(Ljava/lang/String;Ljava/lang/String;)Lcom/client/sdk/android/core/asset/Asset;"), __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+                JNIEnv.DeleteLocalRef (native_p1);
+            }
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.asset']/class[@name='AssetController']/method[@name='getAssetsForMessage' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+        [Register ("getAssetsForMessage", "(Ljava/lang/String;)Ljava/util/List;", "GetGetAssetsForMessage_Ljava_lang_String_Handler")]
+        public virtual unsafe global::System.Collections.Generic.IList<global::Com.Client.Sdk.Android.Core.Asset.Asset> GetAssetsForMessage (string p0)
+        {
+            if (id_getAssetsForMessage_Ljava_lang_String_ == IntPtr.Zero)
+                id_getAssetsForMessage_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getAssetsForMessage", "(Ljava/lang/String;)Ljava/util/List;");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (native_p0);
+                if (GetType () == ThresholdType)
+                    return global::Android.Runtime.JavaList<global::Com.Client.Sdk.Android.Core.Asset.Asset>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getAssetsForMessage_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+                else
+                    return global::Android.Runtime.JavaList<global::Com.Client.Sdk.Android.Core.Asset.Asset>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getAssetsForMessage", "(Ljava/lang/String;)Ljava/util/List;"), __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.asset']/class[@name='AssetController']/method[@name='loadAsset' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='android.widget.ImageView']]"
+        [Register ("loadAsset", "(Ljava/lang/String;Landroid/widget/ImageView;)V", "GetLoadAsset_Ljava_lang_String_Landroid_widget_ImageView_Handler")]
+        public virtual unsafe void LoadAsset (string p0, global::Android.Widget.ImageView p1)
+        {
+            if (id_loadAsset_Ljava_lang_String_Landroid_widget_ImageView_ == IntPtr.Zero)
+                id_loadAsset_Ljava_lang_String_Landroid_widget_ImageView_ = JNIEnv.GetMethodID (class_ref, "loadAsset", "(Ljava/lang/String;Landroid/widget/ImageView;)V");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            try {
+                JValue* __args = stackalloc JValue [2];
+                __args [0] = new JValue (native_p0);
+                __args [1] = new JValue (p1);
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_loadAsset_Ljava_lang_String_Landroid_widget_ImageView_, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadAsset", "(Ljava/lang/String;Landroid/widget/ImageView;)V"), __args);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.asset']/class[@name='AssetController']/method[@name='loadAsset' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='android.widget.ImageView'] and parameter[3][@type='int']]"
+        [Register ("loadAsset", "(Ljava/lang/String;Landroid/widget/ImageView;I)V", "GetLoadAsset_Ljava_lang_String_Landroid_widget_ImageView_IHandler")]
+        public virtual unsafe void LoadAsset (string p0, global::Android.Widget.ImageView p1, int p2)
+        {
+            if (id_loadAsset_Ljava_lang_String_Landroid_widget_ImageView_I == IntPtr.Zero)
+                id_loadAsset_Ljava_lang_String_Landroid_widget_ImageView_I = JNIEnv.GetMethodID (class_ref, "loadAsset", "(Ljava/lang/String;Landroid/widget/ImageView;I)V");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            try {
+                JValue* __args = stackalloc JValue [3];
+                __args [0] = new JValue (native_p0);
+                __args [1] = new JValue (p1);
+                __args [2] = new JValue (p2);
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_loadAsset_Ljava_lang_String_Landroid_widget_ImageView_I, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadAsset", "(Ljava/lang/String;Landroid/widget/ImageView;I)V"), __args);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.asset']/class[@name='AssetController']/method[@name='loadAsset' and count(parameter)=4 and parameter[1][@type='java.lang.String'] and parameter[2][@type='android.widget.ImageView'] and parameter[3][@type='java.lang.Integer'] and parameter[4][@type='java.lang.Integer']]"
+        [Register ("loadAsset", "(Ljava/lang/String;Landroid/widget/ImageView;Ljava/lang/Integer;Ljava/lang/Integer;)V", "GetLoadAsset_Ljava_lang_String_Landroid_widget_ImageView_Ljava_lang_Integer_Ljava_lang_Integer_Handler")]
+        public virtual unsafe void LoadAsset (string p0, global::Android.Widget.ImageView p1, global::Java.Lang.Integer p2, global::Java.Lang.Integer p3)
+        {
+            if (id_loadAsset_Ljava_lang_String_Landroid_widget_ImageView_Ljava_lang_Integer_Ljava_lang_Integer_ == IntPtr.Zero)
+                id_loadAsset_Ljava_lang_String_Landroid_widget_ImageView_Ljava_lang_Integer_Ljava_lang_Integer_ = JNIEnv.GetMethodID (class_ref, "loadAsset", "(Ljava/lang/String;Landroid/widget/ImageView;Ljava/lang/Integer;Ljava/lang/Integer;)V");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            try {
+                JValue* __args = stackalloc JValue [4];
+                __args [0] = new JValue (native_p0);
+                __args [1] = new JValue (p1);
+                __args [2] = new JValue (p2);
+                __args [3] = new JValue (p3);
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_loadAsset_Ljava_lang_String_Landroid_widget_ImageView_Ljava_lang_Integer_Ljava_lang_Integer_, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadAsset", "(Ljava/lang/String;Landroid/widget/ImageView;Ljava/lang/Integer;Ljava/lang/Integer;)V"), __args);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.asset']/class[@name='AssetController']/method[@name='loadAsset' and count(parameter)=5 and parameter[1][@type='java.lang.String'] and parameter[2][@type='android.widget.ImageView'] and parameter[3][@type='java.lang.Integer'] and parameter[4][@type='java.lang.Integer'] and parameter[5][@type='com.client.sdk.android.core.asset.AssetController.BrivadorImageLoadingListener']]"
+        [Register ("loadAsset", "(Ljava/lang/String;Landroid/widget/ImageView;Ljava/lang/Integer;Ljava/lang/Integer;Lcom/client/sdk/android/core/asset/AssetController$BrivadorImageLoadingListener;)V", "GetLoadAsset_Ljava_lang_String_Landroid_widget_ImageView_Ljava_lang_Integer_Ljava_lang_Integer_Lcom_client_sdk_android_core_asset_AssetController_BrivadorImageLoadingListener_Handler")]
+        public virtual unsafe void LoadAsset (string p0, global::Android.Widget.ImageView p1, global::Java.Lang.Integer p2, global::Java.Lang.Integer p3, global::Com.Client.Sdk.Android.Core.Asset.AssetController.IBrivadorImageLoadingListener p4)
+        {
+            if (id_loadAsset_Ljava_lang_String_Landroid_widget_ImageView_Ljava_lang_Integer_Ljava_lang_Integer_Lcom_client_sdk_android_core_asset_AssetController_BrivadorImageLoadingListener_ == IntPtr.Zero)
+                id_loadAsset_Ljava_lang_String_Landroid_widget_ImageView_Ljava_lang_Integer_Ljava_lang_Integer_Lcom_client_sdk_android_core_asset_AssetController_BrivadorImageLoadingListener_ = JNIEnv.GetMethodID (class_ref, "loadAsset", "(Ljava/lang/String;Landroid/widget/ImageView;Ljava/lang/Integer;Ljava/lang/Integer;Lcom/client/sdk/android/core/asset/AssetController$BrivadorImageLoadingListener;)V");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            try {
+                JValue* __args = stackalloc JValue [5];
+                __args [0] = new JValue (native_p0);
+                __args [1] = new JValue (p1);
+                __args [2] = new JValue (p2);
+                __args [3] = new JValue (p3);
+                __args [4] = new JValue (p4);
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_loadAsset_Ljava_lang_String_Landroid_widget_ImageView_Ljava_lang_Integer_Ljava_lang_Integer_Lcom_client_sdk_android_core_asset_AssetController_BrivadorImageLoadingListener_, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadAsset", "(Ljava/lang/String;Landroid/widget/ImageView;Ljava/lang/Integer;Ljava/lang/Integer;Lcom/client/sdk/android/core/asset/AssetController$BrivadorImageLoadingListener;)V"), __args);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.asset']/class[@name='AssetController']/method[@name='loadAsset' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.client.sdk.android.core.asset.AssetController.BrivadorImageLoadingListener']]"
+        [Register ("loadAsset", "(Ljava/lang/String;Lcom/client/sdk/android/core/asset/AssetController$BrivadorImageLoadingListener;)V", "GetLoadAsset_Ljava_lang_String_Lcom_client_sdk_android_core_asset_AssetController_BrivadorImageLoadingListener_Handler")]
+        public virtual unsafe void LoadAsset (string p0, global::Com.Client.Sdk.Android.Core.Asset.AssetController.IBrivadorImageLoadingListener p1)
+        {
+            if (id_loadAsset_Ljava_lang_String_Lcom_client_sdk_android_core_asset_AssetController_BrivadorImageLoadingListener_ == IntPtr.Zero)
+                id_loadAsset_Ljava_lang_String_Lcom_client_sdk_android_core_asset_AssetController_BrivadorImageLoadingListener_ = JNIEnv.GetMethodID (class_ref, "loadAsset", "(Ljava/lang/String;Lcom/client/sdk/android/core/asset/AssetController$BrivadorImageLoadingListener;)V");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            try {
+                JValue* __args = stackalloc JValue [2];
+                __args [0] = new JValue (native_p0);
+                __args [1] = new JValue (p1);
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_loadAsset_Ljava_lang_String_Lcom_client_sdk_android_core_asset_AssetController_BrivadorImageLoadingListener_, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadAsset", "(Ljava/lang/String;Lcom/client/sdk/android/core/asset/AssetController$BrivadorImageLoadingListener;)V"), __args);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.asset']/class[@name='AssetController']/method[@name='loadAsset' and count(parameter)=4 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.client.sdk.android.core.asset.AssetController.BrivadorImageLoadingListener'] and parameter[3][@type='int'] and parameter[4][@type='int']]"
+        [Register ("loadAsset", "(Ljava/lang/String;Lcom/client/sdk/android/core/asset/AssetController$BrivadorImageLoadingListener;II)V", "GetLoadAsset_Ljava_lang_String_Lcom_client_sdk_android_core_asset_AssetController_BrivadorImageLoadingListener_IIHandler")]
+        public virtual unsafe void LoadAsset (string p0, global::Com.Client.Sdk.Android.Core.Asset.AssetController.IBrivadorImageLoadingListener p1, int p2, int p3)
+        {
+            if (id_loadAsset_Ljava_lang_String_Lcom_client_sdk_android_core_asset_AssetController_BrivadorImageLoadingListener_II == IntPtr.Zero)
+                id_loadAsset_Ljava_lang_String_Lcom_client_sdk_android_core_asset_AssetController_BrivadorImageLoadingListener_II = JNIEnv.GetMethodID (class_ref, "loadAsset", "(Ljava/lang/String;Lcom/client/sdk/android/core/asset/AssetController$BrivadorImageLoadingListener;II)V");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            try {
+                JValue* __args = stackalloc JValue [4];
+                __args [0] = new JValue (native_p0);
+                __args [1] = new JValue (p1);
+                __args [2] = new JValue (p2);
+                __args [3] = new JValue (p3);
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_loadAsset_Ljava_lang_String_Lcom_client_sdk_android_core_asset_AssetController_BrivadorImageLoadingListener_II, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadAsset", "(Ljava/lang/String;Lcom/client/sdk/android/core/asset/AssetController$BrivadorImageLoadingListener;II)V"), __args);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.asset']/class[@name='AssetController']/method[@name='loadAsset' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='android.widget.ImageView']]"
+        [Register ("loadAsset", "(Ljava/lang/String;Ljava/lang/String;Landroid/widget/ImageView;)V", "GetLoadAsset_Ljava_lang_String_Ljava_lang_String_Landroid_widget_ImageView_Handler")]
+        public virtual unsafe void LoadAsset (string p0, string p1, global::Android.Widget.ImageView p2)
+        {
+            if (id_loadAsset_Ljava_lang_String_Ljava_lang_String_Landroid_widget_ImageView_ == IntPtr.Zero)
+                id_loadAsset_Ljava_lang_String_Ljava_lang_String_Landroid_widget_ImageView_ = JNIEnv.GetMethodID (class_ref, "loadAsset", "(Ljava/lang/String;Ljava/lang/String;Landroid/widget/ImageView;)V");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            try {
+                JValue* __args = stackalloc JValue [3];
+                __args [0] = new JValue (native_p0);
+                __args [1] = new JValue (native_p1);
+                __args [2] = new JValue (p2);
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_loadAsset_Ljava_lang_String_Ljava_lang_String_Landroid_widget_ImageView_, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadAsset", "(Ljava/lang/String;Ljava/lang/String;Landroid/widget/ImageView;)V"), __args);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+                JNIEnv.DeleteLocalRef (native_p1);
+            }
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.asset']/class[@name='AssetController']/method[@name='loadAsset' and count(parameter)=4 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='android.widget.ImageView'] and parameter[4][@type='int']]"
+        [Register ("loadAsset", "(Ljava/lang/String;Ljava/lang/String;Landroid/widget/ImageView;I)V", "GetLoadAsset_Ljava_lang_String_Ljava_lang_String_Landroid_widget_ImageView_IHandler")]
+        public virtual unsafe void LoadAsset (string p0, string p1, global::Android.Widget.ImageView p2, int p3)
+        {
+            if (id_loadAsset_Ljava_lang_String_Ljava_lang_String_Landroid_widget_ImageView_I == IntPtr.Zero)
+                id_loadAsset_Ljava_lang_String_Ljava_lang_String_Landroid_widget_ImageView_I = JNIEnv.GetMethodID (class_ref, "loadAsset", "(Ljava/lang/String;Ljava/lang/String;Landroid/widget/ImageView;I)V");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            try {
+                JValue* __args = stackalloc JValue [4];
+                __args [0] = new JValue (native_p0);
+                __args [1] = new JValue (native_p1);
+                __args [2] = new JValue (p2);
+                __args [3] = new JValue (p3);
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_loadAsset_Ljava_lang_String_Ljava_lang_String_Landroid_widget_ImageView_I, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadAsset", "(Ljava/lang/String;Ljava/lang/String;Landroid/widget/ImageView;I)V"), __args);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+                JNIEnv.DeleteLocalRef (native_p1);
+            }
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.asset']/class[@name='AssetController']/method[@name='loadAsset' and count(parameter)=5 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='android.widget.ImageView'] and parameter[4][@type='java.lang.Integer'] and parameter[5][@type='java.lang.Integer']]"
+        [Register ("loadAsset", "(Ljava/lang/String;Ljava/lang/String;Landroid/widget/ImageView;Ljava/lang/Integer;Ljava/lang/Integer;)V", "GetLoadAsset_Ljava_lang_String_Ljava_lang_String_Landroid_widget_ImageView_Ljava_lang_Integer_Ljava_lang_Integer_Handler")]
+        public virtual unsafe void LoadAsset (string p0, string p1, global::Android.Widget.ImageView p2, global::Java.Lang.Integer p3, global::Java.Lang.Integer p4)
+        {
+            if (id_loadAsset_Ljava_lang_String_Ljava_lang_String_Landroid_widget_ImageView_Ljava_lang_Integer_Ljava_lang_Integer_ == IntPtr.Zero)
+                id_loadAsset_Ljava_lang_String_Ljava_lang_String_Landroid_widget_ImageView_Ljava_lang_Integer_Ljava_lang_Integer_ = JNIEnv.GetMethodID (class_ref, "loadAsset", "(Ljava/lang/String;Ljava/lang/String;Landroid/widget/ImageView;Ljava/lang/Integer;Ljava/lang/Integer;)V");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            try {
+                JValue* __args = stackalloc JValue [5];
+                __args [0] = new JValue (native_p0);
+                __args [1] = new JValue (native_p1);
+                __args [2] = new JValue (p2);
+                __args [3] = new JValue (p3);
+                __args [4] = new JValue (p4);
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_loadAsset_Ljava_lang_String_Ljava_lang_String_Landroid_widget_ImageView_Ljava_lang_Integer_Ljava_lang_Integer_, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadAsset", "(Ljava/lang/String;Ljava/lang/String;Landroid/widget/ImageView;Ljava/lang/Integer;Ljava/lang/Integer;)V"), __args);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+                JNIEnv.DeleteLocalRef (native_p1);
+            }
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.asset']/class[@name='AssetController']/method[@name='loadAsset' and count(parameter)=6 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='android.widget.ImageView'] and parameter[4][@type='java.lang.Integer'] and parameter[5][@type='java.lang.Integer'] and parameter[6][@type='com.client.sdk.android.core.asset.AssetController.BrivadorImageLoadingListener']]"
+        [Register ("loadAsset", "(Ljava/lang/String;Ljava/lang/String;Landroid/widget/ImageView;Ljava/lang/Integer;Ljava/lang/Integer;Lcom/client/sdk/android/core/asset/AssetController$BrivadorImageLoadingListener;)V", "GetLoadAsset_Ljava_lang_String_Ljava_lang_String_Landroid_widget_ImageView_Ljava_lang_Integer_Ljava_lang_Integer_Lcom_client_sdk_android_core_asset_AssetController_BrivadorImageLoadingListener_Handler")]
+        public virtual unsafe void LoadAsset (string p0, string p1, global::Android.Widget.ImageView p2, global::Java.Lang.Integer p3, global::Java.Lang.Integer p4, global::Com.Client.Sdk.Android.Core.Asset.AssetController.IBrivadorImageLoadingListener p5)
+        {
+            if (id_loadAsset_Ljava_lang_String_Ljava_lang_String_Landroid_widget_ImageView_Ljava_lang_Integer_Ljava_lang_Integer_Lcom_client_sdk_android_core_asset_AssetController_BrivadorImageLoadingListener_ == IntPtr.Zero)
+                id_loadAsset_Ljava_lang_String_Ljava_lang_String_Landroid_widget_ImageView_Ljava_lang_Integer_Ljava_lang_Integer_Lcom_client_sdk_android_core_asset_AssetController_BrivadorImageLoadingListener_ = JNIEnv.GetMethodID (class_ref, "loadAsset", "(Ljava/lang/String;Ljava/lang/String;Landroid/widget/ImageView;Ljava/lang/Integer;Ljava/lang/Integer;Lcom/client/sdk/android/core/asset/AssetController$BrivadorImageLoadingListener;)V");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            try {
+                JValue* __args = stackalloc JValue [6];
+                __args [0] = new JValue (native_p0);
+                __args [1] = new JValue (native_p1);
+                __args [2] = new JValue (p2);
+                __args [3] = new JValue (p3);
+                __args [4] = new JValue (p4);
+                __args [5] = new JValue (p5);
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_loadAsset_Ljava_lang_String_Ljava_lang_String_Landroid_widget_ImageView_Ljava_lang_Integer_Ljava_lang_Integer_Lcom_client_sdk_android_core_asset_AssetController_BrivadorImageLoadingListener_, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadAsset", "(Ljava/lang/String;Ljava/lang/String;Landroid/widget/ImageView;Ljava/lang/Integer;Ljava/lang/Integer;Lcom/client/sdk/android/core/asset/AssetController$BrivadorImageLoadingListener;)V"), __args);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+                JNIEnv.DeleteLocalRef (native_p1);
+            }
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.asset']/class[@name='AssetController']/method[@name='loadAsset' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='com.client.sdk.android.core.asset.AssetController.BrivadorImageLoadingListener']]"
+        [Register ("loadAsset", "(Ljava/lang/String;Ljava/lang/String;Lcom/client/sdk/android/core/asset/AssetController$BrivadorImageLoadingListener;)V", "GetLoadAsset_Ljava_lang_String_Ljava_lang_String_Lcom_client_sdk_android_core_asset_AssetController_BrivadorImageLoadingListener_Handler")]
+        public virtual unsafe void LoadAsset (string p0, string p1, global::Com.Client.Sdk.Android.Core.Asset.AssetController.IBrivadorImageLoadingListener p2)
+        {
+            if (id_loadAsset_Ljava_lang_String_Ljava_lang_String_Lcom_client_sdk_android_core_asset_AssetController_BrivadorImageLoadingListener_ == IntPtr.Zero)
+                id_loadAsset_Ljava_lang_String_Ljava_lang_String_Lcom_client_sdk_android_core_asset_AssetController_BrivadorImageLoadingListener_ = JNIEnv.GetMethodID (class_ref, "loadAsset", "(Ljava/lang/String;Ljava/lang/String;Lcom/client/sdk/android/core/asset/AssetController$BrivadorImageLoadingListener;)V");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            try {
+                JValue* __args = stackalloc JValue [3];
+                __args [0] = new JValue (native_p0);
+                __args [1] = new JValue (native_p1);
+                __args [2] = new JValue (p2);
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_loadAsset_Ljava_lang_String_Ljava_lang_String_Lcom_client_sdk_android_core_asset_AssetController_BrivadorImageLoadingListener_, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadAsset", "(Ljava/lang/String;Ljava/lang/String;Lcom/client/sdk/android/core/asset/AssetController$BrivadorImageLoadingListener;)V"), __args);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+                JNIEnv.DeleteLocalRef (native_p1);
+            }
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.asset']/class[@name='AssetController']/method[@name='loadAsset' and count(parameter)=5 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='com.client.sdk.android.core.asset.AssetController.BrivadorImageLoadingListener'] and parameter[4][@type='int'] and parameter[5][@type='int']]"
+        [Register ("loadAsset", "(Ljava/lang/String;Ljava/lang/String;Lcom/client/sdk/android/core/asset/AssetController$BrivadorImageLoadingListener;II)V", "GetLoadAsset_Ljava_lang_String_Ljava_lang_String_Lcom_client_sdk_android_core_asset_AssetController_BrivadorImageLoadingListener_IIHandler")]
+        public virtual unsafe void LoadAsset (string p0, string p1, global::Com.Client.Sdk.Android.Core.Asset.AssetController.IBrivadorImageLoadingListener p2, int p3, int p4)
+        {
+            if (id_loadAsset_Ljava_lang_String_Ljava_lang_String_Lcom_client_sdk_android_core_asset_AssetController_BrivadorImageLoadingListener_II == IntPtr.Zero)
+                id_loadAsset_Ljava_lang_String_Ljava_lang_String_Lcom_client_sdk_android_core_asset_AssetController_BrivadorImageLoadingListener_II = JNIEnv.GetMethodID (class_ref, "loadAsset", "(Ljava/lang/String;Ljava/lang/String;Lcom/client/sdk/android/core/asset/AssetController$BrivadorImageLoadingListener;II)V");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            try {
+                JValue* __args = stackalloc JValue [5];
+                __args [0] = new JValue (native_p0);
+                __args [1] = new JValue (native_p1);
+                __args [2] = new JValue (p2);
+                __args [3] = new JValue (p3);
+                __args [4] = new JValue (p4);
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_loadAsset_Ljava_lang_String_Ljava_lang_String_Lcom_client_sdk_android_core_asset_AssetController_BrivadorImageLoadingListener_II, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadAsset", "(Ljava/lang/String;Ljava/lang/String;Lcom/client/sdk/android/core/asset/AssetController$BrivadorImageLoadingListener;II)V"), __args);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+                JNIEnv.DeleteLocalRef (native_p1);
+            }
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.asset']/class[@name='AssetController']/method[@name='loadFileAsset' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String']]"
+        [Register ("loadFileAsset", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", "GetLoadFileAsset_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler")]
+        public virtual unsafe void LoadFileAsset (string p0, string p1, string p2)
+        {
+            if (id_loadFileAsset_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+                id_loadFileAsset_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "loadFileAsset", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            IntPtr native_p2 = JNIEnv.NewString (p2);
+            try {
+                JValue* __args = stackalloc JValue [3];
+                __args [0] = new JValue (native_p0);
+                __args [1] = new JValue (native_p1);
+                __args [2] = new JValue (native_p2);
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_loadFileAsset_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadFileAsset", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V"), __args);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+                JNIEnv.DeleteLocalRef (native_p1);
+                JNIEnv.DeleteLocalRef (native_p2);
+            }
         }
     }
 }

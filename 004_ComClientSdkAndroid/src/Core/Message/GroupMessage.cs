@@ -132,6 +132,23 @@ namespace Com.Client.Sdk.Android.Core.Message
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.message']/class[@name='GroupMessage']/method[@name='setEventData' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setEventData", "(Ljava/lang/String;)V", "GetSetEventData_Ljava_lang_String_Handler")]
+			set {
+				if (id_setEventData_Ljava_lang_String_ == IntPtr.Zero)
+					id_setEventData_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setEventData", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setEventData_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEventData", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static IntPtr id_getGroupId;
@@ -150,6 +167,23 @@ namespace Com.Client.Sdk.Android.Core.Message
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle,  ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getGroupId", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.message']/class[@name='GroupMessage']/method[@name='setGroupId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setGroupId", "(Ljava/lang/String;)V", "GetSetGroupId_Ljava_lang_String_Handler")]
+			set {
+				if (id_setGroupId_Ljava_lang_String_ == IntPtr.Zero)
+					id_setGroupId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setGroupId", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setGroupId_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setGroupId", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -204,6 +238,21 @@ namespace Com.Client.Sdk.Android.Core.Message
 						return global::Java.Lang.Object.GetObject<global::Com.Client.Sdk.Android.Core.Message.GroupType> (JNIEnv.CallObjectMethod (Handle, id_getType), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Com.Client.Sdk.Android.Core.Message.GroupType> (JNIEnv.CallNonvirtualObjectMethod (Handle,  ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getType", "()Lcom/client/sdk/android/core/message/GroupType;")), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.message']/class[@name='GroupMessage']/method[@name='setType' and count(parameter)=1 and parameter[1][@type='com.client.sdk.android.core.message.GroupType']]"
+			[Register ("setType", "(Lcom/client/sdk/android/core/message/GroupType;)V", "GetSetType_Lcom_client_sdk_android_core_message_GroupType_Handler")]
+			set {
+				if (id_setType_Lcom_client_sdk_android_core_message_GroupType_ == IntPtr.Zero)
+					id_setType_Lcom_client_sdk_android_core_message_GroupType_ = JNIEnv.GetMethodID (class_ref, "setType", "(Lcom/client/sdk/android/core/message/GroupType;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setType_Lcom_client_sdk_android_core_message_GroupType_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setType", "(Lcom/client/sdk/android/core/message/GroupType;)V"), __args);
 				} finally {
 				}
 			}

@@ -124,19 +124,19 @@ namespace Com.Client.Sdk.Android.Core.Message
 
         #endregion
 
-	public unsafe void SimplePushMessagesReceived (global::System.Collections.Generic.IList<global::Com.Client.Sdk.Android.Core.Message.SimplePushMessage> p0)
-	{
-		if (id_simplePushMessagesReceived_Ljava_util_List_ == IntPtr.Zero)
-			id_simplePushMessagesReceived_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "simplePushMessagesReceived", "(Ljava/util/List;)V");
-		IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Client.Sdk.Android.Core.Message.SimplePushMessage>.ToLocalJniHandle (p0);
-		try {
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_p0);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_simplePushMessagesReceived_Ljava_util_List_, __args);
-		} finally {
-			JNIEnv.DeleteLocalRef (native_p0);
-		}
-	}
-}
+        public unsafe void SimplePushMessagesReceived (global::System.Collections.Generic.IList<global::Com.Client.Sdk.Android.Core.Message.SimplePushMessage> p0)
+        {
+            if (id_simplePushMessagesReceived_Ljava_util_List_ == IntPtr.Zero)
+                id_simplePushMessagesReceived_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "simplePushMessagesReceived", "(Ljava/util/List;)V");
+            IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Client.Sdk.Android.Core.Message.SimplePushMessage>.ToLocalJniHandle (p0);
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (native_p0);
+                JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_simplePushMessagesReceived_Ljava_util_List_, __args);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+    }
 
 }

@@ -189,6 +189,21 @@ namespace Com.Client.Sdk.Android.Core.Message {
 				// converting it. The method ID in this branch is looked up on each call.
 				return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getAvatarAssetId", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.message']/class[@name='SimplePushMessage']/method[@name='setAvatarAssetId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setAvatarAssetId", "(Ljava/lang/String;)V", "GetSetAvatarAssetId_Ljava_lang_String_Handler")]
+			set {
+				if (id_setAvatarAssetId_Ljava_lang_String_ == IntPtr.Zero)
+					id_setAvatarAssetId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setAvatarAssetId", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setAvatarAssetId_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAvatarAssetId", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		/// <summary>
@@ -240,6 +255,21 @@ namespace Com.Client.Sdk.Android.Core.Message {
 				if (GetType () == ThresholdType)
 					return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getBody), JniHandleOwnership.TransferLocalRef);
 				return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getBody", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.message']/class[@name='SimplePushMessage']/method[@name='setBody' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setBody", "(Ljava/lang/String;)V", "GetSetBody_Ljava_lang_String_Handler")]
+			set {
+				if (id_setBody_Ljava_lang_String_ == IntPtr.Zero)
+					id_setBody_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setBody", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setBody_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBody", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
 			}
 		}
 
@@ -294,6 +324,21 @@ namespace Com.Client.Sdk.Android.Core.Message {
 					return JavaList<SimplePushMessage.ButtonSetUpdate>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getButtonSetList), JniHandleOwnership.TransferLocalRef);
 				return JavaList<SimplePushMessage.ButtonSetUpdate>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getButtonSetList", "()Ljava/util/List;")), JniHandleOwnership.TransferLocalRef);
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.message']/class[@name='SimplePushMessage']/method[@name='setButtonSetList' and count(parameter)=1 and parameter[1][@type='java.util.List']]"
+			[Register ("setButtonSetList", "(Ljava/util/List;)V", "GetSetButtonSetList_Ljava_util_List_Handler")]
+			set {
+				if (id_setButtonSetList_Ljava_util_List_ == IntPtr.Zero)
+					id_setButtonSetList_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "setButtonSetList", "(Ljava/util/List;)V");
+				IntPtr native_value = global::Android.Runtime.JavaList<SimplePushMessage.ButtonSetUpdate>.ToLocalJniHandle (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setButtonSetList_Ljava_util_List_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setButtonSetList", "(Ljava/util/List;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		/// <summary>
@@ -346,6 +391,21 @@ namespace Com.Client.Sdk.Android.Core.Message {
 					return JavaDictionary<string, string>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getContextItems), JniHandleOwnership.TransferLocalRef);
 				return JavaDictionary<string, string>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getContextItems", "()Ljava/util/HashMap;")), JniHandleOwnership.TransferLocalRef);
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.message']/class[@name='SimplePushMessage']/method[@name='setContextItems' and count(parameter)=1 and parameter[1][@type='java.util.HashMap']]"
+			[Register ("setContextItems", "(Ljava/util/HashMap;)V", "GetSetContextItems_Ljava_util_HashMap_Handler")]
+			set {
+				if (id_setContextItems_Ljava_util_HashMap_ == IntPtr.Zero)
+					id_setContextItems_Ljava_util_HashMap_ = JNIEnv.GetMethodID (class_ref, "setContextItems", "(Ljava/util/HashMap;)V");
+				IntPtr native_value = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setContextItems_Ljava_util_HashMap_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setContextItems", "(Ljava/util/HashMap;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		/// <summary>
@@ -397,6 +457,21 @@ namespace Com.Client.Sdk.Android.Core.Message {
 					return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getExpiryTimeStamp), JniHandleOwnership.TransferLocalRef);
 				return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getExpiryTimeStamp", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.message']/class[@name='SimplePushMessage']/method[@name='setExpiryTimeStamp' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setExpiryTimeStamp", "(Ljava/lang/String;)V", "GetSetExpiryTimeStamp_Ljava_lang_String_Handler")]
+			set {
+				if (id_setExpiryTimeStamp_Ljava_lang_String_ == IntPtr.Zero)
+					id_setExpiryTimeStamp_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setExpiryTimeStamp", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setExpiryTimeStamp_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setExpiryTimeStamp", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		/// <summary>
@@ -446,6 +521,21 @@ namespace Com.Client.Sdk.Android.Core.Message {
 				if (GetType () == ThresholdType)
 					return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getMessageId), JniHandleOwnership.TransferLocalRef);
 				return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMessageId", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.message']/class[@name='SimplePushMessage']/method[@name='setMessageId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setMessageId", "(Ljava/lang/String;)V", "GetSetMessageId_Ljava_lang_String_Handler")]
+			set {
+				if (id_setMessageId_Ljava_lang_String_ == IntPtr.Zero)
+					id_setMessageId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMessageId", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setMessageId_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMessageId", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
 			}
 		}
 
@@ -497,6 +587,21 @@ namespace Com.Client.Sdk.Android.Core.Message {
 					return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getMsgSentTimeStamp), JniHandleOwnership.TransferLocalRef);
 				return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMsgSentTimeStamp", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.message']/class[@name='SimplePushMessage']/method[@name='setMsgSentTimeStamp' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setMsgSentTimeStamp", "(Ljava/lang/String;)V", "GetSetMsgSentTimeStamp_Ljava_lang_String_Handler")]
+			set {
+				if (id_setMsgSentTimeStamp_Ljava_lang_String_ == IntPtr.Zero)
+					id_setMsgSentTimeStamp_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMsgSentTimeStamp", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setMsgSentTimeStamp_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMsgSentTimeStamp", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		/// <summary>
@@ -546,6 +651,21 @@ namespace Com.Client.Sdk.Android.Core.Message {
 				if (GetType () == ThresholdType)
 					return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getSenderDisplayName), JniHandleOwnership.TransferLocalRef);
 				return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSenderDisplayName", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.message']/class[@name='SimplePushMessage']/method[@name='setSenderDisplayName' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setSenderDisplayName", "(Ljava/lang/String;)V", "GetSetSenderDisplayName_Ljava_lang_String_Handler")]
+			set {
+				if (id_setSenderDisplayName_Ljava_lang_String_ == IntPtr.Zero)
+					id_setSenderDisplayName_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setSenderDisplayName", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setSenderDisplayName_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSenderDisplayName", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
 			}
 		}
 
@@ -597,6 +717,21 @@ namespace Com.Client.Sdk.Android.Core.Message {
 					return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getSenderInternalUserId), JniHandleOwnership.TransferLocalRef);
 				return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSenderInternalUserId", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.message']/class[@name='SimplePushMessage']/method[@name='setSenderInternalUserId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setSenderInternalUserId", "(Ljava/lang/String;)V", "GetSetSenderInternalUserId_Ljava_lang_String_Handler")]
+			set {
+				if (id_setSenderInternalUserId_Ljava_lang_String_ == IntPtr.Zero)
+					id_setSenderInternalUserId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setSenderInternalUserId", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setSenderInternalUserId_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSenderInternalUserId", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		/// <summary>
@@ -646,6 +781,21 @@ namespace Com.Client.Sdk.Android.Core.Message {
 				if (GetType () == ThresholdType)
 					return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getSenderMessageId), JniHandleOwnership.TransferLocalRef);
 				return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSenderMessageId", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.message']/class[@name='SimplePushMessage']/method[@name='setSenderMessageId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setSenderMessageId", "(Ljava/lang/String;)V", "GetSetSenderMessageId_Ljava_lang_String_Handler")]
+			set {
+				if (id_setSenderMessageId_Ljava_lang_String_ == IntPtr.Zero)
+					id_setSenderMessageId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setSenderMessageId", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setSenderMessageId_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSenderMessageId", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
 			}
 		}
 
@@ -752,6 +902,21 @@ namespace Com.Client.Sdk.Android.Core.Message {
 						return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getActionType), JniHandleOwnership.TransferLocalRef);
 					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getActionType", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				}
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.message']/class[@name='SimplePushMessage.ButtonSetActionUpdate']/method[@name='setActionType' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+				[Register ("setActionType", "(Ljava/lang/String;)V", "GetSetActionType_Ljava_lang_String_Handler")]
+				set {
+					if (id_setActionType_Ljava_lang_String_ == IntPtr.Zero)
+						id_setActionType_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setActionType", "(Ljava/lang/String;)V");
+					IntPtr native_value = JNIEnv.NewString (value);
+					try {
+						if (GetType () == ThresholdType)
+							JNIEnv.CallVoidMethod (Handle, id_setActionType_Ljava_lang_String_, new JValue (native_value));
+						else
+							JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setActionType", "(Ljava/lang/String;)V"), new JValue (native_value));
+					} finally {
+						JNIEnv.DeleteLocalRef (native_value);
+					}
+				}
 			}
 
 			/// <summary>
@@ -802,6 +967,21 @@ namespace Com.Client.Sdk.Android.Core.Message {
 						return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getData), JniHandleOwnership.TransferLocalRef);
 					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getData", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				}
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.message']/class[@name='SimplePushMessage.ButtonSetActionUpdate']/method[@name='setData' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+				[Register ("setData", "(Ljava/lang/String;)V", "GetSetData_Ljava_lang_String_Handler")]
+				set {
+					if (id_setData_Ljava_lang_String_ == IntPtr.Zero)
+						id_setData_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setData", "(Ljava/lang/String;)V");
+					IntPtr native_value = JNIEnv.NewString (value);
+					try {
+						if (GetType () == ThresholdType)
+							JNIEnv.CallVoidMethod (Handle, id_setData_Ljava_lang_String_, new JValue (native_value));
+						else
+							JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setData", "(Ljava/lang/String;)V"), new JValue (native_value));
+					} finally {
+						JNIEnv.DeleteLocalRef (native_value);
+					}
+				}
 			}
 
 			/// <summary>
@@ -851,6 +1031,21 @@ namespace Com.Client.Sdk.Android.Core.Message {
 					if (GetType () == ThresholdType)
 						return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getLabel), JniHandleOwnership.TransferLocalRef);
 					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLabel", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+				}
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.message']/class[@name='SimplePushMessage.ButtonSetActionUpdate']/method[@name='setLabel' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+				[Register ("setLabel", "(Ljava/lang/String;)V", "GetSetLabel_Ljava_lang_String_Handler")]
+				set {
+					if (id_setLabel_Ljava_lang_String_ == IntPtr.Zero)
+						id_setLabel_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setLabel", "(Ljava/lang/String;)V");
+					IntPtr native_value = JNIEnv.NewString (value);
+					try {
+						if (GetType () == ThresholdType)
+							JNIEnv.CallVoidMethod (Handle, id_setLabel_Ljava_lang_String_, new JValue (native_value));
+						else
+							JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLabel", "(Ljava/lang/String;)V"), new JValue (native_value));
+					} finally {
+						JNIEnv.DeleteLocalRef (native_value);
+					}
 				}
 			}
 		}
@@ -960,6 +1155,21 @@ namespace Com.Client.Sdk.Android.Core.Message {
 						return JavaList<SimplePushMessage.ButtonSetActionUpdate>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getButtonActions), JniHandleOwnership.TransferLocalRef);
 					return JavaList<SimplePushMessage.ButtonSetActionUpdate>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getButtonActions", "()Ljava/util/List;")), JniHandleOwnership.TransferLocalRef);
 				}
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.message']/class[@name='SimplePushMessage.ButtonSetUpdate']/method[@name='setButtonActions' and count(parameter)=1 and parameter[1][@type='java.util.List']]"
+				[Register ("setButtonActions", "(Ljava/util/List;)V", "GetSetButtonActions_Ljava_util_List_Handler")]
+				set {
+					if (id_setButtonActions_Ljava_util_List_ == IntPtr.Zero)
+						id_setButtonActions_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "setButtonActions", "(Ljava/util/List;)V");
+					IntPtr native_value = global::Android.Runtime.JavaList<SimplePushMessage.ButtonSetActionUpdate>.ToLocalJniHandle (value);
+					try {
+						if (GetType () == ThresholdType)
+							JNIEnv.CallVoidMethod (Handle, id_setButtonActions_Ljava_util_List_, new JValue (native_value));
+						else
+							JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setButtonActions", "(Ljava/util/List;)V"), new JValue (native_value));
+					} finally {
+						JNIEnv.DeleteLocalRef (native_value);
+					}
+				}
 			}
 
 			/// <summary>
@@ -1009,6 +1219,21 @@ namespace Com.Client.Sdk.Android.Core.Message {
 					if (GetType () == ThresholdType)
 						return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getButtonSetId), JniHandleOwnership.TransferLocalRef);
 					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getButtonSetId", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+				}
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.message']/class[@name='SimplePushMessage.ButtonSetUpdate']/method[@name='setButtonSetId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+				[Register ("setButtonSetId", "(Ljava/lang/String;)V", "GetSetButtonSetId_Ljava_lang_String_Handler")]
+				set {
+					if (id_setButtonSetId_Ljava_lang_String_ == IntPtr.Zero)
+						id_setButtonSetId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setButtonSetId", "(Ljava/lang/String;)V");
+					IntPtr native_value = JNIEnv.NewString (value);
+					try {
+						if (GetType () == ThresholdType)
+							JNIEnv.CallVoidMethod (Handle, id_setButtonSetId_Ljava_lang_String_, new JValue (native_value));
+						else
+							JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setButtonSetId", "(Ljava/lang/String;)V"), new JValue (native_value));
+					} finally {
+						JNIEnv.DeleteLocalRef (native_value);
+					}
 				}
 			}
 
@@ -1060,6 +1285,21 @@ namespace Com.Client.Sdk.Android.Core.Message {
 						return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getInteractionType), JniHandleOwnership.TransferLocalRef);
 					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getInteractionType", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				}
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.message']/class[@name='SimplePushMessage.ButtonSetUpdate']/method[@name='setInteractionType' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+				[Register ("setInteractionType", "(Ljava/lang/String;)V", "GetSetInteractionType_Ljava_lang_String_Handler")]
+				set {
+					if (id_setInteractionType_Ljava_lang_String_ == IntPtr.Zero)
+						id_setInteractionType_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setInteractionType", "(Ljava/lang/String;)V");
+					IntPtr native_value = JNIEnv.NewString (value);
+					try {
+						if (GetType () == ThresholdType)
+							JNIEnv.CallVoidMethod (Handle, id_setInteractionType_Ljava_lang_String_, new JValue (native_value));
+						else
+							JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setInteractionType", "(Ljava/lang/String;)V"), new JValue (native_value));
+					} finally {
+						JNIEnv.DeleteLocalRef (native_value);
+					}
+				}
 			}
 
 			/// <summary>
@@ -1109,6 +1349,21 @@ namespace Com.Client.Sdk.Android.Core.Message {
 					if (GetType () == ThresholdType)
 						return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getPlatform), JniHandleOwnership.TransferLocalRef);
 					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPlatform", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+				}
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.message']/class[@name='SimplePushMessage.ButtonSetUpdate']/method[@name='setPlatform' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+				[Register ("setPlatform", "(Ljava/lang/String;)V", "GetSetPlatform_Ljava_lang_String_Handler")]
+				set {
+					if (id_setPlatform_Ljava_lang_String_ == IntPtr.Zero)
+						id_setPlatform_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setPlatform", "(Ljava/lang/String;)V");
+					IntPtr native_value = JNIEnv.NewString (value);
+					try {
+						if (GetType () == ThresholdType)
+							JNIEnv.CallVoidMethod (Handle, id_setPlatform_Ljava_lang_String_, new JValue (native_value));
+						else
+							JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPlatform", "(Ljava/lang/String;)V"), new JValue (native_value));
+					} finally {
+						JNIEnv.DeleteLocalRef (native_value);
+					}
 				}
 			}
 		}

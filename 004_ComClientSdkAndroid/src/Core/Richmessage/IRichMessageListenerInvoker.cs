@@ -85,21 +85,21 @@ namespace Com.Client.Sdk.Android.Core.Richmessage
 
         IntPtr id_richMessagesUpdated_Ljava_util_List_Ljava_util_List_;
 
-	public unsafe bool RichMessagesUpdated (global::System.Collections.Generic.IList<global::Com.Client.Sdk.Android.Core.Richmessage.RichMessage> p0, global::System.Collections.Generic.IList<global::Com.Client.Sdk.Android.Core.Richmessage.RichMessage> p1)
-	{
-		if (id_richMessagesUpdated_Ljava_util_List_Ljava_util_List_ == IntPtr.Zero)
-			id_richMessagesUpdated_Ljava_util_List_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "richMessagesUpdated", "(Ljava/util/List;Ljava/util/List;)Z");
-		IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Client.Sdk.Android.Core.Richmessage.RichMessage>.ToLocalJniHandle (p0);
-		IntPtr native_p1 = global::Android.Runtime.JavaList<global::Com.Client.Sdk.Android.Core.Richmessage.RichMessage>.ToLocalJniHandle (p1);
-		try {
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_richMessagesUpdated_Ljava_util_List_Ljava_util_List_, __args);
-		} finally {
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
-		}
-	}
-}
+        public unsafe bool RichMessagesUpdated (global::System.Collections.Generic.IList<global::Com.Client.Sdk.Android.Core.Richmessage.RichMessage> p0, global::System.Collections.Generic.IList<global::Com.Client.Sdk.Android.Core.Richmessage.RichMessage> p1)
+        {
+            if (id_richMessagesUpdated_Ljava_util_List_Ljava_util_List_ == IntPtr.Zero)
+                id_richMessagesUpdated_Ljava_util_List_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "richMessagesUpdated", "(Ljava/util/List;Ljava/util/List;)Z");
+            IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Client.Sdk.Android.Core.Richmessage.RichMessage>.ToLocalJniHandle (p0);
+            IntPtr native_p1 = global::Android.Runtime.JavaList<global::Com.Client.Sdk.Android.Core.Richmessage.RichMessage>.ToLocalJniHandle (p1);
+            try {
+                JValue* __args = stackalloc JValue [2];
+                __args [0] = new JValue (native_p0);
+                __args [1] = new JValue (native_p1);
+                return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_richMessagesUpdated_Ljava_util_List_Ljava_util_List_, __args);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+                JNIEnv.DeleteLocalRef (native_p1);
+            }
+        }
+    }
 }

@@ -190,6 +190,23 @@ namespace Com.Client.Sdk.Android.Core.Richmessage {
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.richmessage']/class[@name='RichMessage']/method[@name='setAvatarAssetId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setAvatarAssetId", "(Ljava/lang/String;)V", "GetSetAvatarAssetId_Ljava_lang_String_Handler")]
+			set {
+				if (id_setAvatarAssetId_Ljava_lang_String_ == IntPtr.Zero)
+					id_setAvatarAssetId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setAvatarAssetId", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setAvatarAssetId_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAvatarAssetId", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getBody;
@@ -255,6 +272,23 @@ namespace Com.Client.Sdk.Android.Core.Richmessage {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getBody", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.richmessage']/class[@name='RichMessage']/method[@name='setBody' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setBody", "(Ljava/lang/String;)V", "GetSetBody_Ljava_lang_String_Handler")]
+			set {
+				if (id_setBody_Ljava_lang_String_ == IntPtr.Zero)
+					id_setBody_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setBody", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setBody_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBody", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -323,6 +357,21 @@ namespace Com.Client.Sdk.Android.Core.Richmessage {
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.richmessage']/class[@name='RichMessage']/method[@name='setCanForward' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			[Register ("setCanForward", "(Z)V", "GetSetCanForward_ZHandler")]
+			set {
+				if (id_setCanForward_Z == IntPtr.Zero)
+					id_setCanForward_Z = JNIEnv.GetMethodID (class_ref, "setCanForward", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setCanForward_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCanForward", "(Z)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_isCanReply;
@@ -382,6 +431,21 @@ namespace Com.Client.Sdk.Android.Core.Richmessage {
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.richmessage']/class[@name='RichMessage']/method[@name='setCanReply' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			[Register ("setCanReply", "(Z)V", "GetSetCanReply_ZHandler")]
+			set {
+				if (id_setCanReply_Z == IntPtr.Zero)
+					id_setCanReply_Z = JNIEnv.GetMethodID (class_ref, "setCanReply", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setCanReply_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCanReply", "(Z)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_isCanShare;
@@ -433,6 +497,21 @@ namespace Com.Client.Sdk.Android.Core.Richmessage {
 						return JNIEnv.CallBooleanMethod  (Handle, id_isCanShare);
 					else
 						return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isCanShare", "()Z"));
+				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.richmessage']/class[@name='RichMessage']/method[@name='setCanShare' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			[Register ("setCanShare", "(Z)V", "GetSetCanShare_ZHandler")]
+			set {
+				if (id_setCanShare_Z == IntPtr.Zero)
+					id_setCanShare_Z = JNIEnv.GetMethodID (class_ref, "setCanShare", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setCanShare_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCanShare", "(Z)V"), __args);
 				} finally {
 				}
 			}
@@ -503,6 +582,23 @@ namespace Com.Client.Sdk.Android.Core.Richmessage {
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.richmessage']/class[@name='RichMessage']/method[@name='setContextItems' and count(parameter)=1 and parameter[1][@type='java.util.HashMap']]"
+			[Register ("setContextItems", "(Ljava/util/HashMap;)V", "GetSetContextItems_Ljava_util_HashMap_Handler")]
+			set {
+				if (id_setContextItems_Ljava_util_HashMap_ == IntPtr.Zero)
+					id_setContextItems_Ljava_util_HashMap_ = JNIEnv.GetMethodID (class_ref, "setContextItems", "(Ljava/util/HashMap;)V");
+				IntPtr native_value = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setContextItems_Ljava_util_HashMap_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setContextItems", "(Ljava/util/HashMap;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getConversationId;
@@ -562,6 +658,23 @@ namespace Com.Client.Sdk.Android.Core.Richmessage {
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.richmessage']/class[@name='RichMessage']/method[@name='setConversationId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setConversationId", "(Ljava/lang/String;)V", "GetSetConversationId_Ljava_lang_String_Handler")]
+			set {
+				if (id_setConversationId_Ljava_lang_String_ == IntPtr.Zero)
+					id_setConversationId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setConversationId", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setConversationId_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setConversationId", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getDescription;
@@ -617,6 +730,23 @@ namespace Com.Client.Sdk.Android.Core.Richmessage {
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.richmessage']/class[@name='RichMessage']/method[@name='setDescription' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setDescription", "(Ljava/lang/String;)V", "GetSetDescription_Ljava_lang_String_Handler")]
+			set {
+				if (id_setDescription_Ljava_lang_String_ == IntPtr.Zero)
+					id_setDescription_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setDescription", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setDescription_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDescription", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_isExpired;
@@ -669,6 +799,21 @@ namespace Com.Client.Sdk.Android.Core.Richmessage {
 						return JNIEnv.CallBooleanMethod  (Handle, id_isExpired);
 					else
 						return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isExpired", "()Z"));
+				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.richmessage']/class[@name='RichMessage']/method[@name='setExpired' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			[Register ("setExpired", "(Z)V", "GetSetExpired_ZHandler")]
+			set {
+				if (id_setExpired_Z == IntPtr.Zero)
+					id_setExpired_Z = JNIEnv.GetMethodID (class_ref, "setExpired", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setExpired_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setExpired", "(Z)V"), __args);
 				} finally {
 				}
 			}
@@ -727,6 +872,23 @@ namespace Com.Client.Sdk.Android.Core.Richmessage {
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.richmessage']/class[@name='RichMessage']/method[@name='setExternalRef' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setExternalRef", "(Ljava/lang/String;)V", "GetSetExternalRef_Ljava_lang_String_Handler")]
+			set {
+				if (id_setExternalRef_Ljava_lang_String_ == IntPtr.Zero)
+					id_setExternalRef_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setExternalRef", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setExternalRef_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setExternalRef", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getForwardedByDisplayName;
@@ -781,6 +943,23 @@ namespace Com.Client.Sdk.Android.Core.Richmessage {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getForwardedByDisplayName", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.richmessage']/class[@name='RichMessage']/method[@name='setForwardedByDisplayName' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setForwardedByDisplayName", "(Ljava/lang/String;)V", "GetSetForwardedByDisplayName_Ljava_lang_String_Handler")]
+			set {
+				if (id_setForwardedByDisplayName_Ljava_lang_String_ == IntPtr.Zero)
+					id_setForwardedByDisplayName_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setForwardedByDisplayName", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setForwardedByDisplayName_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setForwardedByDisplayName", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -839,6 +1018,23 @@ namespace Com.Client.Sdk.Android.Core.Richmessage {
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.richmessage']/class[@name='RichMessage']/method[@name='setForwardedByExternalUserId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setForwardedByExternalUserId", "(Ljava/lang/String;)V", "GetSetForwardedByExternalUserId_Ljava_lang_String_Handler")]
+			set {
+				if (id_setForwardedByExternalUserId_Ljava_lang_String_ == IntPtr.Zero)
+					id_setForwardedByExternalUserId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setForwardedByExternalUserId", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setForwardedByExternalUserId_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setForwardedByExternalUserId", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getForwardedByInternalUserId;
@@ -895,6 +1091,23 @@ namespace Com.Client.Sdk.Android.Core.Richmessage {
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.richmessage']/class[@name='RichMessage']/method[@name='setForwardedByInternalUserId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setForwardedByInternalUserId", "(Ljava/lang/String;)V", "GetSetForwardedByInternalUserId_Ljava_lang_String_Handler")]
+			set {
+				if (id_setForwardedByInternalUserId_Ljava_lang_String_ == IntPtr.Zero)
+					id_setForwardedByInternalUserId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setForwardedByInternalUserId", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setForwardedByInternalUserId_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setForwardedByInternalUserId", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getForwardingOverlayMessage;
@@ -948,6 +1161,23 @@ namespace Com.Client.Sdk.Android.Core.Richmessage {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getForwardingOverlayMessage", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.richmessage']/class[@name='RichMessage']/method[@name='setForwardingOverlayMessage' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setForwardingOverlayMessage", "(Ljava/lang/String;)V", "GetSetForwardingOverlayMessage_Ljava_lang_String_Handler")]
+			set {
+				if (id_setForwardingOverlayMessage_Ljava_lang_String_ == IntPtr.Zero)
+					id_setForwardingOverlayMessage_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setForwardingOverlayMessage", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setForwardingOverlayMessage_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setForwardingOverlayMessage", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -1047,6 +1277,23 @@ namespace Com.Client.Sdk.Android.Core.Richmessage {
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.richmessage']/class[@name='RichMessage']/method[@name='setMessageType' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setMessageType", "(Ljava/lang/String;)V", "GetSetMessageType_Ljava_lang_String_Handler")]
+			set {
+				if (id_setMessageType_Ljava_lang_String_ == IntPtr.Zero)
+					id_setMessageType_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMessageType", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setMessageType_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMessageType", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_isRead;
@@ -1098,6 +1345,21 @@ namespace Com.Client.Sdk.Android.Core.Richmessage {
 						return JNIEnv.CallBooleanMethod  (Handle, id_isRead);
 					else
 						return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isRead", "()Z"));
+				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.richmessage']/class[@name='RichMessage']/method[@name='setRead' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			[Register ("setRead", "(Z)V", "GetSetRead_ZHandler")]
+			set {
+				if (id_setRead_Z == IntPtr.Zero)
+					id_setRead_Z = JNIEnv.GetMethodID (class_ref, "setRead", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setRead_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRead", "(Z)V"), __args);
 				} finally {
 				}
 			}
@@ -1156,6 +1418,23 @@ namespace Com.Client.Sdk.Android.Core.Richmessage {
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.richmessage']/class[@name='RichMessage']/method[@name='setSenderDisplayName' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setSenderDisplayName", "(Ljava/lang/String;)V", "GetSetSenderDisplayName_Ljava_lang_String_Handler")]
+			set {
+				if (id_setSenderDisplayName_Ljava_lang_String_ == IntPtr.Zero)
+					id_setSenderDisplayName_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setSenderDisplayName", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setSenderDisplayName_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSenderDisplayName", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getSenderExternalUserId;
@@ -1209,6 +1488,23 @@ namespace Com.Client.Sdk.Android.Core.Richmessage {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSenderExternalUserId", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.richmessage']/class[@name='RichMessage']/method[@name='setSenderExternalUserId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setSenderExternalUserId", "(Ljava/lang/String;)V", "GetSetSenderExternalUserId_Ljava_lang_String_Handler")]
+			set {
+				if (id_setSenderExternalUserId_Ljava_lang_String_ == IntPtr.Zero)
+					id_setSenderExternalUserId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setSenderExternalUserId", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setSenderExternalUserId_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSenderExternalUserId", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -1266,6 +1562,23 @@ namespace Com.Client.Sdk.Android.Core.Richmessage {
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.richmessage']/class[@name='RichMessage']/method[@name='setSenderInternalUserId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setSenderInternalUserId", "(Ljava/lang/String;)V", "GetSetSenderInternalUserId_Ljava_lang_String_Handler")]
+			set {
+				if (id_setSenderInternalUserId_Ljava_lang_String_ == IntPtr.Zero)
+					id_setSenderInternalUserId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setSenderInternalUserId", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setSenderInternalUserId_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSenderInternalUserId", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getSenderMessageId;
@@ -1319,6 +1632,23 @@ namespace Com.Client.Sdk.Android.Core.Richmessage {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSenderMessageId", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.richmessage']/class[@name='RichMessage']/method[@name='setSenderMessageId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setSenderMessageId", "(Ljava/lang/String;)V", "GetSetSenderMessageId_Ljava_lang_String_Handler")]
+			set {
+				if (id_setSenderMessageId_Ljava_lang_String_ == IntPtr.Zero)
+					id_setSenderMessageId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setSenderMessageId", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setSenderMessageId_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSenderMessageId", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -1385,6 +1715,21 @@ namespace Com.Client.Sdk.Android.Core.Richmessage {
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.richmessage']/class[@name='RichMessage']/method[@name='setSentTimestamp' and count(parameter)=1 and parameter[1][@type='long']]"
+			[Register ("setSentTimestamp", "(J)V", "GetSetSentTimestamp_JHandler")]
+			set {
+				if (id_setSentTimestamp_J == IntPtr.Zero)
+					id_setSentTimestamp_J = JNIEnv.GetMethodID (class_ref, "setSentTimestamp", "(J)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setSentTimestamp_J, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSentTimestamp", "(J)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_isSilentNotification;
@@ -1436,6 +1781,21 @@ namespace Com.Client.Sdk.Android.Core.Richmessage {
 						return JNIEnv.CallBooleanMethod  (Handle, id_isSilentNotification);
 					else
 						return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isSilentNotification", "()Z"));
+				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.richmessage']/class[@name='RichMessage']/method[@name='setSilentNotification' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			[Register ("setSilentNotification", "(Z)V", "GetSetSilentNotification_ZHandler")]
+			set {
+				if (id_setSilentNotification_Z == IntPtr.Zero)
+					id_setSilentNotification_Z = JNIEnv.GetMethodID (class_ref, "setSilentNotification", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setSilentNotification_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSilentNotification", "(Z)V"), __args);
 				} finally {
 				}
 			}
@@ -1536,6 +1896,23 @@ namespace Com.Client.Sdk.Android.Core.Richmessage {
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.richmessage']/class[@name='RichMessage']/method[@name='setUrlToShare' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setUrlToShare", "(Ljava/lang/String;)V", "GetSetUrlToShare_Ljava_lang_String_Handler")]
+			set {
+				if (id_setUrlToShare_Ljava_lang_String_ == IntPtr.Zero)
+					id_setUrlToShare_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setUrlToShare", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setUrlToShare_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setUrlToShare", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getWebArchiveUrl;
@@ -1595,6 +1972,23 @@ namespace Com.Client.Sdk.Android.Core.Richmessage {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getWebArchiveUrl", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.core.richmessage']/class[@name='RichMessage']/method[@name='setWebArchiveUrl' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setWebArchiveUrl", "(Ljava/lang/String;)V", "GetSetWebArchiveUrl_Ljava_lang_String_Handler")]
+			set {
+				if (id_setWebArchiveUrl_Ljava_lang_String_ == IntPtr.Zero)
+					id_setWebArchiveUrl_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setWebArchiveUrl", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setWebArchiveUrl_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setWebArchiveUrl", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}

@@ -143,6 +143,23 @@ namespace Com.Client.Sdk.Android.Internal.Database
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.internal.database']/class[@name='NewDevice']/method[@name='setDeviceModel' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setDeviceModel", "(Ljava/lang/String;)V", "GetSetDeviceModel_Ljava_lang_String_Handler")]
+			set {
+				if (id_setDeviceModel_Ljava_lang_String_ == IntPtr.Zero)
+					id_setDeviceModel_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setDeviceModel", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setDeviceModel_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDeviceModel", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getDeviceOperatingSystem;
@@ -192,6 +209,23 @@ namespace Com.Client.Sdk.Android.Internal.Database
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDeviceOperatingSystem", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.internal.database']/class[@name='NewDevice']/method[@name='setDeviceOperatingSystem' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setDeviceOperatingSystem", "(Ljava/lang/String;)V", "GetSetDeviceOperatingSystem_Ljava_lang_String_Handler")]
+			set {
+				if (id_setDeviceOperatingSystem_Ljava_lang_String_ == IntPtr.Zero)
+					id_setDeviceOperatingSystem_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setDeviceOperatingSystem", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setDeviceOperatingSystem_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDeviceOperatingSystem", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -246,6 +280,23 @@ namespace Com.Client.Sdk.Android.Internal.Database
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.internal.database']/class[@name='NewDevice']/method[@name='setNotificationID' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setNotificationID", "(Ljava/lang/String;)V", "GetSetNotificationID_Ljava_lang_String_Handler")]
+			set {
+				if (id_setNotificationID_Ljava_lang_String_ == IntPtr.Zero)
+					id_setNotificationID_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setNotificationID", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setNotificationID_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setNotificationID", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getReceivedTimestamp;
@@ -296,6 +347,23 @@ namespace Com.Client.Sdk.Android.Internal.Database
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getReceivedTimestamp", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.internal.database']/class[@name='NewDevice']/method[@name='setReceivedTimestamp' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setReceivedTimestamp", "(Ljava/lang/String;)V", "GetSetReceivedTimestamp_Ljava_lang_String_Handler")]
+			set {
+				if (id_setReceivedTimestamp_Ljava_lang_String_ == IntPtr.Zero)
+					id_setReceivedTimestamp_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setReceivedTimestamp", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setReceivedTimestamp_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setReceivedTimestamp", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -364,5 +432,22 @@ namespace Com.Client.Sdk.Android.Internal.Database
 		}
 
 		static IntPtr id_updateFromAPI_Lcom_client_sdk_android_core_newdevices_NewDevice_;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.internal.database']/class[@name='NewDevice']/method[@name='updateFromAPI' and count(parameter)=1 and parameter[1][@type='com.client.sdk.android.core.newdevices.NewDevice']]"
+		[Register ("updateFromAPI", "(Lcom/client/sdk/android/core/newdevices/NewDevice;)V", "GetUpdateFromAPI_Lcom_client_sdk_android_core_newdevices_NewDevice_Handler")]
+		public virtual unsafe void UpdateFromAPI (global::Com.Client.Sdk.Android.Core.Newdevices.NewDevice p0)
+		{
+			if (id_updateFromAPI_Lcom_client_sdk_android_core_newdevices_NewDevice_ == IntPtr.Zero)
+				id_updateFromAPI_Lcom_client_sdk_android_core_newdevices_NewDevice_ = JNIEnv.GetMethodID (class_ref, "updateFromAPI", "(Lcom/client/sdk/android/core/newdevices/NewDevice;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_updateFromAPI_Lcom_client_sdk_android_core_newdevices_NewDevice_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "updateFromAPI", "(Lcom/client/sdk/android/core/newdevices/NewDevice;)V"), __args);
+			} finally {
+			}
+		}
 	}
 }

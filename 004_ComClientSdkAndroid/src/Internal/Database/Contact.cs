@@ -154,6 +154,23 @@ namespace Com.Client.Sdk.Android.Internal.Database
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.internal.database']/class[@name='Contact']/method[@name='setAccountType' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setAccountType", "(Ljava/lang/String;)V", "GetSetAccountType_Ljava_lang_String_Handler")]
+			set {
+				if (id_setAccountType_Ljava_lang_String_ == IntPtr.Zero)
+					id_setAccountType_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setAccountType", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setAccountType_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAccountType", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getAvatarId;
@@ -210,6 +227,23 @@ namespace Com.Client.Sdk.Android.Internal.Database
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getAvatarId", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.internal.database']/class[@name='Contact']/method[@name='setAvatarId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setAvatarId", "(Ljava/lang/String;)V", "GetSetAvatarId_Ljava_lang_String_Handler")]
+			set {
+				if (id_setAvatarId_Ljava_lang_String_ == IntPtr.Zero)
+					id_setAvatarId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setAvatarId", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setAvatarId_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAvatarId", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -276,6 +310,21 @@ namespace Com.Client.Sdk.Android.Internal.Database
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.internal.database']/class[@name='Contact']/method[@name='setContactCreatedTime' and count(parameter)=1 and parameter[1][@type='java.lang.Long']]"
+			[Register ("setContactCreatedTime", "(Ljava/lang/Long;)V", "GetSetContactCreatedTime_Ljava_lang_Long_Handler")]
+			set {
+				if (id_setContactCreatedTime_Ljava_lang_Long_ == IntPtr.Zero)
+					id_setContactCreatedTime_Ljava_lang_Long_ = JNIEnv.GetMethodID (class_ref, "setContactCreatedTime", "(Ljava/lang/Long;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setContactCreatedTime_Ljava_lang_Long_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setContactCreatedTime", "(Ljava/lang/Long;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_isDeleted;
@@ -330,6 +379,21 @@ namespace Com.Client.Sdk.Android.Internal.Database
 						return JNIEnv.CallBooleanMethod (Handle, id_isDeleted);
 					else
 						return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isDeleted", "()Z"));
+				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.internal.database']/class[@name='Contact']/method[@name='setDeleted' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			[Register ("setDeleted", "(Z)V", "GetSetDeleted_ZHandler")]
+			set {
+				if (id_setDeleted_Z == IntPtr.Zero)
+					id_setDeleted_Z = JNIEnv.GetMethodID (class_ref, "setDeleted", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setDeleted_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDeleted", "(Z)V"), __args);
 				} finally {
 				}
 			}
@@ -391,6 +455,23 @@ namespace Com.Client.Sdk.Android.Internal.Database
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.internal.database']/class[@name='Contact']/method[@name='setDisplayName' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setDisplayName", "(Ljava/lang/String;)V", "GetSetDisplayName_Ljava_lang_String_Handler")]
+			set {
+				if (id_setDisplayName_Ljava_lang_String_ == IntPtr.Zero)
+					id_setDisplayName_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setDisplayName", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setDisplayName_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDisplayName", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getEmail;
@@ -449,6 +530,23 @@ namespace Com.Client.Sdk.Android.Internal.Database
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.internal.database']/class[@name='Contact']/method[@name='setEmail' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setEmail", "(Ljava/lang/String;)V", "GetSetEmail_Ljava_lang_String_Handler")]
+			set {
+				if (id_setEmail_Ljava_lang_String_ == IntPtr.Zero)
+					id_setEmail_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setEmail", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setEmail_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEmail", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getExternalId;
@@ -505,6 +603,23 @@ namespace Com.Client.Sdk.Android.Internal.Database
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getExternalId", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.internal.database']/class[@name='Contact']/method[@name='setExternalId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setExternalId", "(Ljava/lang/String;)V", "GetSetExternalId_Ljava_lang_String_Handler")]
+			set {
+				if (id_setExternalId_Ljava_lang_String_ == IntPtr.Zero)
+					id_setExternalId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setExternalId", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setExternalId_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setExternalId", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -643,6 +758,23 @@ namespace Com.Client.Sdk.Android.Internal.Database
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.internal.database']/class[@name='Contact']/method[@name='setMobilePhone' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setMobilePhone", "(Ljava/lang/String;)V", "GetSetMobilePhone_Ljava_lang_String_Handler")]
+			set {
+				if (id_setMobilePhone_Ljava_lang_String_ == IntPtr.Zero)
+					id_setMobilePhone_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMobilePhone", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setMobilePhone_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMobilePhone", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_isStandard;
@@ -697,6 +829,21 @@ namespace Com.Client.Sdk.Android.Internal.Database
 						return JNIEnv.CallBooleanMethod (Handle, id_isStandard);
 					else
 						return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isStandard", "()Z"));
+				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.internal.database']/class[@name='Contact']/method[@name='setStandard' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			[Register ("setStandard", "(Z)V", "GetSetStandard_ZHandler")]
+			set {
+				if (id_setStandard_Z == IntPtr.Zero)
+					id_setStandard_Z = JNIEnv.GetMethodID (class_ref, "setStandard", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setStandard_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setStandard", "(Z)V"), __args);
 				} finally {
 				}
 			}
@@ -771,5 +918,22 @@ namespace Com.Client.Sdk.Android.Internal.Database
 #pragma warning restore 0169
 
 		static IntPtr id_updateFromAPI_Lcom_client_sdk_android_core_contacts_Contact_;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.internal.database']/class[@name='Contact']/method[@name='updateFromAPI' and count(parameter)=1 and parameter[1][@type='com.client.sdk.android.core.contacts.Contact']]"
+		[Register ("updateFromAPI", "(Lcom/client/sdk/android/core/contacts/Contact;)V", "GetUpdateFromAPI_Lcom_client_sdk_android_core_contacts_Contact_Handler")]
+		public virtual unsafe void UpdateFromAPI (Com.Client.Sdk.Android.Core.Contacts.Contact p0)
+		{
+			if (id_updateFromAPI_Lcom_client_sdk_android_core_contacts_Contact_ == IntPtr.Zero)
+				id_updateFromAPI_Lcom_client_sdk_android_core_contacts_Contact_ = JNIEnv.GetMethodID (class_ref, "updateFromAPI", "(Lcom/client/sdk/android/core/contacts/Contact;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_updateFromAPI_Lcom_client_sdk_android_core_contacts_Contact_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "updateFromAPI", "(Lcom/client/sdk/android/core/contacts/Contact;)V"), __args);
+			} finally {
+			}
+		}
 	}
 }

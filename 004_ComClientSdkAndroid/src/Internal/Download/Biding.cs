@@ -490,6 +490,79 @@ namespace Com.Client.Sdk.Android.Internal.Download
 				// A null result becomes a null handle for Java.
 				return JNIEnv.ToLocalJniHandle (__this.SetOnlyIncludeVisibleInDownloadsUi (p0));
 			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.internal.download']/class[@name='DownloadManager.Query']/method[@name='orderBy' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='int']]"
+			[Register ("orderBy", "(Ljava/lang/String;I)Lcom/client/sdk/android/internal/download/DownloadManager$Query;", "GetOrderBy_Ljava_lang_String_IHandler")]
+			public virtual unsafe global::Com.Client.Sdk.Android.Internal.Download.DownloadManager.Query OrderBy (string p0, int p1)
+			{
+				if (id_orderBy_Ljava_lang_String_I == IntPtr.Zero)
+					id_orderBy_Ljava_lang_String_I = JNIEnv.GetMethodID (class_ref, "orderBy", "(Ljava/lang/String;I)Lcom/client/sdk/android/internal/download/DownloadManager$Query;");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (native_p0);
+					__args [1] = new JValue (p1);
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Com.Client.Sdk.Android.Internal.Download.DownloadManager.Query> (JNIEnv.CallObjectMethod (Handle, id_orderBy_Ljava_lang_String_I, __args), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Com.Client.Sdk.Android.Internal.Download.DownloadManager.Query> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "orderBy", "(Ljava/lang/String;I)Lcom/client/sdk/android/internal/download/DownloadManager$Query;"), __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.internal.download']/class[@name='DownloadManager.Query']/method[@name='setFilterById' and count(parameter)=1 and parameter[1][@type='long[]']]"
+			[Register ("setFilterById", "([J)Lcom/client/sdk/android/internal/download/DownloadManager$Query;", "GetSetFilterById_arrayJHandler")]
+			public virtual unsafe global::Com.Client.Sdk.Android.Internal.Download.DownloadManager.Query SetFilterById (long[] p0)
+			{
+				if (id_setFilterById_arrayJ == IntPtr.Zero)
+					id_setFilterById_arrayJ = JNIEnv.GetMethodID (class_ref, "setFilterById", "([J)Lcom/client/sdk/android/internal/download/DownloadManager$Query;");
+				IntPtr native_p0 = JNIEnv.NewArray (p0);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_p0);
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Com.Client.Sdk.Android.Internal.Download.DownloadManager.Query> (JNIEnv.CallObjectMethod (Handle, id_setFilterById_arrayJ, __args), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Com.Client.Sdk.Android.Internal.Download.DownloadManager.Query> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFilterById", "([J)Lcom/client/sdk/android/internal/download/DownloadManager$Query;"), __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.internal.download']/class[@name='DownloadManager.Query']/method[@name='setFilterByStatus' and count(parameter)=1 and parameter[1][@type='int']]"
+			[Register ("setFilterByStatus", "(I)Lcom/client/sdk/android/internal/download/DownloadManager$Query;", "GetSetFilterByStatus_IHandler")]
+			public virtual unsafe global::Com.Client.Sdk.Android.Internal.Download.DownloadManager.Query SetFilterByStatus (int p0)
+			{
+				if (id_setFilterByStatus_I == IntPtr.Zero)
+					id_setFilterByStatus_I = JNIEnv.GetMethodID (class_ref, "setFilterByStatus", "(I)Lcom/client/sdk/android/internal/download/DownloadManager$Query;");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (p0);
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Com.Client.Sdk.Android.Internal.Download.DownloadManager.Query> (JNIEnv.CallObjectMethod (Handle, id_setFilterByStatus_I, __args), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Com.Client.Sdk.Android.Internal.Download.DownloadManager.Query> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFilterByStatus", "(I)Lcom/client/sdk/android/internal/download/DownloadManager$Query;"), __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.internal.download']/class[@name='DownloadManager.Query']/method[@name='setOnlyIncludeVisibleInDownloadsUi' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			[Register ("setOnlyIncludeVisibleInDownloadsUi", "(Z)Lcom/client/sdk/android/internal/download/DownloadManager$Query;", "GetSetOnlyIncludeVisibleInDownloadsUi_ZHandler")]
+			public virtual unsafe global::Com.Client.Sdk.Android.Internal.Download.DownloadManager.Query SetOnlyIncludeVisibleInDownloadsUi (bool p0)
+			{
+				if (id_setOnlyIncludeVisibleInDownloadsUi_Z == IntPtr.Zero)
+					id_setOnlyIncludeVisibleInDownloadsUi_Z = JNIEnv.GetMethodID (class_ref, "setOnlyIncludeVisibleInDownloadsUi", "(Z)Lcom/client/sdk/android/internal/download/DownloadManager$Query;");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (p0);
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Com.Client.Sdk.Android.Internal.Download.DownloadManager.Query> (JNIEnv.CallObjectMethod (Handle, id_setOnlyIncludeVisibleInDownloadsUi_Z, __args), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Com.Client.Sdk.Android.Internal.Download.DownloadManager.Query> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOnlyIncludeVisibleInDownloadsUi", "(Z)Lcom/client/sdk/android/internal/download/DownloadManager$Query;"), __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
 		}
 
 		[global::Android.Runtime.Register ("com/client/sdk/android/internal/download/DownloadManager$Request", DoNotGenerateAcw = true)]

@@ -185,6 +185,24 @@ namespace Com.Client.Sdk.Android.Internal.Message
         }
 
         /// <summary>
+        /// Shared body of every setter and void method: the same dispatch rule as InvokeObjectMethod,
+        /// and the argument's local reference is released after the call.
+        /// </summary>
+        void InvokeVoidMethod(ref IntPtr methodId, string name, string signature, IntPtr native_arg)
+        {
+            if (methodId == IntPtr.Zero)
+                methodId = JNIEnv.GetMethodID(class_ref, name, signature);
+            try {
+                if (GetType() == ThresholdType)
+                    JNIEnv.CallVoidMethod(Handle, methodId, new JValue(native_arg));
+                else
+                    JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, name, signature), new JValue(native_arg));
+            } finally {
+                JNIEnv.DeleteLocalRef(native_arg);
+            }
+        }
+
+        /// <summary>
         /// Used only by the n_ callbacks. The jobject that Java passes in belongs to the calling
         /// JNI frame, so ownership is never taken and the wrapper must not release it.
         /// </summary>
@@ -225,6 +243,8 @@ namespace Com.Client.Sdk.Android.Internal.Message
             // at the first GetMethodID call, not at build time.
             [Register("getAvatarAssetId", "()Ljava/lang/String;", "GetGetAvatarAssetIdHandler")]
             get { return JNIEnv.GetString(InvokeObjectMethod(ref id_getAvatarAssetId, "getAvatarAssetId", "()Ljava/lang/String;"), JniHandleOwnership.TransferLocalRef); }
+            [Register("setAvatarAssetId", "(Ljava/lang/String;)V", "GetSetAvatarAssetId_Ljava_lang_String_Handler")]
+            set { InvokeVoidMethod(ref id_setAvatarAssetId_Ljava_lang_String_, "setAvatarAssetId", "(Ljava/lang/String;)V", JNIEnv.NewString(value)); }
         }
 
         static Delegate GetGetButtonSetDescriptionHandler() =>
@@ -246,6 +266,8 @@ namespace Com.Client.Sdk.Android.Internal.Message
         {
             [Register("getButtonSetDescription", "()Ljava/lang/String;", "GetGetButtonSetDescriptionHandler")]
             get { return JNIEnv.GetString(InvokeObjectMethod(ref id_getButtonSetDescription, "getButtonSetDescription", "()Ljava/lang/String;"), JniHandleOwnership.TransferLocalRef); }
+            [Register("setButtonSetDescription", "(Ljava/lang/String;)V", "GetSetButtonSetDescription_Ljava_lang_String_Handler")]
+            set { InvokeVoidMethod(ref id_setButtonSetDescription_Ljava_lang_String_, "setButtonSetDescription", "(Ljava/lang/String;)V", JNIEnv.NewString(value)); }
         }
 
         static Delegate GetGetButtonSetIdHandler() =>
@@ -267,6 +289,8 @@ namespace Com.Client.Sdk.Android.Internal.Message
         {
             [Register("getButtonSetId", "()Ljava/lang/String;", "GetGetButtonSetIdHandler")]
             get { return JNIEnv.GetString(InvokeObjectMethod(ref id_getButtonSetId, "getButtonSetId", "()Ljava/lang/String;"), JniHandleOwnership.TransferLocalRef); }
+            [Register("setButtonSetId", "(Ljava/lang/String;)V", "GetSetButtonSetId_Ljava_lang_String_Handler")]
+            set { InvokeVoidMethod(ref id_setButtonSetId_Ljava_lang_String_, "setButtonSetId", "(Ljava/lang/String;)V", JNIEnv.NewString(value)); }
         }
 
         static Delegate GetGetContextItemsHandler() =>
@@ -296,6 +320,8 @@ namespace Com.Client.Sdk.Android.Internal.Message
         {
             [Register("getContextItems", "()Ljava/util/HashMap;", "GetGetContextItemsHandler")]
             get { return JavaDictionary<string, string>.FromJniHandle(InvokeObjectMethod(ref id_getContextItems, "getContextItems", "()Ljava/util/HashMap;"), JniHandleOwnership.TransferLocalRef); }
+            [Register("setContextItems", "(Ljava/util/HashMap;)V", "GetSetContextItems_Ljava_util_HashMap_Handler")]
+            set { InvokeVoidMethod(ref id_setContextItems_Ljava_util_HashMap_, "setContextItems", "(Ljava/util/HashMap;)V", JavaDictionary<string, string>.ToLocalJniHandle(value)); }
         }
 
         static Delegate GetGetExpiryTimeStampHandler() =>
@@ -317,6 +343,8 @@ namespace Com.Client.Sdk.Android.Internal.Message
         {
             [Register("getExpiryTimeStamp", "()Ljava/lang/String;", "GetGetExpiryTimeStampHandler")]
             get { return JNIEnv.GetString(InvokeObjectMethod(ref id_getExpiryTimeStamp, "getExpiryTimeStamp", "()Ljava/lang/String;"), JniHandleOwnership.TransferLocalRef); }
+            [Register("setExpiryTimeStamp", "(Ljava/lang/String;)V", "GetSetExpiryTimeStamp_Ljava_lang_String_Handler")]
+            set { InvokeVoidMethod(ref id_setExpiryTimeStamp_Ljava_lang_String_, "setExpiryTimeStamp", "(Ljava/lang/String;)V", JNIEnv.NewString(value)); }
         }
 
         static Delegate GetGetExternalIdHandler() =>
@@ -338,6 +366,8 @@ namespace Com.Client.Sdk.Android.Internal.Message
         {
             [Register("getExternalId", "()Ljava/lang/String;", "GetGetExternalIdHandler")]
             get { return JNIEnv.GetString(InvokeObjectMethod(ref id_getExternalId, "getExternalId", "()Ljava/lang/String;"), JniHandleOwnership.TransferLocalRef); }
+            [Register("setExternalId", "(Ljava/lang/String;)V", "GetSetExternalId_Ljava_lang_String_Handler")]
+            set { InvokeVoidMethod(ref id_setExternalId_Ljava_lang_String_, "setExternalId", "(Ljava/lang/String;)V", JNIEnv.NewString(value)); }
         }
 
         static Delegate GetGetExternalRefHandler() =>
@@ -359,6 +389,8 @@ namespace Com.Client.Sdk.Android.Internal.Message
         {
             [Register("getExternalRef", "()Ljava/lang/String;", "GetGetExternalRefHandler")]
             get { return JNIEnv.GetString(InvokeObjectMethod(ref id_getExternalRef, "getExternalRef", "()Ljava/lang/String;"), JniHandleOwnership.TransferLocalRef); }
+            [Register("setExternalRef", "(Ljava/lang/String;)V", "GetSetExternalRef_Ljava_lang_String_Handler")]
+            set { InvokeVoidMethod(ref id_setExternalRef_Ljava_lang_String_, "setExternalRef", "(Ljava/lang/String;)V", JNIEnv.NewString(value)); }
         }
 
         static Delegate GetGetNotificationButtonDataListHandler() =>
@@ -422,6 +454,8 @@ namespace Com.Client.Sdk.Android.Internal.Message
         {
             [Register("getUtcTimeArived", "()Ljava/lang/Long;", "GetGetUtcTimeArivedHandler")]
             get { return Java.Lang.Object.GetObject<Java.Lang.Long>(InvokeObjectMethod(ref id_getUtcTimeArived, "getUtcTimeArived", "()Ljava/lang/Long;"), JniHandleOwnership.TransferLocalRef); }
+            [Register("setUtcTimeArived", "(Ljava/lang/Long;)V", "GetSetUtcTimeArived_Ljava_lang_Long_Handler")]
+            set { InvokeVoidMethod(ref id_setUtcTimeArived_Ljava_lang_Long_, "setUtcTimeArived", "(Ljava/lang/Long;)V", JNIEnv.ToLocalJniHandle(value)); }
         }
 
         static Delegate GetAddNotificationButtonData_Lcom_client_sdk_android_internal_message_InteractiveSimpleMessage_NotificationButtonData_Handler() =>
@@ -432,6 +466,10 @@ namespace Com.Client.Sdk.Android.Internal.Message
             InteractiveSimpleMessage self = GetSelf(jnienv, native__this);
             self.AddNotificationButtonData(Java.Lang.Object.GetObject<NotificationButtonData>(native_p0, JniHandleOwnership.DoNotTransfer));
         }
+
+        [Register("addNotificationButtonData", "(Lcom/client/sdk/android/internal/message/InteractiveSimpleMessage$NotificationButtonData;)V", "GetAddNotificationButtonData_Lcom_client_sdk_android_internal_message_InteractiveSimpleMessage_NotificationButtonData_Handler")]
+        public virtual void AddNotificationButtonData(NotificationButtonData p0) =>
+            InvokeVoidMethod(ref id_addNotificationButtonData_Lcom_client_sdk_android_internal_message_InteractiveSimpleMessage_NotificationButtonData_, "addNotificationButtonData", "(Lcom/client/sdk/android/internal/message/InteractiveSimpleMessage$NotificationButtonData;)V", JNIEnv.ToLocalJniHandle(p0));
 
         static Delegate GetGetInteractionTypeHandler() =>
             cb_getInteractionType ?? (cb_getInteractionType = JNINativeWrapper.CreateDelegate(new Func<IntPtr, IntPtr, IntPtr>(n_GetInteractionType)));
@@ -455,6 +493,10 @@ namespace Com.Client.Sdk.Android.Internal.Message
             InteractiveSimpleMessage self = GetSelf(jnienv, native__this);
             self.SetInteractionType(JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer));
         }
+
+        [Register("setInteractionType", "(Ljava/lang/String;)V", "GetSetInteractionType_Ljava_lang_String_Handler")]
+        public virtual void SetInteractionType(string p0) =>
+            InvokeVoidMethod(ref id_setInteractionType_Ljava_lang_String_, "setInteractionType", "(Ljava/lang/String;)V", JNIEnv.NewString(p0));
 
         /// <summary>
         /// Binds a Java enum. Java enums cannot be subclassed, so the class is sealed and needs no
@@ -583,6 +625,24 @@ namespace Com.Client.Sdk.Android.Internal.Message
                 return JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, name, signature));
             }
 
+            /// <summary>
+            /// Shared body of every setter and void method: the same dispatch rule as InvokeObjectMethod,
+            /// and the argument's local reference is released after the call.
+            /// </summary>
+            void InvokeVoidMethod(ref IntPtr methodId, string name, string signature, IntPtr native_arg)
+            {
+                if (methodId == IntPtr.Zero)
+                    methodId = JNIEnv.GetMethodID(class_ref, name, signature);
+                try {
+                    if (GetType() == ThresholdType)
+                        JNIEnv.CallVoidMethod(Handle, methodId, new JValue(native_arg));
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, name, signature), new JValue(native_arg));
+                } finally {
+                    JNIEnv.DeleteLocalRef(native_arg);
+                }
+            }
+
             static NotificationButtonData GetSelf(IntPtr jnienv, IntPtr native__this) =>
                 Java.Lang.Object.GetObject<NotificationButtonData>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 
@@ -666,6 +726,8 @@ namespace Com.Client.Sdk.Android.Internal.Message
             {
                 [Register("getPendingIntent", "()Landroid/app/PendingIntent;", "GetGetPendingIntentHandler")]
                 get { return Java.Lang.Object.GetObject<global::Android.App.PendingIntent>(InvokeObjectMethod(ref id_getPendingIntent, "getPendingIntent", "()Landroid/app/PendingIntent;"), JniHandleOwnership.TransferLocalRef); }
+                [Register("setPendingIntent", "(Landroid/app/PendingIntent;)V", "GetSetPendingIntent_Landroid_app_PendingIntent_Handler")]
+                set { InvokeVoidMethod(ref id_setPendingIntent_Landroid_app_PendingIntent_, "setPendingIntent", "(Landroid/app/PendingIntent;)V", JNIEnv.ToLocalJniHandle(value)); }
             }
 
             static Delegate GetGetReportingDataMapHandler() =>
@@ -699,6 +761,8 @@ namespace Com.Client.Sdk.Android.Internal.Message
             {
                 [Register("getUserActionNameForThisButtonClick", "()Ljava/lang/String;", "GetGetUserActionNameForThisButtonClickHandler")]
                 get { return JNIEnv.GetString(InvokeObjectMethod(ref id_getUserActionNameForThisButtonClick, "getUserActionNameForThisButtonClick", "()Ljava/lang/String;"), JniHandleOwnership.TransferLocalRef); }
+                [Register("setUserActionNameForThisButtonClick", "(Ljava/lang/String;)V", "GetSetUserActionNameForThisButtonClick_Ljava_lang_String_Handler")]
+                set { InvokeVoidMethod(ref id_setUserActionNameForThisButtonClick_Ljava_lang_String_, "setUserActionNameForThisButtonClick", "(Ljava/lang/String;)V", JNIEnv.NewString(value)); }
             }
         }
     }

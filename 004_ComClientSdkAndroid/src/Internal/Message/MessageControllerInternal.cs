@@ -385,6 +385,23 @@ namespace Com.Client.Sdk.Android.Internal.Message
 			}
 #pragma warning restore 0169
 
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.internal.message']/class[@name='MessageControllerInternal.ButtonSetActionUpdate']/method[@name='toNotificationButtonData' and count(parameter)=1 and parameter[1][@type='com.client.sdk.android.internal.message.InteractiveSimpleMessage']]"
+			[Register ("toNotificationButtonData", "(Lcom/client/sdk/android/internal/message/InteractiveSimpleMessage;)Lcom/client/sdk/android/internal/message/InteractiveSimpleMessage$NotificationButtonData;", "GetToNotificationButtonData_Lcom_client_sdk_android_internal_message_InteractiveSimpleMessage_Handler")]
+			public virtual unsafe global::Com.Client.Sdk.Android.Internal.Message.InteractiveSimpleMessage.NotificationButtonData ToNotificationButtonData (global::Com.Client.Sdk.Android.Internal.Message.InteractiveSimpleMessage p0)
+			{
+				if (id_toNotificationButtonData_Lcom_client_sdk_android_internal_message_InteractiveSimpleMessage_ == IntPtr.Zero)
+					id_toNotificationButtonData_Lcom_client_sdk_android_internal_message_InteractiveSimpleMessage_ = JNIEnv.GetMethodID (class_ref, "toNotificationButtonData", "(Lcom/client/sdk/android/internal/message/InteractiveSimpleMessage;)Lcom/client/sdk/android/internal/message/InteractiveSimpleMessage$NotificationButtonData;");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (p0);
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Com.Client.Sdk.Android.Internal.Message.InteractiveSimpleMessage.NotificationButtonData> (JNIEnv.CallObjectMethod (Handle, id_toNotificationButtonData_Lcom_client_sdk_android_internal_message_InteractiveSimpleMessage_, __args), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Com.Client.Sdk.Android.Internal.Message.InteractiveSimpleMessage.NotificationButtonData> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "toNotificationButtonData", "(Lcom/client/sdk/android/internal/message/InteractiveSimpleMessage;)Lcom/client/sdk/android/internal/message/InteractiveSimpleMessage$NotificationButtonData;"), __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
 		}
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.client.sdk.android.internal.message']/class[@name='MessageControllerInternal.ButtonSetUpdate']"
@@ -1046,6 +1063,23 @@ namespace Com.Client.Sdk.Android.Internal.Message
 				}
 			}
 
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.internal.message']/class[@name='MessageControllerInternal.InteractiveSimpleMessageUpdate']/method[@name='toIntareactiveSimpleMessage' and count(parameter)=1 and parameter[1][@type='com.client.sdk.android.internal.message.InteractiveSimpleMessage']]"
+			[Register ("toIntareactiveSimpleMessage", "(Lcom/client/sdk/android/internal/message/InteractiveSimpleMessage;)V", "GetToIntareactiveSimpleMessage_Lcom_client_sdk_android_internal_message_InteractiveSimpleMessage_Handler")]
+			public virtual unsafe void ToIntareactiveSimpleMessage (global::Com.Client.Sdk.Android.Internal.Message.InteractiveSimpleMessage p0)
+			{
+				if (id_toIntareactiveSimpleMessage_Lcom_client_sdk_android_internal_message_InteractiveSimpleMessage_ == IntPtr.Zero)
+					id_toIntareactiveSimpleMessage_Lcom_client_sdk_android_internal_message_InteractiveSimpleMessage_ = JNIEnv.GetMethodID (class_ref, "toIntareactiveSimpleMessage", "(Lcom/client/sdk/android/internal/message/InteractiveSimpleMessage;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (p0);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_toIntareactiveSimpleMessage_Lcom_client_sdk_android_internal_message_InteractiveSimpleMessage_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "toIntareactiveSimpleMessage", "(Lcom/client/sdk/android/internal/message/InteractiveSimpleMessage;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.client.sdk.android.internal.message']/class[@name='MessageControllerInternal.MessageSentUpdate']"
@@ -1455,6 +1489,23 @@ namespace Com.Client.Sdk.Android.Internal.Message
 			}
 #pragma warning restore 0169
 
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.internal.message']/class[@name='MessageControllerInternal.MessageUpdate']/method[@name='toMessage' and count(parameter)=1 and parameter[1][@type='com.client.sdk.android.internal.database.message.Message']]"
+			[Register ("toMessage", "(Lcom/client/sdk/android/internal/database/message/Message;)V", "GetToMessage_Lcom_client_sdk_android_internal_database_message_Message_Handler")]
+			public virtual unsafe void ToMessage (global::Com.Client.Sdk.Android.Internal.Database.Message.Message p0)
+			{
+				if (id_toMessage_Lcom_client_sdk_android_internal_database_message_Message_ == IntPtr.Zero)
+					id_toMessage_Lcom_client_sdk_android_internal_database_message_Message_ = JNIEnv.GetMethodID (class_ref, "toMessage", "(Lcom/client/sdk/android/internal/database/message/Message;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (p0);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_toMessage_Lcom_client_sdk_android_internal_database_message_Message_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "toMessage", "(Lcom/client/sdk/android/internal/database/message/Message;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		/// <summary>
@@ -1768,6 +1819,23 @@ namespace Com.Client.Sdk.Android.Internal.Message
 			}
 #pragma warning restore 0169
 
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.internal.message']/class[@name='MessageControllerInternal.SimpleMessageUpdate']/method[@name='toSimpleMessage' and count(parameter)=1 and parameter[1][@type='com.client.sdk.android.internal.message.SimpleMessage']]"
+			[Register ("toSimpleMessage", "(Lcom/client/sdk/android/internal/message/SimpleMessage;)V", "GetToSimpleMessage_Lcom_client_sdk_android_internal_message_SimpleMessage_Handler")]
+			public virtual unsafe void ToSimpleMessage (global::Com.Client.Sdk.Android.Internal.Message.SimpleMessage p0)
+			{
+				if (id_toSimpleMessage_Lcom_client_sdk_android_internal_message_SimpleMessage_ == IntPtr.Zero)
+					id_toSimpleMessage_Lcom_client_sdk_android_internal_message_SimpleMessage_ = JNIEnv.GetMethodID (class_ref, "toSimpleMessage", "(Lcom/client/sdk/android/internal/message/SimpleMessage;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (p0);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_toSimpleMessage_Lcom_client_sdk_android_internal_message_SimpleMessage_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "toSimpleMessage", "(Lcom/client/sdk/android/internal/message/SimpleMessage;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.client.sdk.android.internal.message']/class[@name='MessageControllerInternal.SyncChatMessageUpdate']"
@@ -1879,6 +1947,165 @@ namespace Com.Client.Sdk.Android.Internal.Message
 				}
 			}
 
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.internal.message']/class[@name='MessageControllerInternal']/method[@name='createConversationThreadWithRecievedMessage' and count(parameter)=9 and parameter[1][@type='com.client.sdk.android.core.contacts.Contact'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='java.lang.String'] and parameter[5][@type='java.lang.String'] and parameter[6][@type='com.client.sdk.android.internal.message.ConversationCreator'] and parameter[7][@type='long'] and parameter[8][@type='java.lang.String'] and parameter[9][@type='java.util.HashMap']]"
+		[Register ("createConversationThreadWithRecievedMessage", "(Lcom/client/sdk/android/core/contacts/Contact;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lcom/client/sdk/android/internal/message/ConversationCreator;JLjava/lang/String;Ljava/util/HashMap;)Lcom/client/sdk/android/internal/database/message/ConversationThread;", "GetCreateConversationThreadWithRecievedMessage_Lcom_client_sdk_android_core_contacts_Contact_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_client_sdk_android_internal_message_ConversationCreator_JLjava_lang_String_Ljava_util_HashMap_Handler")]
+		public virtual unsafe global::Com.Client.Sdk.Android.Internal.Database.Message.ConversationThread CreateConversationThreadWithRecievedMessage (global::Com.Client.Sdk.Android.Core.Contacts.Contact p0, string p1, string p2, string p3, string p4, global::Com.Client.Sdk.Android.Internal.Message.IConversationCreator p5, long p6, string p7, global::System.Collections.Generic.IDictionary<string, string> p8)
+		{
+			if (id_createConversationThreadWithRecievedMessage_Lcom_client_sdk_android_core_contacts_Contact_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_client_sdk_android_internal_message_ConversationCreator_JLjava_lang_String_Ljava_util_HashMap_ == IntPtr.Zero)
+				id_createConversationThreadWithRecievedMessage_Lcom_client_sdk_android_core_contacts_Contact_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_client_sdk_android_internal_message_ConversationCreator_JLjava_lang_String_Ljava_util_HashMap_ = JNIEnv.GetMethodID (class_ref, "createConversationThreadWithRecievedMessage", "(Lcom/client/sdk/android/core/contacts/Contact;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lcom/client/sdk/android/internal/message/ConversationCreator;JLjava/lang/String;Ljava/util/HashMap;)Lcom/client/sdk/android/internal/database/message/ConversationThread;");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			IntPtr native_p3 = JNIEnv.NewString (p3);
+			IntPtr native_p4 = JNIEnv.NewString (p4);
+			IntPtr native_p7 = JNIEnv.NewString (p7);
+			IntPtr native_p8 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p8);
+			try {
+				JValue* __args = stackalloc JValue [9];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (native_p3);
+				__args [4] = new JValue (native_p4);
+				__args [5] = new JValue (p5);
+				__args [6] = new JValue (p6);
+				__args [7] = new JValue (native_p7);
+				__args [8] = new JValue (native_p8);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Client.Sdk.Android.Internal.Database.Message.ConversationThread> (JNIEnv.CallObjectMethod (Handle, id_createConversationThreadWithRecievedMessage_Lcom_client_sdk_android_core_contacts_Contact_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_client_sdk_android_internal_message_ConversationCreator_JLjava_lang_String_Ljava_util_HashMap_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Client.Sdk.Android.Internal.Database.Message.ConversationThread> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "createConversationThreadWithRecievedMessage", "(Lcom/client/sdk/android/core/contacts/Contact;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lcom/client/sdk/android/internal/message/ConversationCreator;JLjava/lang/String;Ljava/util/HashMap;)Lcom/client/sdk/android/internal/database/message/ConversationThread;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+				JNIEnv.DeleteLocalRef (native_p3);
+				JNIEnv.DeleteLocalRef (native_p4);
+				JNIEnv.DeleteLocalRef (native_p7);
+				JNIEnv.DeleteLocalRef (native_p8);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.internal.message']/class[@name='MessageControllerInternal']/method[@name='createConversationThreadWithRecievedMessage' and count(parameter)=9 and parameter[1][@type='java.util.List'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='java.lang.String'] and parameter[5][@type='java.lang.String'] and parameter[6][@type='com.client.sdk.android.internal.message.ConversationCreator'] and parameter[7][@type='long'] and parameter[8][@type='java.lang.String'] and parameter[9][@type='java.util.HashMap']]"
+		[Register ("createConversationThreadWithRecievedMessage", "(Ljava/util/List;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lcom/client/sdk/android/internal/message/ConversationCreator;JLjava/lang/String;Ljava/util/HashMap;)Lcom/client/sdk/android/internal/database/message/ConversationThread;", "GetCreateConversationThreadWithRecievedMessage_Ljava_util_List_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_client_sdk_android_internal_message_ConversationCreator_JLjava_lang_String_Ljava_util_HashMap_Handler")]
+		public virtual unsafe global::Com.Client.Sdk.Android.Internal.Database.Message.ConversationThread CreateConversationThreadWithRecievedMessage (global::System.Collections.Generic.IList<global::Com.Client.Sdk.Android.Core.Contacts.Contact> p0, string p1, string p2, string p3, string p4, global::Com.Client.Sdk.Android.Internal.Message.IConversationCreator p5, long p6, string p7, global::System.Collections.Generic.IDictionary<string, string> p8)
+		{
+			if (id_createConversationThreadWithRecievedMessage_Ljava_util_List_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_client_sdk_android_internal_message_ConversationCreator_JLjava_lang_String_Ljava_util_HashMap_ == IntPtr.Zero)
+				id_createConversationThreadWithRecievedMessage_Ljava_util_List_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_client_sdk_android_internal_message_ConversationCreator_JLjava_lang_String_Ljava_util_HashMap_ = JNIEnv.GetMethodID (class_ref, "createConversationThreadWithRecievedMessage", "(Ljava/util/List;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lcom/client/sdk/android/internal/message/ConversationCreator;JLjava/lang/String;Ljava/util/HashMap;)Lcom/client/sdk/android/internal/database/message/ConversationThread;");
+			IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Client.Sdk.Android.Core.Contacts.Contact>.ToLocalJniHandle (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			IntPtr native_p3 = JNIEnv.NewString (p3);
+			IntPtr native_p4 = JNIEnv.NewString (p4);
+			IntPtr native_p7 = JNIEnv.NewString (p7);
+			IntPtr native_p8 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p8);
+			try {
+				JValue* __args = stackalloc JValue [9];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (native_p3);
+				__args [4] = new JValue (native_p4);
+				__args [5] = new JValue (p5);
+				__args [6] = new JValue (p6);
+				__args [7] = new JValue (native_p7);
+				__args [8] = new JValue (native_p8);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Client.Sdk.Android.Internal.Database.Message.ConversationThread> (JNIEnv.CallObjectMethod (Handle, id_createConversationThreadWithRecievedMessage_Ljava_util_List_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_client_sdk_android_internal_message_ConversationCreator_JLjava_lang_String_Ljava_util_HashMap_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Client.Sdk.Android.Internal.Database.Message.ConversationThread> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "createConversationThreadWithRecievedMessage", "(Ljava/util/List;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lcom/client/sdk/android/internal/message/ConversationCreator;JLjava/lang/String;Ljava/util/HashMap;)Lcom/client/sdk/android/internal/database/message/ConversationThread;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+				JNIEnv.DeleteLocalRef (native_p3);
+				JNIEnv.DeleteLocalRef (native_p4);
+				JNIEnv.DeleteLocalRef (native_p7);
+				JNIEnv.DeleteLocalRef (native_p8);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.internal.message']/class[@name='MessageControllerInternal']/method[@name='notifyConversationThreadsUpdatedFromDB' and count(parameter)=3 and parameter[1][@type='java.util.List'] and parameter[2][@type='java.util.List'] and parameter[3][@type='java.util.List']]"
+		[Register ("notifyConversationThreadsUpdatedFromDB", "(Ljava/util/List;Ljava/util/List;Ljava/util/List;)V", "GetNotifyConversationThreadsUpdatedFromDB_Ljava_util_List_Ljava_util_List_Ljava_util_List_Handler")]
+		public virtual unsafe void NotifyConversationThreadsUpdatedFromDB (global::System.Collections.Generic.IList<global::Com.Client.Sdk.Android.Internal.Database.Message.ConversationThread> p0, global::System.Collections.Generic.IList<global::Com.Client.Sdk.Android.Internal.Database.Message.ConversationThread> p1, global::System.Collections.Generic.IList<global::Com.Client.Sdk.Android.Internal.Database.Message.ConversationThread> p2)
+		{
+			if (id_notifyConversationThreadsUpdatedFromDB_Ljava_util_List_Ljava_util_List_Ljava_util_List_ == IntPtr.Zero)
+				id_notifyConversationThreadsUpdatedFromDB_Ljava_util_List_Ljava_util_List_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "notifyConversationThreadsUpdatedFromDB", "(Ljava/util/List;Ljava/util/List;Ljava/util/List;)V");
+			IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Client.Sdk.Android.Internal.Database.Message.ConversationThread>.ToLocalJniHandle (p0);
+			IntPtr native_p1 = global::Android.Runtime.JavaList<global::Com.Client.Sdk.Android.Internal.Database.Message.ConversationThread>.ToLocalJniHandle (p1);
+			IntPtr native_p2 = global::Android.Runtime.JavaList<global::Com.Client.Sdk.Android.Internal.Database.Message.ConversationThread>.ToLocalJniHandle (p2);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_notifyConversationThreadsUpdatedFromDB_Ljava_util_List_Ljava_util_List_Ljava_util_List_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "notifyConversationThreadsUpdatedFromDB", "(Ljava/util/List;Ljava/util/List;Ljava/util/List;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.internal.message']/class[@name='MessageControllerInternal']/method[@name='notifyMessagesUpdatedFromDB' and count(parameter)=2 and parameter[1][@type='java.util.List'] and parameter[2][@type='java.util.List']]"
+		[Register ("notifyMessagesUpdatedFromDB", "(Ljava/util/List;Ljava/util/List;)V", "GetNotifyMessagesUpdatedFromDB_Ljava_util_List_Ljava_util_List_Handler")]
+		public virtual unsafe void NotifyMessagesUpdatedFromDB (global::System.Collections.Generic.IList<global::Com.Client.Sdk.Android.Internal.Database.Message.Message> p0, global::System.Collections.Generic.IList<global::Com.Client.Sdk.Android.Internal.Database.Message.Message> p1)
+		{
+			if (id_notifyMessagesUpdatedFromDB_Ljava_util_List_Ljava_util_List_ == IntPtr.Zero)
+				id_notifyMessagesUpdatedFromDB_Ljava_util_List_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "notifyMessagesUpdatedFromDB", "(Ljava/util/List;Ljava/util/List;)V");
+			IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Client.Sdk.Android.Internal.Database.Message.Message>.ToLocalJniHandle (p0);
+			IntPtr native_p1 = global::Android.Runtime.JavaList<global::Com.Client.Sdk.Android.Internal.Database.Message.Message>.ToLocalJniHandle (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_notifyMessagesUpdatedFromDB_Ljava_util_List_Ljava_util_List_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "notifyMessagesUpdatedFromDB", "(Ljava/util/List;Ljava/util/List;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.internal.message']/class[@name='MessageControllerInternal']/method[@name='notifySimplePushMessagesReceived' and count(parameter)=1 and parameter[1][@type='java.util.List']]"
+		[Register ("notifySimplePushMessagesReceived", "(Ljava/util/List;)V", "GetNotifySimplePushMessagesReceived_Ljava_util_List_Handler")]
+		public virtual unsafe void NotifySimplePushMessagesReceived (global::System.Collections.Generic.IList<global::Com.Client.Sdk.Android.Core.Message.SimplePushMessage> p0)
+		{
+			if (id_notifySimplePushMessagesReceived_Ljava_util_List_ == IntPtr.Zero)
+				id_notifySimplePushMessagesReceived_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "notifySimplePushMessagesReceived", "(Ljava/util/List;)V");
+			IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Client.Sdk.Android.Core.Message.SimplePushMessage>.ToLocalJniHandle (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_notifySimplePushMessagesReceived_Ljava_util_List_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "notifySimplePushMessagesReceived", "(Ljava/util/List;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.internal.message']/class[@name='MessageControllerInternal']/method[@name='updateOtherConversationsWithNewTitle' and count(parameter)=1 and parameter[1][@type='com.client.sdk.android.internal.database.Contact']]"
+		[Register ("updateOtherConversationsWithNewTitle", "(Lcom/client/sdk/android/internal/database/Contact;)V", "GetUpdateOtherConversationsWithNewTitle_Lcom_client_sdk_android_internal_database_Contact_Handler")]
+		public virtual unsafe void UpdateOtherConversationsWithNewTitle (global::Com.Client.Sdk.Android.Internal.Database.Contact p0)
+		{
+			if (id_updateOtherConversationsWithNewTitle_Lcom_client_sdk_android_internal_database_Contact_ == IntPtr.Zero)
+				id_updateOtherConversationsWithNewTitle_Lcom_client_sdk_android_internal_database_Contact_ = JNIEnv.GetMethodID (class_ref, "updateOtherConversationsWithNewTitle", "(Lcom/client/sdk/android/internal/database/Contact;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_updateOtherConversationsWithNewTitle_Lcom_client_sdk_android_internal_database_Contact_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "updateOtherConversationsWithNewTitle", "(Lcom/client/sdk/android/internal/database/Contact;)V"), __args);
+			} finally {
+			}
 		}
 	}
 }

@@ -40,7 +40,6 @@ namespace Java.Lang {
 
 		public static Object GetObject (IntPtr handle, JniHandleOwnership transfer) => GetObject<Object> (handle, transfer);
 
-		public T JavaCast<T> () where T : class, IJavaObject => GetObject<T> (Handle, JniHandleOwnership.DoNotTransfer);
 
 		public void Dispose ()
 		{

@@ -138,6 +138,23 @@ namespace Com.Client.Sdk.Android.Internal.Database.Message
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.internal.database.message']/class[@name='Participant']/method[@name='setContactInternalId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setContactInternalId", "(Ljava/lang/String;)V", "GetSetContactInternalId_Ljava_lang_String_Handler")]
+			set {
+				if (id_setContactInternalId_Ljava_lang_String_ == IntPtr.Zero)
+					id_setContactInternalId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setContactInternalId", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setContactInternalId_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setContactInternalId", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getConversationThreadId;
@@ -186,6 +203,23 @@ namespace Com.Client.Sdk.Android.Internal.Database.Message
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getConversationThreadId", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.internal.database.message']/class[@name='Participant']/method[@name='setConversationThreadId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setConversationThreadId", "(Ljava/lang/String;)V", "GetSetConversationThreadId_Ljava_lang_String_Handler")]
+			set {
+				if (id_setConversationThreadId_Ljava_lang_String_ == IntPtr.Zero)
+					id_setConversationThreadId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setConversationThreadId", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setConversationThreadId_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setConversationThreadId", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}

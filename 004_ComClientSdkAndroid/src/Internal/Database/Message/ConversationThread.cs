@@ -189,6 +189,23 @@ namespace Com.Client.Sdk.Android.Internal.Database.Message
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.internal.database.message']/class[@name='ConversationThread']/method[@name='setGroupId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setGroupId", "(Ljava/lang/String;)V", "GetSetGroupId_Ljava_lang_String_Handler")]
+			set {
+				if (id_setGroupId_Ljava_lang_String_ == IntPtr.Zero)
+					id_setGroupId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setGroupId", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setGroupId_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setGroupId", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_isHasNewMessage;
@@ -251,6 +268,21 @@ namespace Com.Client.Sdk.Android.Internal.Database.Message
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.internal.database.message']/class[@name='ConversationThread']/method[@name='setHasNewMessage' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			[Register ("setHasNewMessage", "(Z)V", "GetSetHasNewMessage_ZHandler")]
+			set {
+				if (id_setHasNewMessage_Z == IntPtr.Zero)
+					id_setHasNewMessage_Z = JNIEnv.GetMethodID (class_ref, "setHasNewMessage", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setHasNewMessage_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setHasNewMessage", "(Z)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getMessageCount;
@@ -308,6 +340,21 @@ namespace Com.Client.Sdk.Android.Internal.Database.Message
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.internal.database.message']/class[@name='ConversationThread']/method[@name='setMessageCount' and count(parameter)=1 and parameter[1][@type='long']]"
+			[Register ("setMessageCount", "(J)V", "GetSetMessageCount_JHandler")]
+			set {
+				if (id_setMessageCount_J == IntPtr.Zero)
+					id_setMessageCount_J = JNIEnv.GetMethodID (class_ref, "setMessageCount", "(J)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setMessageCount_J, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMessageCount", "(J)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getMostRecentBody;
@@ -357,6 +404,23 @@ namespace Com.Client.Sdk.Android.Internal.Database.Message
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMostRecentBody", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.internal.database.message']/class[@name='ConversationThread']/method[@name='setMostRecentBody' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setMostRecentBody", "(Ljava/lang/String;)V", "GetSetMostRecentBody_Ljava_lang_String_Handler")]
+			set {
+				if (id_setMostRecentBody_Ljava_lang_String_ == IntPtr.Zero)
+					id_setMostRecentBody_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMostRecentBody", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setMostRecentBody_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMostRecentBody", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -419,6 +483,21 @@ namespace Com.Client.Sdk.Android.Internal.Database.Message
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.internal.database.message']/class[@name='ConversationThread']/method[@name='setMostRecentTimestamp' and count(parameter)=1 and parameter[1][@type='java.lang.Long']]"
+			[Register ("setMostRecentTimestamp", "(Ljava/lang/Long;)V", "GetSetMostRecentTimestamp_Ljava_lang_Long_Handler")]
+			set {
+				if (id_setMostRecentTimestamp_Ljava_lang_Long_ == IntPtr.Zero)
+					id_setMostRecentTimestamp_Ljava_lang_Long_ = JNIEnv.GetMethodID (class_ref, "setMostRecentTimestamp", "(Ljava/lang/Long;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setMostRecentTimestamp_Ljava_lang_Long_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMostRecentTimestamp", "(Ljava/lang/Long;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getMostRecentTitle;
@@ -470,6 +549,23 @@ namespace Com.Client.Sdk.Android.Internal.Database.Message
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.internal.database.message']/class[@name='ConversationThread']/method[@name='setMostRecentTitle' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setMostRecentTitle", "(Ljava/lang/String;)V", "GetSetMostRecentTitle_Ljava_lang_String_Handler")]
+			set {
+				if (id_setMostRecentTitle_Ljava_lang_String_ == IntPtr.Zero)
+					id_setMostRecentTitle_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMostRecentTitle", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setMostRecentTitle_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMostRecentTitle", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_isNewConversation;
@@ -517,6 +613,21 @@ namespace Com.Client.Sdk.Android.Internal.Database.Message
 						return JNIEnv.CallBooleanMethod  (Handle, id_isNewConversation);
 					else
 						return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isNewConversation", "()Z"));
+				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.internal.database.message']/class[@name='ConversationThread']/method[@name='setNewConversation' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			[Register ("setNewConversation", "(Z)V", "GetSetNewConversation_ZHandler")]
+			set {
+				if (id_setNewConversation_Z == IntPtr.Zero)
+					id_setNewConversation_Z = JNIEnv.GetMethodID (class_ref, "setNewConversation", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setNewConversation_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setNewConversation", "(Z)V"), __args);
 				} finally {
 				}
 			}
@@ -573,6 +684,23 @@ namespace Com.Client.Sdk.Android.Internal.Database.Message
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getRichMessageIdFowardReply", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.internal.database.message']/class[@name='ConversationThread']/method[@name='setRichMessageIdFowardReply' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setRichMessageIdFowardReply", "(Ljava/lang/String;)V", "GetSetRichMessageIdFowardReply_Ljava_lang_String_Handler")]
+			set {
+				if (id_setRichMessageIdFowardReply_Ljava_lang_String_ == IntPtr.Zero)
+					id_setRichMessageIdFowardReply_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setRichMessageIdFowardReply", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setRichMessageIdFowardReply_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRichMessageIdFowardReply", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -632,6 +760,21 @@ namespace Com.Client.Sdk.Android.Internal.Database.Message
 						return global::Java.Lang.Object.GetObject<global::Com.Client.Sdk.Android.Core.Message.ConversationThreadType> (JNIEnv.CallObjectMethod  (Handle, id_getType), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Com.Client.Sdk.Android.Core.Message.ConversationThreadType> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getType", "()Lcom/client/sdk/android/core/message/ConversationThreadType;")), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.internal.database.message']/class[@name='ConversationThread']/method[@name='setType' and count(parameter)=1 and parameter[1][@type='com.client.sdk.android.core.message.ConversationThreadType']]"
+			[Register ("setType", "(Lcom/client/sdk/android/core/message/ConversationThreadType;)V", "GetSetType_Lcom_client_sdk_android_core_message_ConversationThreadType_Handler")]
+			set {
+				if (id_setType_Lcom_client_sdk_android_core_message_ConversationThreadType_ == IntPtr.Zero)
+					id_setType_Lcom_client_sdk_android_core_message_ConversationThreadType_ = JNIEnv.GetMethodID (class_ref, "setType", "(Lcom/client/sdk/android/core/message/ConversationThreadType;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setType_Lcom_client_sdk_android_core_message_ConversationThreadType_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setType", "(Lcom/client/sdk/android/core/message/ConversationThreadType;)V"), __args);
 				} finally {
 				}
 			}

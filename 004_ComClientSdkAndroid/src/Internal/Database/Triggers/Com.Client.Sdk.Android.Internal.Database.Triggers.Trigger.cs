@@ -191,6 +191,21 @@ namespace Com.Client.Sdk.Android.Internal.Database.Triggers {
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.internal.database.triggers']/class[@name='Trigger']/method[@name='setExecutedInInterval' and count(parameter)=1 and parameter[1][@type='java.lang.Integer']]"
+			[Register ("setExecutedInInterval", "(Ljava/lang/Integer;)V", "GetSetExecutedInInterval_Ljava_lang_Integer_Handler")]
+			set {
+				if (id_setExecutedInInterval_Ljava_lang_Integer_ == IntPtr.Zero)
+					id_setExecutedInInterval_Ljava_lang_Integer_ = JNIEnv.GetMethodID (class_ref, "setExecutedInInterval", "(Ljava/lang/Integer;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setExecutedInInterval_Ljava_lang_Integer_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setExecutedInInterval", "(Ljava/lang/Integer;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getExecutedOveral;
@@ -244,6 +259,21 @@ namespace Com.Client.Sdk.Android.Internal.Database.Triggers {
 						return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (JNIEnv.CallObjectMethod  (Handle, id_getExecutedOveral), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getExecutedOveral", "()Ljava/lang/Integer;")), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.internal.database.triggers']/class[@name='Trigger']/method[@name='setExecutedOveral' and count(parameter)=1 and parameter[1][@type='java.lang.Integer']]"
+			[Register ("setExecutedOveral", "(Ljava/lang/Integer;)V", "GetSetExecutedOveral_Ljava_lang_Integer_Handler")]
+			set {
+				if (id_setExecutedOveral_Ljava_lang_Integer_ == IntPtr.Zero)
+					id_setExecutedOveral_Ljava_lang_Integer_ = JNIEnv.GetMethodID (class_ref, "setExecutedOveral", "(Ljava/lang/Integer;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setExecutedOveral_Ljava_lang_Integer_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setExecutedOveral", "(Ljava/lang/Integer;)V"), __args);
 				} finally {
 				}
 			}
@@ -303,6 +333,21 @@ namespace Com.Client.Sdk.Android.Internal.Database.Triggers {
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.internal.database.triggers']/class[@name='Trigger']/method[@name='setMaximumExecutionsIntervalMillis' and count(parameter)=1 and parameter[1][@type='java.lang.Long']]"
+			[Register ("setMaximumExecutionsIntervalMillis", "(Ljava/lang/Long;)V", "GetSetMaximumExecutionsIntervalMillis_Ljava_lang_Long_Handler")]
+			set {
+				if (id_setMaximumExecutionsIntervalMillis_Ljava_lang_Long_ == IntPtr.Zero)
+					id_setMaximumExecutionsIntervalMillis_Ljava_lang_Long_ = JNIEnv.GetMethodID (class_ref, "setMaximumExecutionsIntervalMillis", "(Ljava/lang/Long;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setMaximumExecutionsIntervalMillis_Ljava_lang_Long_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMaximumExecutionsIntervalMillis", "(Ljava/lang/Long;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getMaximumExecutionsOverall;
@@ -356,6 +401,21 @@ namespace Com.Client.Sdk.Android.Internal.Database.Triggers {
 						return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (JNIEnv.CallObjectMethod  (Handle, id_getMaximumExecutionsOverall), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMaximumExecutionsOverall", "()Ljava/lang/Integer;")), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.internal.database.triggers']/class[@name='Trigger']/method[@name='setMaximumExecutionsOverall' and count(parameter)=1 and parameter[1][@type='java.lang.Integer']]"
+			[Register ("setMaximumExecutionsOverall", "(Ljava/lang/Integer;)V", "GetSetMaximumExecutionsOverall_Ljava_lang_Integer_Handler")]
+			set {
+				if (id_setMaximumExecutionsOverall_Ljava_lang_Integer_ == IntPtr.Zero)
+					id_setMaximumExecutionsOverall_Ljava_lang_Integer_ = JNIEnv.GetMethodID (class_ref, "setMaximumExecutionsOverall", "(Ljava/lang/Integer;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setMaximumExecutionsOverall_Ljava_lang_Integer_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMaximumExecutionsOverall", "(Ljava/lang/Integer;)V"), __args);
 				} finally {
 				}
 			}
@@ -415,6 +475,21 @@ namespace Com.Client.Sdk.Android.Internal.Database.Triggers {
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.internal.database.triggers']/class[@name='Trigger']/method[@name='setMaximumExecutionsPerInterval' and count(parameter)=1 and parameter[1][@type='java.lang.Integer']]"
+			[Register ("setMaximumExecutionsPerInterval", "(Ljava/lang/Integer;)V", "GetSetMaximumExecutionsPerInterval_Ljava_lang_Integer_Handler")]
+			set {
+				if (id_setMaximumExecutionsPerInterval_Ljava_lang_Integer_ == IntPtr.Zero)
+					id_setMaximumExecutionsPerInterval_Ljava_lang_Integer_ = JNIEnv.GetMethodID (class_ref, "setMaximumExecutionsPerInterval", "(Ljava/lang/Integer;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setMaximumExecutionsPerInterval_Ljava_lang_Integer_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMaximumExecutionsPerInterval", "(Ljava/lang/Integer;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getTimeExecutedFirstTimeInInterval;
@@ -468,6 +543,21 @@ namespace Com.Client.Sdk.Android.Internal.Database.Triggers {
 						return global::Java.Lang.Object.GetObject<global::Java.Lang.Long> (JNIEnv.CallObjectMethod  (Handle, id_getTimeExecutedFirstTimeInInterval), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Java.Lang.Long> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTimeExecutedFirstTimeInInterval", "()Ljava/lang/Long;")), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.internal.database.triggers']/class[@name='Trigger']/method[@name='setTimeExecutedFirstTimeInInterval' and count(parameter)=1 and parameter[1][@type='java.lang.Long']]"
+			[Register ("setTimeExecutedFirstTimeInInterval", "(Ljava/lang/Long;)V", "GetSetTimeExecutedFirstTimeInInterval_Ljava_lang_Long_Handler")]
+			set {
+				if (id_setTimeExecutedFirstTimeInInterval_Ljava_lang_Long_ == IntPtr.Zero)
+					id_setTimeExecutedFirstTimeInInterval_Ljava_lang_Long_ = JNIEnv.GetMethodID (class_ref, "setTimeExecutedFirstTimeInInterval", "(Ljava/lang/Long;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setTimeExecutedFirstTimeInInterval_Ljava_lang_Long_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTimeExecutedFirstTimeInInterval", "(Ljava/lang/Long;)V"), __args);
 				} finally {
 				}
 			}
@@ -604,6 +694,23 @@ namespace Com.Client.Sdk.Android.Internal.Database.Triggers {
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.internal.database.triggers']/class[@name='Trigger']/method[@name='setValidFrom' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setValidFrom", "(Ljava/lang/String;)V", "GetSetValidFrom_Ljava_lang_String_Handler")]
+			set {
+				if (id_setValidFrom_Ljava_lang_String_ == IntPtr.Zero)
+					id_setValidFrom_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setValidFrom", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setValidFrom_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setValidFrom", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getValidTo;
@@ -657,6 +764,23 @@ namespace Com.Client.Sdk.Android.Internal.Database.Triggers {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getValidTo", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.internal.database.triggers']/class[@name='Trigger']/method[@name='setValidTo' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setValidTo", "(Ljava/lang/String;)V", "GetSetValidTo_Ljava_lang_String_Handler")]
+			set {
+				if (id_setValidTo_Ljava_lang_String_ == IntPtr.Zero)
+					id_setValidTo_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setValidTo", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setValidTo_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setValidTo", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
