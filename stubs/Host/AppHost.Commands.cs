@@ -193,8 +193,8 @@ namespace Host {
 				if (items.Any ())
 					sb.AppendLine ("  menu: " + string.Join (", ", items));
 			}
-			foreach (var d in dialogs) {
-				sb.Append ("-- dialog");
+			foreach (var d in closed.Concat (dialogs)) {
+				sb.Append (closed.Contains (d) ? "-- dialog closed with its screen" : "-- dialog");
 				if (d.Title != null) sb.Append (" \"" + d.Title + "\"");
 				if (d is AlertDialog ad && ad.Message != null) sb.Append (": " + ad.Message.Replace ("\n", " / "));
 				if (d.Buttons.Count > 0) sb.Append ("  [" + string.Join ("] [", d.Buttons.Select (b => b.label)) + "]");
@@ -202,6 +202,7 @@ namespace Host {
 				if (d.ContentView != null && !(d is ProgressDialog))
 					Print (sb, d.ContentView, 2);
 			}
+			closed.Clear ();
 			foreach (var t in toasts)
 				sb.AppendLine ("-- toast: " + t);
 			toasts.Clear ();

@@ -23,6 +23,7 @@ namespace Host {
 		readonly UiThread ui = new UiThread ();
 		readonly List<Activity> stack = new List<Activity> ();
 		readonly List<Dialog> dialogs = new List<Dialog> ();
+		readonly List<Dialog> closed = new List<Dialog> ();
 		readonly List<string> toasts = new List<string> ();
 		readonly List<string> log = new List<string> ();
 		readonly Dictionary<int, Notification> notifications = new Dictionary<int, Notification> ();
@@ -159,6 +160,11 @@ namespace Host {
 
 		void Destroy (Activity a)
 		{
+			// Its dialogs go with it, as Android removes a finished activity's windows.
+			foreach (var d in dialogs.Where (d => d.Context == a).ToList ()) {
+				dialogs.Remove (d);
+				closed.Add (d);
+			}
 			stack.Remove (a);
 			a.PerformLifecycle ("OnPause");
 			a.PerformLifecycle ("OnStop");
@@ -170,8 +176,6 @@ namespace Host {
 				return;
 			bool top = activity == Current;
 			Destroy (activity);
-			foreach (var d in dialogs.Where (d => d.Context == activity).ToList ())
-				dialogs.Remove (d);
 			if (top && Current != null) {
 				Current.PerformLifecycle ("OnStart");
 				Current.PerformLifecycle ("OnResume");
