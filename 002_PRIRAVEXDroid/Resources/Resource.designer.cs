@@ -107,6 +107,7 @@ namespace PRIRAVEX.Droid
 			public const int btnWatchVideo = 0x7f080037;
 			public const int txtVideoReward = 0x7f080038;
 			public const int txtVideoStatus = 0x7f080039;
+			public const int login_buttonForgotPassword = 0x7f08003a;
 		}
 		
 		public partial class Layout
@@ -147,6 +148,7 @@ namespace PRIRAVEX.Droid
 		public partial class String
 		{
 			
+			public const int forgot_password = 0x7f05001d;
 			public const int action_chat = 0x7f050000;
 			public const int action_search = 0x7f050001;
 			public const int action_walls = 0x7f050002;

@@ -84,6 +84,7 @@ namespace PRIRAVEX.Droid
 
             Button buttonLogin = FindViewById<Button>(Resource.Id.login_buttonLogin);
             buttonLogin.Click += btnLogin_Click;
+            FindViewById<Button>(Resource.Id.login_buttonForgotPassword).Click += (sender, e) => StartActivity(new Intent(this, typeof(ForgotPasswordActivity)));
         }
 
         public async void btnLogin_Click(object sender, EventArgs e)

@@ -45,7 +45,7 @@ namespace PRIRAVEX.Droid
 			}
 
 			set {
-				isBusy = true;
+				isBusy = value;
 				if (mDialog == null) 
 				{
 					mDialog = new SELLEVIAProgressDialog (this);
@@ -304,6 +304,7 @@ namespace PRIRAVEX.Droid
 										
 					// save state in a preference file
 					StoreUserInfo (Globals.mUserDetailsEntity.PhoneNumberExt + Globals.mUserDetailsEntity.PhoneNumber, Globals.mUserDetailsEntity.Password);
+					LogRegistration ();
 
 					Intent searchActivity = new Intent (this, typeof(MainActivity));
 					searchActivity.AddFlags(ActivityFlags.NewTask);
@@ -344,6 +345,7 @@ namespace PRIRAVEX.Droid
 										
 					// save state in a preference file
 					StoreUserInfo (Globals.mUserDetailsEntity.PhoneNumberExt + Globals.mUserDetailsEntity.PhoneNumber, Globals.mUserDetailsEntity.Password);
+					LogRegistration ();
 
 					Intent searchActivity = new Intent (this, typeof(MainActivity));
 					searchActivity.AddFlags(ActivityFlags.NewTask);
@@ -466,6 +468,17 @@ namespace PRIRAVEX.Droid
 				str = str + "Security Answer is missing!" + System.Environment.NewLine;
 			}
 			return str;
+		}
+
+		/// <summary>
+		/// Tells the messaging SDK (the phone is the external id), MAT and Facebook of the new user.
+		/// </summary>
+		void LogRegistration()
+		{
+			UserDetailsEntity objUser = Globals.mUserDetailsEntity;
+			SELLEVIADonkyChatManager.RegisterWithExternalUserId (objUser.PhoneNumber, objUser.FullName, objUser.Email, objUser.Gender, objUser.AgeRange, ARUIHelperMethods.getCountryCodeFromPhoneNumberExtDesc ("+" + objUser.PhoneNumberExt, false));
+			XGGMATManager.EventRegistration (objUser);
+			SELLEVIAFacebookAPIManager.LogEventCompletedRegistration (this);
 		}
 
 		void StoreUserInfo(string strUser, string strPassword)

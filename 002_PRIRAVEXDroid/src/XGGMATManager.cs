@@ -43,6 +43,7 @@ namespace PRIRAVEX.Droid
 
 			try
 			{
+				MobileAppTracker.Instance.MeasureEvent("registration");
 			}
 			catch(System.Exception exc)
 			{

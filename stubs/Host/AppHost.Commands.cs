@@ -88,7 +88,8 @@ namespace Host {
 			}
 			case "drawer": {
 				var drawer = Walk (Current?.ContentView).OfType<Android.Support.V4.Widget.DrawerLayout> ().FirstOrDefault () ?? throw new CommandException ("no drawer");
-				var list = Walk (drawer).OfType<ListView> ().FirstOrDefault () ?? throw new CommandException ("the drawer has no list");
+				// The drawer is the list that is the DrawerLayout's own child (the content holds lists too).
+				var list = Enumerable.Range (0, drawer.ChildCount).Select (drawer.GetChildAt).OfType<ListView> ().FirstOrDefault () ?? throw new CommandException ("the drawer has no list");
 				drawer.OpenDrawer (list);
 				int position = int.Parse (rest);
 				list.PerformItemClick (null, position, position);
@@ -245,13 +246,15 @@ namespace Host {
 					sb.Append ("\n").Append (' ', 6).Append (i).Append (": ").Append (RowText (adapter.GetView (i, null, list)));
 				return sb.ToString ();
 			case ImageView img:
-				return id == null ? null : head + (img.ImageSource != null ? " " + img.ImageSource : "");
+				var shows = img.ImageSource ?? (img.ImageBitmap != null ? "bitmap of " + img.ImageBitmap.Data.Length + " bytes" : null);
+				return id == null ? null : head + (shows != null ? " " + shows : "");
 			default:
 				return id == null ? null : head;
 			}
 		}
 
 		static string RowText (View row) =>
-			string.Join (" | ", Walk (row).Where (v => v.Visibility == ViewStates.Visible).OfType<TextView> ().Select (t => t.Text).Where (t => t.Length > 0));
+			string.Join (" | ", Walk (row).Where (v => v.Visibility == ViewStates.Visible)
+				.Select (v => v is TextView t ? t.Text.Replace ("\n", " / ") : (v as ImageView)?.ImageSource?.Split ('/').Last ()).Where (t => !string.IsNullOrEmpty (t)));
 	}
 }

@@ -53,8 +53,9 @@ namespace MobileAppTracking {
 
 		public static MobileAppTracker Instance { get; private set; }
 
+		/// <summary>The tracker is one per app: a later init keeps it.</summary>
 		public static MobileAppTracker Init (Context context, string advertiserId, string conversionKey) =>
-			Instance = new MobileAppTracker (advertiserId, conversionKey);
+			Instance ??= new MobileAppTracker (advertiserId, conversionKey);
 
 		void Record (string what) { lock (Recorded) Recorded.Add (what); }
 

@@ -95,7 +95,13 @@ namespace Android.Content.Res {
 
 	[Register ("android/content/res/Configuration", DoNotGenerateAcw = true)]
 	public sealed partial class Configuration : Java.Lang.Object {
-		public Java.Util.Locale Locale { get; set; } = Java.Util.Locale.Default;
+		Java.Util.Locale locale;
+
+		/// <summary>The device's locale unless the app set another.</summary>
+		public Java.Util.Locale Locale {
+			get => locale ?? Java.Util.Locale.Default;
+			set => locale = value;
+		}
 	}
 }
 
