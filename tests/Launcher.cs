@@ -20,10 +20,10 @@ namespace PRIRAVEX.Tests {
 		public static string NewMobileNumber () => "0720" + Interlocked.Increment (ref next);
 
 		/// <summary>Registers a new user through the register screen; the screen after it.</summary>
-		public static string Register (AppHost host, string mobile, string email = null, string password = "secret1")
+		public static string Register (AppHost host, string mobile, string email = null, string password = "secret1", string country = "+27 (South Africa)")
 		{
 			host.Execute ("tap button1");
-			host.Execute ("pick spnPhoneNumberExt +27 (South Africa)");
+			host.Execute ("pick spnPhoneNumberExt " + country);
 			host.Execute ("type txtMobileNumber " + mobile);
 			host.Execute ("type txtPassword " + password);
 			host.Execute ("type txtFullName Test User");
@@ -35,11 +35,11 @@ namespace PRIRAVEX.Tests {
 		}
 
 		/// <summary>A started app with a newly registered user signed in, on the wall.</summary>
-		public static AppHost SignedIn (out string mobile)
+		public static AppHost SignedIn (out string mobile, string country = "+27 (South Africa)")
 		{
 			var host = Start ();
 			mobile = NewMobileNumber ();
-			Assert.Contains ("Registration Successful", Register (host, mobile));
+			Assert.Contains ("Registration Successful", Register (host, mobile, country: country));
 			host.Execute ("tap button2");
 			Assert.StartsWith ("== WallsActivity", host.Execute ("tap login_buttonLogin"));
 			return host;

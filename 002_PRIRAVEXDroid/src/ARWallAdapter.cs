@@ -21,7 +21,7 @@ namespace PRIRAVEX.Droid
     /// </summary>
     public class ARWallAdapter : BaseAdapter<ARWallTableItem>
     {
-        List<ARWallTableItem> items;
+        List<ARWallTableItem> items, allItems;
         Activity context;
 
         public ARWallAdapter(Activity context, List<ARWallTableItem> items)
@@ -30,13 +30,13 @@ namespace PRIRAVEX.Droid
             this.context = context;
             // Concatenating with an empty string turns a null heading into "", so ToLower cannot
             // throw; an empty search text matches every row.
-            this.items = items.FindAll(x => (string.Empty + x.Heading).ToLower().Contains(Globals.mSearchedText.ToLower()) || (string.Empty + x.SubHeading).ToLower().Contains(Globals.mSearchedText.ToLower()));
+            this.items = (allItems = items).FindAll(x => (string.Empty + x.Heading).ToLower().Contains(Globals.mSearchedText.ToLower()) || (string.Empty + x.SubHeading).ToLower().Contains(Globals.mSearchedText.ToLower()));
         }
 
         public void Refresh()
         {
             // filter is set, so apply it now
-            items = items.FindAll(x => (string.Empty + x.Heading).ToLower().Contains(Globals.mSearchedText.ToLower()) || (string.Empty + x.SubHeading).ToLower().Contains(Globals.mSearchedText.ToLower()));
+            items = allItems.FindAll(x => (string.Empty + x.Heading).ToLower().Contains(Globals.mSearchedText.ToLower()) || (string.Empty + x.SubHeading).ToLower().Contains(Globals.mSearchedText.ToLower()));
             NotifyDataSetChanged();
         }
 

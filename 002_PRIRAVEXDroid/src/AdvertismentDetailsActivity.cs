@@ -158,7 +158,6 @@ namespace PRIRAVEX.Droid
                         return;
                     }
 
-                    // IsBusy is cleared only in the catch block; on success it stays set.
                     IsBusy = true;
                     // Start tracking now
                     string strAdvertisingId = string.Empty;
@@ -234,6 +233,7 @@ namespace PRIRAVEX.Droid
                         // method.
                         objClickRegisterResultEntity = Globals.mSDKClient.RegisterClick(objClickRegisterDetailsEntity);
                     });
+                    IsBusy = false;
                 }
                 catch (System.Exception objException)
                 {

@@ -65,7 +65,7 @@ namespace PRIRAVEX.Droid
 			List<ARHistoryTableItem> objARHistoryTableItemList = new List<ARHistoryTableItem> ();
 			
 			// Transform result from server for array format
-			if ((objGetClickHistoryResultEntity.Code == RespondCodes.Success) && (objGetClickHistoryResultEntity.ConversionHistoryHolder != null))
+			if ((objGetClickHistoryResultEntity?.Code == RespondCodes.Success) && (objGetClickHistoryResultEntity.ConversionHistoryHolder != null))
 			{
 				foreach (ConversionHistoryEntry item in objGetClickHistoryResultEntity.ConversionHistoryHolder.ListConversionHistoryEntries)
 				{
@@ -116,7 +116,7 @@ namespace PRIRAVEX.Droid
 					}
 					
 					string strRewardText = string.Empty;
-					string strAmountFormatted = string.Empty;
+					string strAmountFormatted = string.Format (SELLEVIACurrencyHelper.getCultureInfoFromCurrency (item.RewardCurrency), "{0:C}", item.RewardValue);
 	
 					#region Custom Statements
 					if (bolReferrals == true)

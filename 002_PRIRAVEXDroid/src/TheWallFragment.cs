@@ -81,11 +81,9 @@ namespace PRIRAVEX.Droid
 
 				listView.Adapter = new ARWallAdapter (Activity, listWallItems);
 				listView.ItemClick += (object sender, AdapterView.ItemClickEventArgs e) => {
-					// The tapped offer is looked up in the list filtered by the current search
-					// text, so Globals.mSearchedText must be non-null. WallsActivity resets it to
-					// empty.
-					List<OfferEntity> offers=mOfferItems.FindAll (x => (String.Empty + x.Title).ToLower().Contains(Globals.mSearchedText.ToLower()) || (String.Empty + x.Description).ToLower().Contains(Globals.mSearchedText.ToLower()) );
-					Globals.mSelectedOffer = offers [e.Position];
+					// The tapped row is the adapter's row at that position; rows and offers keep
+					// the same order.
+					Globals.mSelectedOffer = mOfferItems [listWallItems.IndexOf (listView.Adapter.JavaCast<ARWallAdapter> () [e.Position])];
 					Intent intent = new Intent (Activity, typeof(AdvertismentDetailsActivity));
 					StartActivity (intent);
 				};

@@ -28,7 +28,8 @@ namespace JavaLibs.SdkCore {
 	}
 
 	public sealed class HistoryEntry {
-		public string OfferId, OfferTitle, ClickTimestamp, ConversionTimestamp, RewardTimestamp, RewardStatus;
+		public string OfferId, OfferTitle, ClickTimestamp, ConversionTimestamp, RewardTimestamp, RewardStatus, RewardCurrency;
+		public double RewardValue;
 		public bool Rewarded;
 	}
 
@@ -114,7 +115,7 @@ namespace JavaLibs.SdkCore {
 			var e = new JObject ("sdk/core/services/user/UserDetailsEntity");
 			foreach (var kv in u.Details)
 				e.Set (kv.Key, kv.Value);
-			return e.Set ("Id", u.Id).Set ("Anonymous", false);
+			return e.Set ("Id", u.Id).Set ("Anonymous", !u.MobileEnabled);
 		}
 
 		static List<Wall> Walls ()
@@ -251,7 +252,8 @@ namespace JavaLibs.SdkCore {
 				var entries = u.History.Select (h => (object) new JObject ("sdk/core/services/user/ConversionHistoryEntry")
 					.Set ("OfferId", h.OfferId).Set ("OfferTitle", h.OfferTitle).Set ("ClickTimestamp", h.ClickTimestamp)
 					.Set ("ConversionTimestamp", h.ConversionTimestamp).Set ("RewardTimestamp", h.RewardTimestamp)
-					.Set ("RewardStatus", h.RewardStatus).Set ("RewardFormatted", h.Rewarded)).ToList ();
+					.Set ("RewardStatus", h.RewardStatus).Set ("RewardFormatted", h.Rewarded)
+					.Set ("RewardValue", h.RewardValue).Set ("RewardCurrency", h.RewardCurrency)).ToList ();
 				return r.Set ("ConversionHistoryHolder", new JObject ("sdk/core/services/user/ConversionHistoryHolder").Set ("ListConversionHistoryEntries", entries));
 			}
 		}
@@ -341,7 +343,7 @@ namespace JavaLibs.SdkCore {
 				double value = (double) offer ["RewardValue"];
 				bool instant = d.Get<bool> ("InstantReward");
 				clicks.Add (new Click (clicks.Count + 1, u.Id, offerId, title, value, currency, instant, now));
-				var entry = new HistoryEntry { OfferId = offerId, OfferTitle = title, ClickTimestamp = now };
+				var entry = new HistoryEntry { OfferId = offerId, OfferTitle = title, ClickTimestamp = now, RewardValue = value, RewardCurrency = currency };
 				if (instant && !u.History.Any (h => h.OfferId == offerId && h.Rewarded)) {
 					entry.ConversionTimestamp = entry.RewardTimestamp = now;
 					entry.RewardStatus = "SUCCESS";
@@ -384,6 +386,7 @@ namespace JavaLibs.SdkCore {
 					u.History.Add (new HistoryEntry {
 						OfferId = "PAYOUT-" + payouts.Count, ClickTimestamp = now, RewardTimestamp = now, RewardStatus = "SUCCESS", Rewarded = true,
 						OfferTitle = "wallet_pay_out-" + reward + " " + value.ToString ("0.##", CultureInfo.InvariantCulture) + " " + currency,
+						RewardValue = value, RewardCurrency = currency,
 					});
 				}
 				return Result ("wallet/UsePayoutOfferFromWalletResultEntity", code ?? "SUCCESS")
