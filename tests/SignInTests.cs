@@ -101,7 +101,8 @@ namespace PRIRAVEX.Tests {
 			var host = Launcher.SignedIn (out _);
 			Assert.Contains ("\"Logout confirmation\"", host.Execute ("drawer 9"));
 			Assert.StartsWith ("== MainActivity", host.Execute ("dialog yes"));
-			Assert.Equal ("MainActivity", host.Current.GetType ().Name);
+			host.Execute ("push alert=Hello category=[adbroker]");
+			Assert.StartsWith ("== LoginActivity", host.Execute ("notification 1"));
 		}
 	}
 }

@@ -137,9 +137,10 @@ namespace PRIRAVEX.Droid
                 objReportErrorDetailsEntity.Action = strAction;
                 objReportErrorDetailsEntity.SystemInfo = getSystemInfo();
                 objReportErrorDetailsEntity.MiscData = string.Empty;
-                objReportErrorDetailsEntity.PhoneNumber = Globals.mUserDetailsEntity.PhoneNumber;
-                objReportErrorDetailsEntity.PhoneNumberExt = Globals.mUserDetailsEntity.PhoneNumberExt;
-                objReportErrorDetailsEntity.Userid = Globals.mUserDetailsEntity.Id.ToString();
+                objReportErrorDetailsEntity.PhoneNumber = Globals.mUserDetailsEntity?.PhoneNumber;
+                objReportErrorDetailsEntity.PhoneNumberExt = Globals.mUserDetailsEntity?.PhoneNumberExt;
+                objReportErrorDetailsEntity.Userid = Globals.mUserDetailsEntity?.Id.ToString();
+                Globals.mSDKClient.ReportError(objReportErrorDetailsEntity);
             }
             catch (Exception ex2)
             {

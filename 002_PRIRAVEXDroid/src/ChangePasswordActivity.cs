@@ -87,7 +87,7 @@ namespace PRIRAVEX.Droid
                 {
                     objChangePasswordResultEntity = Globals.mSDKClient.ChangePassword(objChangePasswordDetailsEntity);
                 });
-                // IsBusy is never cleared here, so the progress dialog stays up behind the alert.
+                IsBusy = false;
                 new ARUIHelperMethods().showAlertDialog(objChangePasswordResultEntity.Message,"Change Password Status");
             }
             else

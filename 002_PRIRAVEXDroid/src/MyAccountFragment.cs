@@ -235,8 +235,8 @@ namespace PRIRAVEX.Droid
 
 						ISharedPreferences sharedPreferences = Android.App.Application.Context.GetSharedPreferences(ARUIHelperMethods.SHARED_PREFERENCES_NAME, FileCreationMode.Private);
 						ISharedPreferencesEditor sharedPrefsEditor = sharedPreferences.Edit();
-						sharedPrefsEditor.PutString("strPhoneNumber", String.Empty);
-						sharedPrefsEditor.PutString("strPhoneNumberExt", string.Empty);
+						sharedPrefsEditor.PutString("MobileNumber", String.Empty);
+						sharedPrefsEditor.PutString("Password", string.Empty);
 						sharedPrefsEditor.PutString("strCountryCode2Letter", string.Empty);
 						sharedPrefsEditor.PutString("strUserDetailsEntity", string.Empty);
 						// Commit writes the preferences synchronously, so the cleared values are

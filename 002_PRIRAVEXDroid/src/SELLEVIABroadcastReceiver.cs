@@ -99,7 +99,8 @@ namespace PRIRAVEX.Droid
                     {
                         PendingIntent contentIntent = null;
 
-                        if (Globals.mUserDetailsEntity != null)
+                        // The wall needs both the user and the UI state that signing in sets.
+                        if (Globals.mUserDetailsEntity != null && Globals.mUiStateHolderEntity != null)
                         {
                             Intent launcherIntent = new Intent(Application.Context, typeof(WallsActivity));
                             contentIntent = PendingIntent.GetActivity(Application.Context, 0, launcherIntent, PendingIntentFlags.OneShot);

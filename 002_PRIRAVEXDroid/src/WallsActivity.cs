@@ -162,6 +162,7 @@ namespace PRIRAVEX.Droid
 							iMainActivity.AddFlags(Android.Content.ActivityFlags.NewTask);
 							iMainActivity.AddFlags(Android.Content.ActivityFlags.ClearTask);
 							StartActivity(iMainActivity);
+							ARUIHelperMethods.clearLoginStateOnly();
 
 						});
 

@@ -22,6 +22,8 @@ namespace Host {
   back                 the back key
   push KEY=VALUE…      a GCM push message with these extras
   notification N       tap notification N (from 1)
+  message SENDER TEXT  the messaging service gets a rich message for this device's user (_ in SENDER for a space)
+  service NAME up|down a stand-in service answers again, or stops answering (NAME: messaging)
   log                  what happened outside the screen
   quit";
 
@@ -123,9 +125,26 @@ namespace Host {
 				var key = notifications.Keys.OrderBy (k => k).ElementAtOrDefault (int.Parse (rest) - 1);
 				if (!notifications.TryGetValue (key, out var n))
 					throw new CommandException ("no notification " + rest);
+				if (n.ContentIntent is { Used: true } spent && spent.Flags.HasFlag (PendingIntentFlags.OneShot))
+					throw new CommandException ("notification " + rest + " does nothing: its one-shot intent was sent");
 				if (n.AutoCancel) notifications.Remove (key);
 				n.ContentIntent?.Send ();
 				return null;
+			}
+			case "message": {
+				var (sender, text) = Split (rest);
+				if (text.Length == 0)
+					throw new CommandException ("message takes SENDER TEXT");
+				var user = JavaLibs.ClientSdk.BrivadorClient.RegisteredUser ?? throw new CommandException ("no messaging user is registered on this device");
+				var m = JavaLibs.ClientSdk.MessagingService.AddMessage (user.Id, sender.Replace ('_', ' '), text, text);
+				return "message " + m.Id + " held for " + user.Id;
+			}
+			case "service": {
+				var (name, state) = Split (rest);
+				if (name != "messaging" || (state != "up" && state != "down"))
+					throw new CommandException ("service takes messaging up|down");
+				JavaLibs.ClientSdk.MessagingService.Down = state == "down";
+				return "the messaging service is " + state;
 			}
 			case "log":
 				return string.Join ("\n", log);

@@ -27,9 +27,10 @@ namespace Host {
 		readonly List<string> toasts = new List<string> ();
 		readonly List<string> log = new List<string> ();
 		readonly Dictionary<int, Notification> notifications = new Dictionary<int, Notification> ();
-		readonly List<(Type type, IntentFilterAttribute filter)> receivers = new List<(Type, IntentFilterAttribute)> ();
+		readonly List<(Type type, string javaClass, IntentFilterAttribute filter)> receivers = new List<(Type, string, IntentFilterAttribute)> ();
 		readonly List<Type> services = new List<Type> ();
 		string gcmRegistrationId;
+		int crashReports, errorReports;
 
 		public AppHost (Assembly app)
 		{
@@ -59,17 +60,25 @@ namespace Host {
 				var root = XDocument.Load (manifest).Root;
 				PackageName = (string) root.Attribute ("package");
 				Android.Content.PM.PackageManager.ManifestVersionName = (string) root.Attribute (XName.Get ("versionName", "http://schemas.android.com/apk/res/android")) ?? "1.0";
+				XNamespace android = "http://schemas.android.com/apk/res/android";
+				// The libraries' receivers, merged into the manifest: Java classes, made by their name.
+				foreach (var r in root.Descendants ("receiver"))
+					foreach (var f in r.Elements ("intent-filter"))
+						receivers.Add ((null, (string) r.Attribute (android + "name"), new IntentFilterAttribute (f.Elements ("action").Select (a => (string) a.Attribute (android + "name")).ToArray ()) {
+							Categories = f.Elements ("category").Select (c => (string) c.Attribute (android + "name")).ToArray () }));
 			}
 			PackageName ??= app.GetName ().Name;
 			Context.ManifestPackageName = PackageName;
 			foreach (var t in app.GetTypes ()) {
 				if (t.GetCustomAttribute<BroadcastReceiverAttribute> () != null)
 					foreach (var f in t.GetCustomAttributes<IntentFilterAttribute> ())
-						receivers.Add ((t, f));
+						receivers.Add ((t, null, f));
 				if (t.GetCustomAttribute<ServiceAttribute> () != null)
 					services.Add (t);
 			}
 			AndroidHost.Current = this;
+			crashReports = JavaLibs.OrgAcra.CrashReportCollector.Reports.Count;
+			errorReports = JavaLibs.SdkCore.RewardsService.ErrorReports.Count;
 			var appType = app.GetTypes ().FirstOrDefault (t => t.GetCustomAttribute<ApplicationAttribute> () != null && typeof (Application).IsAssignableFrom (t));
 			var launcher = app.GetTypes ().FirstOrDefault (t => t.GetCustomAttribute<ActivityAttribute> ()?.MainLauncher == true)
 				?? throw new InvalidOperationException ("the manifest names no launcher activity");
@@ -99,7 +108,26 @@ namespace Host {
 		}
 
 		/// <summary>Runs the UI thread until the app is idle.</summary>
-		public void Settle () => ui.RunUntilIdle (TimeSpan.FromSeconds (20));
+		public void Settle ()
+		{
+			ui.RunUntilIdle (TimeSpan.FromSeconds (20));
+			NoteReports ();
+		}
+
+		/// <summary>Logs the reports the app's crash reporter and error reporting have sent since the last look.</summary>
+		void NoteReports ()
+		{
+			var crashes = JavaLibs.OrgAcra.CrashReportCollector.Reports;
+			lock (crashes) {
+				foreach (var (uri, report) in crashes.Skip (crashReports))
+					log.Add ("crash report to " + uri + ": " + string.Join ("; ", report.CustomData.Select (kv => kv.Key + " = " + kv.Value)));
+				crashReports = crashes.Count;
+			}
+			var errors = JavaLibs.SdkCore.RewardsService.ErrorReports;
+			foreach (var e in errors.Skip (errorReports))
+				log.Add ("error report to the rewards service: " + e.Action + (e.UserId == null ? "" : " (user " + e.UserId + ")"));
+			errorReports = errors.Count;
+		}
 
 		void OnUi (Action action) => ui.Post (_ => action (), null);
 
@@ -111,8 +139,10 @@ namespace Host {
 
 		void Crash (Exception e)
 		{
-			log.Add ("crash: " + e);
+			NoteReports ();
+			log.Add ("crash: " + e.GetType ().FullName + ": " + e.Message);
 			Android.Runtime.AndroidEnvironment.UnhandledException (e);
+			NoteReports ();
 			// The process goes, as it does on Android; its screens with it.
 			Stopped = true;
 			stack.Clear ();
@@ -211,11 +241,15 @@ namespace Host {
 
 		/// <summary>Delivers to each manifest receiver whose filter takes the action and every category of the intent.</summary>
 		public void SendBroadcast (Context from, Intent intent) => OnUi (() => {
-			foreach (var (type, filter) in receivers) {
+			foreach (var (type, javaClass, filter) in receivers) {
 				if (!filter.Actions.Contains (intent.Action))
 					continue;
 				if (intent.Categories.Any (c => filter.Categories == null || !filter.Categories.Contains (c)))
 					continue;
+				if (type == null) {
+					Jvm.Vm.Call (Jvm.Vm.New (javaClass, "()V"), "onReceive", "(Landroid/content/Context;Landroid/content/Intent;)V", Application, intent);
+					continue;
+				}
 				var receiver = Create<BroadcastReceiver> (type);
 				receiver.OnReceive (Application, intent);
 			}

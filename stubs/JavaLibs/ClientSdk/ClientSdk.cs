@@ -1,7 +1,8 @@
 // Stand-in for the Java side of the messaging SDK (com.client.sdk.android): UI and core initialisation, the client
 // singleton handed to the app's GetBrivador callback (called back through the VM, so the app's managed override runs
-// through the binding's connector), user registration and login kept by MessagingService, the push check, and the
-// rich-message inbox screen that lists the messages MessagingService holds for the registered user.
+// through the binding's connector), user registration and login kept by MessagingService, the push check, the
+// rich-message inbox screen that lists the messages MessagingService holds for the registered user, and the SDK's
+// own GCM receiver, which turns its pushes into a notification that opens that inbox.
 using System.Collections.Generic;
 using System.Linq;
 using Android.App;
@@ -48,7 +49,8 @@ namespace JavaLibs.ClientSdk {
 		MessagingService.User user;
 		bool loggedIn;
 
-		internal static MessagingService.User RegisteredUser => instance?.user;
+		/// <summary>The messaging user registered on this device, if any.</summary>
+		public static MessagingService.User RegisteredUser => instance?.user;
 
 		/// <summary>Answers the callback with the client, or with a BrivadorException when the core was not initialised.</summary>
 		public static void getInstance (object callback)
@@ -69,6 +71,7 @@ namespace JavaLibs.ClientSdk {
 		{
 			if (string.IsNullOrEmpty (id))
 				throw new JThrowable ("com/client/sdk/android/core/common/BrivadorException", "A user id is required to register");
+			Reach ();
 			var props = (properties ?? new List<object> ()).Cast<JObject> ().ToDictionary (p => p.Get<string> ("Key"), p => p.Get<string> ("Value"));
 			user = MessagingService.Register (id, displayName, countryCode, email, externalId, props);
 			loggedIn = true;
@@ -82,8 +85,16 @@ namespace JavaLibs.ClientSdk {
 		{
 			if (user == null)
 				throw new JThrowable ("com/client/sdk/android/core/common/BrivadorException", "No user is registered on this device");
+			Reach ();
 			MessagingService.Login (user);
 			loggedIn = true;
+		}
+
+		/// <summary>Register and login are calls to the messaging service; they fail while it is down.</summary>
+		static void Reach ()
+		{
+			if (MessagingService.Down)
+				throw new JThrowable ("com/client/sdk/android/core/common/BrivadorException", "The messaging service could not be reached", new JThrowable ("java/net/ConnectException", "Connection refused"));
 		}
 
 		public JObject getAppUserDetails () =>
@@ -104,8 +115,21 @@ namespace JavaLibs.ClientSdk {
 	public class GcmBroadcastReceiver : JObject {
 		internal const string ExtraNotificationId = "notificationId";
 
+		static int shown = 1000;
+
 		public static bool isDonkyPushMessage (Intent intent) =>
 			intent?.Action == "com.google.android.c2dm.intent.RECEIVE" && MessagingService.Notification (intent.GetStringExtra (ExtraNotificationId)) != null;
+
+		/// <summary>Its own pushes become a notification of the rich message, which opens the inbox; other pushes are the app's.</summary>
+		public void onReceive (Context context, Intent intent)
+		{
+			if (!isDonkyPushMessage (intent))
+				return;
+			var m = MessagingService.Notification (intent.GetStringExtra (ExtraNotificationId));
+			var inbox = PendingIntent.GetActivity (context, 0, BrivadorUI.getInstance ().getIntentForRichMessages (context), PendingIntentFlags.UpdateCurrent);
+			var n = new Android.Support.V4.App.NotificationCompat.Builder (context).SetContentTitle (m.SenderDisplayName).SetContentText (m.Description).SetContentIntent (inbox).SetAutoCancel (true).Build ();
+			((NotificationManager) context.GetSystemService (Context.NotificationService)).Notify (++shown, n);
+		}
 	}
 
 	/// <summary>The SDK's inbox screen; the stand-in serves its rich-message tab.</summary>

@@ -31,6 +31,9 @@ namespace JavaLibs.ClientSdk {
 		static readonly List<Message> messages = new List<Message> ();
 		static int next;
 
+		/// <summary>While down, the service answers no device: the SDK's calls to it fail.</summary>
+		public static bool Down { get; set; }
+
 		/// <summary>The users registered so far.</summary>
 		public static IReadOnlyList<User> Users {
 			get { lock (users) return users.Values.ToList (); }
