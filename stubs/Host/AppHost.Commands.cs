@@ -25,6 +25,7 @@ namespace Host {
   message SENDER TEXT  the messaging service gets a rich message for this device's user (_ in SENDER for a space)
   service NAME up|down a stand-in service answers again, or stops answering (NAME: messaging)
   log                  what happened outside the screen
+  records              what the stand-in services hold: users, clicks, payouts, invitations, reports, credits
   quit";
 
 		/// <summary>Runs one command, lets the app settle, and returns the screen.</summary>
@@ -148,11 +149,35 @@ namespace Host {
 			}
 			case "log":
 				return string.Join ("\n", log);
+			case "records":
+				return Records ();
 			case "help":
 				return Help;
 			default:
 				throw new CommandException ("unknown command " + verb + "; type help");
 			}
+		}
+
+		/// <summary>The records of the stand-in services, one line each.</summary>
+		static string Records ()
+		{
+			var sb = new StringBuilder ();
+			void List<T> (string title, IEnumerable<T> items)
+			{
+				var all = items.ToList ();
+				sb.AppendLine (title + ": " + all.Count);
+				foreach (var i in all)
+					sb.AppendLine ("  " + i);
+			}
+			List ("rewards service users", JavaLibs.SdkCore.RewardsService.Users.Select (u => u.Id + " +" + u.PhoneNumberExt + " " + u.PhoneNumber + " " + u.Email + (u.MobileEnabled ? " signed in" : "") + (u.WalletBalance != null ? " wallet " + u.WalletBalance + " " + u.WalletCurrency : "")));
+			List ("clicks", JavaLibs.SdkCore.RewardsService.Clicks);
+			List ("payouts", JavaLibs.SdkCore.RewardsService.Payouts);
+			List ("invitations", JavaLibs.SdkCore.RewardsService.Invitations);
+			List ("problem reports", JavaLibs.SdkCore.RewardsService.ProblemReports);
+			List ("SMS sent", JavaLibs.SdkCore.RewardsService.SmsOutbox);
+			List ("messaging users", JavaLibs.ClientSdk.MessagingService.Users.Select (u => u.Id + " " + u.DisplayName + " (external id " + u.ExternalId + ")"));
+			List ("video credits", JavaLibs.Dravevia.AdNetwork.Credits.Select (c => c.UserId + " " + c.Amount + " (" + c.AppKey + ")"));
+			return sb.ToString ().TrimEnd ();
 		}
 
 		static (string, string) Split (string rest)
