@@ -106,6 +106,7 @@ namespace PRIRAVEX.Tests {
 			Assert.StartsWith ("== BrivadorActivity", screen);
 			Assert.Contains ("\"Air Rewardz: Welcome to chat\"", screen);
 			Assert.Contains ("Chat1st", AppEventsLogger.Recorded);
+			Assert.Contains ("event chat1st", MobileAppTracking.MobileAppTracker.Instance.Recorded);
 			int firsts = AppEventsLogger.Recorded.Count (e => e == "Chat1st");
 			host.Execute ("back");
 			Assert.StartsWith ("== BrivadorActivity", host.Execute ("menu action_chat"));

@@ -31,6 +31,7 @@ namespace PRIRAVEX.Droid
 
 			try
 			{
+				MobileAppTracker.Instance.MeasureEvent("chat1st");
 			}
 			catch(System.Exception exc)
 			{
