@@ -620,7 +620,8 @@ namespace Jvm {
 				return null;
 			var colon = connector.IndexOf (':');
 			var method = colon < 0 ? connector : connector.Substring (0, colon);
-			var type = colon < 0 ? declaring : Type.GetType (connector.Substring (colon + 1).Trim ());
+			// A nested type is written Outer/Inner in a connector, as the generator writes it.
+			var type = colon < 0 ? declaring : Type.GetType (connector.Substring (colon + 1).Trim ().Replace ('/', '+'));
 			var h = type?.GetMethod (method, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.EmptyTypes);
 			if (h == null)
 				throw new JThrowable ("java/lang/NoSuchMethodError", "connector " + connector + " of " + name + sig + " not found");

@@ -70,4 +70,42 @@ namespace Com.Client.Sdk.Android.UI.Utils {
 		[Register ("init", "()V", "GetInitHandler")]
 		protected abstract void Init ();
 	}
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.client.sdk.android.ui.utils']/class[@name='ChatAttachmentView']"
+	[global::Android.Runtime.Register ("com/client/sdk/android/ui/utils/ChatAttachmentView", DoNotGenerateAcw=true)]
+	internal partial class ChatAttachmentViewInvoker : ChatAttachmentView {
+
+		public ChatAttachmentViewInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (ChatAttachmentViewInvoker); }
+		}
+
+		static IntPtr id_getImageView;
+		public override unsafe global::Com.Client.Sdk.Android.UI.Utils.BubbleView ImageView {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui.utils']/class[@name='ChatAttachmentView']/method[@name='getImageView' and count(parameter)=0]"
+			[Register ("getImageView", "()Lcom/client/sdk/android/ui/utils/BubbleView;", "GetGetImageViewHandler")]
+			get {
+				if (id_getImageView == IntPtr.Zero)
+					id_getImageView = JNIEnv.GetMethodID (class_ref, "getImageView", "()Lcom/client/sdk/android/ui/utils/BubbleView;");
+				try {
+					return global::Java.Lang.Object.GetObject<global::Com.Client.Sdk.Android.UI.Utils.BubbleView> (JNIEnv.CallObjectMethod  (Handle, id_getImageView), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+		}
+
+		static IntPtr id_init;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.client.sdk.android.ui.utils']/class[@name='ChatAttachmentView']/method[@name='init' and count(parameter)=0]"
+		[Register ("init", "()V", "GetInitHandler")]
+		protected override unsafe void Init ()
+		{
+			if (id_init == IntPtr.Zero)
+				id_init = JNIEnv.GetMethodID (class_ref, "init", "()V");
+			try {
+				JNIEnv.CallVoidMethod  (Handle, id_init);
+			} finally {
+			}
+		}
+	}
 }

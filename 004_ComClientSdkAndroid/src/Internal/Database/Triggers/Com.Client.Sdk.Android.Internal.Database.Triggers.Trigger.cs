@@ -786,4 +786,15 @@ namespace Com.Client.Sdk.Android.Internal.Database.Triggers {
 		}
 
 	}
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.client.sdk.android.internal.database.triggers']/class[@name='Trigger']"
+	[global::Android.Runtime.Register ("com/client/sdk/android/internal/database/triggers/Trigger", DoNotGenerateAcw=true)]
+	internal partial class TriggerInvoker : Trigger {
+
+		public TriggerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (TriggerInvoker); }
+		}
+	}
 }
