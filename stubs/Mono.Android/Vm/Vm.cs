@@ -713,9 +713,7 @@ namespace Jvm {
 		{
 			var impl = ImplOf (c);
 			object o;
-			if (impl != null && !impl.IsAbstract && c.Impl == impl)
-				o = RuntimeHelpers.GetUninitializedObject (impl);
-			else if (impl != null && !impl.IsAbstract && typeof (JThrowable).IsAssignableFrom (impl))
+			if (impl != null && !impl.IsAbstract && (c.Impl == impl || typeof (JThrowable).IsAssignableFrom (impl)))
 				o = RuntimeHelpers.GetUninitializedObject (impl);
 			else if (c.Managed != null && typeof (Java.Lang.Throwable).IsAssignableFrom (c.Managed))
 				o = new JThrowable ();

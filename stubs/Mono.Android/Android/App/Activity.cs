@@ -21,8 +21,6 @@ namespace Android.App {
 		/// <summary>The options menu, once the host has asked the activity to create it.</summary>
 		public IMenu OptionsMenu { get; set; }
 
-		public override Android.Content.Res.Resources Resources => Android.Content.Res.Resources.System;
-
 		public virtual LayoutInflater LayoutInflater => new LayoutInflater (this);
 
 		public virtual MenuInflater MenuInflater => new MenuInflater (this);
