@@ -106,9 +106,12 @@ namespace Org.Acra.Sender {
 				__args [1] = new JValue (p1);
 				if (id_send_Landroid_content_Context_Lorg_acra_collector_CrashReportData_ == IntPtr.Zero)
 					id_send_Landroid_content_Context_Lorg_acra_collector_CrashReportData_ = JNIEnv.GetMethodID (class_ref, "send", "(Landroid/content/Context;Lorg/acra/collector/CrashReportData;)V");
-				// A nonvirtual lookup is not used, so the Java override of a subclass peer would
-				// run; a Java exception thrown by send surfaces here as a managed exception.
-				JNIEnv.CallVoidMethod  (Handle, id_send_Landroid_content_Context_Lorg_acra_collector_CrashReportData_, __args);
+				// A subclass instance takes a nonvirtual call, so the EmailIntentSender method runs
+				// and not the override; a Java exception thrown by send surfaces here as a managed exception.
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_send_Landroid_content_Context_Lorg_acra_collector_CrashReportData_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_send_Landroid_content_Context_Lorg_acra_collector_CrashReportData_, __args);
 			} finally {
 			}
 		}
