@@ -54,7 +54,7 @@ namespace PRIRAVEX.Droid
             ARHistoryTableItem item = items[position];
 
             View view = convertView;
-            if (view == null) 
+            if (view == null || item.IsReward) 
                 view = context.LayoutInflater.Inflate(Resource.Layout.ARHistoryCustomListItemLayout, null);
 
             view.FindViewById<TextView>(Resource.Id.txtHeading).TextFormatted = Android.Text.Html.FromHtml(item.Heading);
@@ -63,8 +63,8 @@ namespace PRIRAVEX.Droid
             ImageView imgView = view.FindViewById<ImageView>(Resource.Id.imgView);
             if (imgView != null)
             {
-                // Only non-reward rows change the icon and width; a recycled reward row keeps
-                // whatever a previous row set.
+                // Only non-reward rows change the icon and width; reward rows are always freshly
+                // inflated so they show the layout's own icon and width.
                 if (!item.IsReward)
                 {
                     // The width is in pixels, not dp.
