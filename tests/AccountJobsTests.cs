@@ -20,11 +20,18 @@ namespace PRIRAVEX.Tests {
 
 			host.Execute ("type txtEmail new" + mobile + "@example.com");
 			host.Execute ("type txtFullName New Name");
+			host.Execute ("pick spnAgeRange 65+");
 			Assert.Contains ("-- dialog \"Yey!\"", host.Execute ("tap btnUpdateAccount"));
 			Assert.Equal ("New Name", RewardsService.FindUser (mobile).Details ["FullName"]);
 			screen = host.Execute ("dialog OK");
 			Assert.StartsWith ("== LoginActivity", screen);
 			Assert.Contains ("login_editTextMobileNumber [EditText] \"\"", screen);
+
+			// The age range saved as "65+" is selected again when the screen reopens.
+			host.Execute ("type login_editTextMobileNumber 27" + mobile);
+			host.Execute ("type login_editTextPassword secret1");
+			host.Execute ("tap login_buttonLogin");
+			Assert.Contains ("spnAgeRange [Spinner] 65+", host.Execute ("drawer 6"));
 		}
 
 		[Fact]

@@ -97,24 +97,25 @@ namespace PRIRAVEX.Droid
 			spnAgeRange.Adapter = ageRangeAdapter;
 			string[] ageRangeAllowableValues = Resources.GetStringArray(Resource.Array.age_range);
 			// If no entry matches, the loop ends with the position equal to the array length, one
-			// past the last item.
+			// past the last item, and the first item is selected instead.
 			int spinnerPosition = 0; 
 			foreach (string ageRange in ageRangeAllowableValues)
 			{
 				string value = ageRange;
 
-				// The list entry "65+" is compared as "65 ", so a stored age range of "65 "
-				// selects that entry.
+				// The list entry "65+" is also compared as "65 ", so a stored age range of "65 "
+				// or "65+" selects that entry.
 				if (value == "65+")
 				{
 					value = "65 ";
 				} 
-				if (value == Globals.mUserDetailsEntity.AgeRange)
+				if (value == Globals.mUserDetailsEntity.AgeRange || ageRange == Globals.mUserDetailsEntity.AgeRange)
 				{
 					break;
 				}
 				spinnerPosition ++;
 			}
+			if (spinnerPosition >= ageRangeAllowableValues.Length) { spinnerPosition = 0; }
 			spnAgeRange.SetSelection(spinnerPosition);
 
 			ArrayAdapter genderAdapter = ArrayAdapter.CreateFromResource(
@@ -133,6 +134,7 @@ namespace PRIRAVEX.Droid
 				}
 				spinnerPosition ++;
 			}
+			if (spinnerPosition >= genderAllowableValues.Length) { spinnerPosition = 0; }
 			spnGender.SetSelection(spinnerPosition);
 
 			ArrayAdapter secretQuestionAdapter = ArrayAdapter.CreateFromResource(
@@ -150,6 +152,7 @@ namespace PRIRAVEX.Droid
 				}
 				spinnerPosition ++;
 			}
+			if (spinnerPosition >= secretQuestionAllowableValues.Length) { spinnerPosition = 0; }
 			spnSecretQuestion.SetSelection(spinnerPosition);
 			txtSecretAnswer.Text = Globals.mUserDetailsEntity.SecurityAnswer;
 
