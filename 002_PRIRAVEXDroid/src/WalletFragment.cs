@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Threading.Tasks;
 
 using Android.App;
 using Android.OS;
@@ -46,8 +47,9 @@ namespace PRIRAVEX.Droid
 			WalletDataDetailsEntity mWalletDataDetailsEntity  = new WalletDataDetailsEntity();
 			mWalletDataDetailsEntity.NetworkName = "BPM";
 			mWalletDataDetailsEntity.PhoneNumber = Globals.mUserDetailsEntity.PhoneNumber;
-			// The wallet is fetched synchronously while the view is being created.
-			WalletDataResultEntity mWalletDataResultEntity = Globals.mSDKClient.GetWalletData(mWalletDataDetailsEntity);
+			// The wallet is fetched in the background while the view is being created.
+			Action loadWallet = async () => {
+			WalletDataResultEntity mWalletDataResultEntity = await Task.Run (() => Globals.mSDKClient.GetWalletData(mWalletDataDetailsEntity));
 
 			// The balance shows 0 unless both the result and its WalletData are present.
 			walletAmount.Text = "Current wallet balance: 0 ";
@@ -58,12 +60,14 @@ namespace PRIRAVEX.Droid
 					isWalletData = true;
 				}
 			}
+			};
+			loadWallet ();
 
 
 
 
 			Button walletButton  = (Button)rootView.FindViewById<Button>(Resource.Id.Wallet_Button);
-			walletButton.Click += (sender, e) => {
+			walletButton.Click += async (sender, e) => {
 				// The payout is attempted whenever wallet data exists. The balance value itself is
 				// not checked here.
 				if (isWalletData){
@@ -81,7 +85,9 @@ namespace PRIRAVEX.Droid
 					// The text typed by the user is passed through as it is, without being parsed.
 					mUsePayoutOfferFromWalletDetailsEntity.Value = editWallet.Text;
 
-					UsePayoutOfferFromWalletResultEntity mUsePayoutOfferFromWalletResultEntity = Globals.mSDKClient.UsePayoutOfferWallet(mUsePayoutOfferFromWalletDetailsEntity);
+					walletButton.Enabled = false;
+					UsePayoutOfferFromWalletResultEntity mUsePayoutOfferFromWalletResultEntity = await Task.Run (() => Globals.mSDKClient.UsePayoutOfferWallet(mUsePayoutOfferFromWalletDetailsEntity));
+					walletButton.Enabled = true;
 					if (mUsePayoutOfferFromWalletResultEntity != null){	
 						if (mUsePayoutOfferFromWalletResultEntity.Status.Equals ("SUCCESS")){
 							new ARUIHelperMethods().generateModalInfoView(Activity, "Wallet payout success", "You have reedeem airtime successfully.");
