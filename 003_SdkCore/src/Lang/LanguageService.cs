@@ -69,10 +69,10 @@ namespace Sdk.Core.Lang
 		{
 			if (id_getCode_Ljava_lang_String_Lsdk_core_lang_RespondCodes_ == IntPtr.Zero)
 				id_getCode_Ljava_lang_String_Lsdk_core_lang_RespondCodes_ = JNIEnv.GetMethodID (class_ref, "getCode", "(Ljava/lang/String;Lsdk/core/lang/RespondCodes;)Ljava/lang/String;");
+			// p0 is converted to a new local reference before the call. As in the setters,
+			// this reference is deleted afterwards.
+			IntPtr native_p0 = JNIEnv.NewString (p0);
 			try {
-				// p0 is converted to a new local reference before the call. Unlike the setters,
-				// this reference is not deleted afterwards.
-				IntPtr native_p0 = JNIEnv.NewString (p0);
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (native_p0);
 				// p1 is passed as its Java object handle. The second slot matches the RespondCodes
@@ -85,6 +85,7 @@ namespace Sdk.Core.Lang
 				else
 					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCode", "(Ljava/lang/String;Lsdk/core/lang/RespondCodes;)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
 			}
 		}
 
