@@ -77,8 +77,7 @@ namespace Sdk.Core.Offercheck.Evaluationtests {
 
 		/// <summary>
 		/// The incoming Java reference is borrowed (DoNotTransfer), so the wrapper does not free
-		/// it; the assignment only compiles if Criterion has a setter elsewhere in this partial
-		/// class.
+		/// it; the assignment goes through the Criterion setter below.
 		/// </summary>
 		static void n_SetCriterion_Lsdk_core_offercheck_Criterion_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
