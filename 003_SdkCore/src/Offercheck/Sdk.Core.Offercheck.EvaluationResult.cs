@@ -95,9 +95,8 @@ namespace Sdk.Core.Offercheck {
 		static Delegate cb_setOfferWeb_Lsdk_core_offercheck_OfferWeb_;
 #pragma warning disable 0169
 		/// <summary>
-		/// These setter callbacks are registered, but the managed OfferWeb property shown has only
-		/// a getter, so the assignment below relies on a setter in another part of this partial
-		/// class.
+		/// These setter callbacks are registered for the setter of the managed OfferWeb property,
+		/// which the assignment below uses.
 		/// </summary>
 		static Delegate GetSetOfferWeb_Lsdk_core_offercheck_OfferWeb_Handler ()
 		{
