@@ -62,7 +62,18 @@ namespace Com.Client.Sdk.Android.Internal.Utils
                 id_getSHA1Hash_arrayLjava_lang_String_ = JNIEnv.GetStaticMethodID(class_ref, "getSHA1Hash", "(Ljava/lang/String;)[B");
             // p0 is converted to a Java string because the signature takes java/lang/String. The
             // returned Java byte[] is copied into a new managed array.
-            return JNIEnv.GetArray<byte>(JNIEnv.CallStaticObjectMethod(class_ref, id_getSHA1Hash_arrayLjava_lang_String_, new global::Android.Runtime.JValue(global::Android.Runtime.JNIEnv.NewString(p0))));
+            IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString(p0);
+            IntPtr __ret = IntPtr.Zero;
+            try
+            {
+                __ret = JNIEnv.CallStaticObjectMethod(class_ref, id_getSHA1Hash_arrayLjava_lang_String_, new global::Android.Runtime.JValue(native_p0));
+                return JNIEnv.GetArray<byte>(__ret);
+            }
+            finally
+            {
+                JNIEnv.DeleteLocalRef(native_p0);
+                JNIEnv.DeleteLocalRef(__ret);
+            }
         }
     }
 }
