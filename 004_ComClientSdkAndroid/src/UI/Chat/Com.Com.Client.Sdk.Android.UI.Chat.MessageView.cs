@@ -164,7 +164,11 @@ namespace Com.Client.Sdk.Android.UI.Chat {
 				__args [1] = new JValue (p1);
 				__args [2] = new JValue (native_p2);
 				// TransferLocalRef lets the wrapper own and release the returned local reference.
-				global::Android.Views.View __ret = global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallObjectMethod  (Handle, id_createAttachmentView_Lcom_client_sdk_android_core_asset_AssetController_Lcom_client_sdk_android_core_asset_Asset_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				global::Android.Views.View __ret;
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallObjectMethod  (Handle, id_createAttachmentView_Lcom_client_sdk_android_core_asset_AssetController_Lcom_client_sdk_android_core_asset_Asset_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "createAttachmentView", "(Lcom/client/sdk/android/core/asset/AssetController;Lcom/client/sdk/android/core/asset/Asset;Ljava/lang/String;)Landroid/view/View;"), __args), JniHandleOwnership.TransferLocalRef);
 				return __ret;
 			} finally {
 				// Only native_p2 was created here, so it is the only reference this method frees.
