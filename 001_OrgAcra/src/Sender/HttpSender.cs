@@ -356,8 +356,12 @@ namespace Org.Acra.Sender {
 				__args [1] = new JValue (p1);
 				if (id_send_Landroid_content_Context_Lorg_acra_collector_CrashReportData_ == IntPtr.Zero)
 					id_send_Landroid_content_Context_Lorg_acra_collector_CrashReportData_ = JNIEnv.GetMethodID (class_ref, "send", "(Landroid/content/Context;Lorg/acra/collector/CrashReportData;)V");
-				// A virtual JNI call; a Java-side failure comes out here as a managed exception.
-				JNIEnv.CallVoidMethod  (Handle, id_send_Landroid_content_Context_Lorg_acra_collector_CrashReportData_, __args);
+				// A subclass instance takes a nonvirtual call, so the HttpSender method runs and not the
+				// override; a Java-side failure comes out here as a managed exception.
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_send_Landroid_content_Context_Lorg_acra_collector_CrashReportData_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_send_Landroid_content_Context_Lorg_acra_collector_CrashReportData_, __args);
 			} finally {
 			}
 		}
@@ -402,7 +406,10 @@ namespace Org.Acra.Sender {
 					id_setBasicAuth_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setBasicAuth", "(Ljava/lang/String;Ljava/lang/String;)V");
 				// The credentials go to the Java object; this wrapper does not keep them on the
 				// managed side.
-				JNIEnv.CallVoidMethod  (Handle, id_setBasicAuth_Ljava_lang_String_Ljava_lang_String_, __args);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setBasicAuth_Ljava_lang_String_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_setBasicAuth_Ljava_lang_String_Ljava_lang_String_, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 				JNIEnv.DeleteLocalRef (native_p1);
