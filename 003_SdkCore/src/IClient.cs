@@ -120,10 +120,10 @@ namespace Sdk.Core
 		/// <summary>
         /// Handles the respond code.
         /// </summary>
-        /// <param name="spondCodes">The spond codes.</param>
+        /// <param name="respondCodes">The respond codes.</param>
         /// <returns>System.String.</returns>
         [Register("handleRespondCode", "(Lsdk/core/lang/RespondCodes;)Ljava/lang/String;", "GetHandleRespondCode_Lsdk_core_lang_RespondCodes_Handler:Sdk.Core.IClientInvoker, IxviLor.SDK.Binding")]
-        string HandleRespondCode (RespondCodes spondCodes);
+        string HandleRespondCode (RespondCodes respondCodes);
 
         /// <summary>
         /// Gets the invitation data.

@@ -272,22 +272,22 @@ namespace Sdk.Core {
 			return cb_handleRespondCode_Lsdk_core_lang_RespondCodes_;
 		}
 
-		static IntPtr n_HandleRespondCode_Lsdk_core_lang_RespondCodes_ (IntPtr jnienv, IntPtr native__this, IntPtr native_spondCodes)
+		static IntPtr n_HandleRespondCode_Lsdk_core_lang_RespondCodes_ (IntPtr jnienv, IntPtr native__this, IntPtr native_respondCodes)
 		{
 			global::Sdk.Core.IClient __this = global::Java.Lang.Object.GetObject<global::Sdk.Core.IClient> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Sdk.Core.Lang.RespondCodes spondCodes = global::Java.Lang.Object.GetObject<global::Sdk.Core.Lang.RespondCodes> (native_spondCodes, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.NewString (__this.HandleRespondCode (spondCodes));
+			global::Sdk.Core.Lang.RespondCodes respondCodes = global::Java.Lang.Object.GetObject<global::Sdk.Core.Lang.RespondCodes> (native_respondCodes, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.HandleRespondCode (respondCodes));
 		}
 #pragma warning restore 0169
 
 		IntPtr id_handleRespondCode_Lsdk_core_lang_RespondCodes_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.core']/interface[@name='Client']/method[@name='handleRespondCode' and count(parameter)=1 and parameter[1][@type='sdk.core.lang.RespondCodes']]"
-		public unsafe string HandleRespondCode (global::Sdk.Core.Lang.RespondCodes spondCodes)
+		public unsafe string HandleRespondCode (global::Sdk.Core.Lang.RespondCodes respondCodes)
 		{
 			if (id_handleRespondCode_Lsdk_core_lang_RespondCodes_ == IntPtr.Zero)
 				id_handleRespondCode_Lsdk_core_lang_RespondCodes_ = JNIEnv.GetMethodID (class_ref, "handleRespondCode", "(Lsdk/core/lang/RespondCodes;)Ljava/lang/String;");
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (spondCodes);
+			__args [0] = new JValue (respondCodes);
 			return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_handleRespondCode_Lsdk_core_lang_RespondCodes_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
