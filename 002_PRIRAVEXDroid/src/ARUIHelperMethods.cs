@@ -389,7 +389,7 @@ namespace PRIRAVEX.Droid
 
         public void handleAppError(Activity objActivity, Exception ex, UserDetailsEntity objUserEntity, string strAction, string strAdditionalErrorMessageForAdBroker)
         {
-            handleAppError(objActivity, ex, objUserEntity, strAction, strAdditionalErrorMessageForAdBroker, (string) null, (string) null);
+            handleAppError(objActivity, ex, objUserEntity, strAction, strAdditionalErrorMessageForAdBroker, null, null);
         }
 
         public static string getAppVersionNumber()

@@ -133,8 +133,8 @@ namespace PRIRAVEX.Droid
 
                 string strAndroidDeviceToken = Globals.mRegistrationID + ";;" + ARUIHelperMethods.getAppVersionNumber();
 
-                string strMobileNumber = ((TextView)FindViewById<EditText>(Resource.Id.login_editTextMobileNumber)).Text;
-                string strPassword = ((TextView)FindViewById<EditText>(Resource.Id.login_editTextPassword)).Text;
+                string strMobileNumber = FindViewById<EditText>(Resource.Id.login_editTextMobileNumber).Text;
+                string strPassword = FindViewById<EditText>(Resource.Id.login_editTextPassword).Text;
                 EnableMobileResultEntity result = await Task<EnableMobileResultEntity>.Run(() =>
                 {
                     EnableMobileDetailsEntity entity = new EnableMobileDetailsEntity();
@@ -175,12 +175,12 @@ namespace PRIRAVEX.Droid
             EditText objUserId = FindViewById<EditText>(Resource.Id.login_editTextMobileNumber);
             EditText objPassword = FindViewById<EditText>(Resource.Id.login_editTextPassword);
 
-            if (string.IsNullOrEmpty(((TextView)objUserId).Text))
+            if (string.IsNullOrEmpty(objUserId.Text))
             {
                 strRes += "Mobile Number is missing!" + Environment.NewLine;
             }
 
-            if (string.IsNullOrEmpty(((TextView)objPassword).Text))
+            if (string.IsNullOrEmpty(objPassword.Text))
             {
                 strRes += "Password is missing!" + Environment.NewLine;
             }
@@ -192,7 +192,7 @@ namespace PRIRAVEX.Droid
         {
             base.OnDestroy();
 
-            StoreUserInfo(((TextView)txtMobileNumber).Text, ((TextView)txtPassword).Text);
+            StoreUserInfo(txtMobileNumber.Text, txtPassword.Text);
 
 
             txtMobileNumber = null;

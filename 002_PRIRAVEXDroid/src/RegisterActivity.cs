@@ -178,7 +178,7 @@ namespace PRIRAVEX.Droid
 				string strMac = (new MessageBL()).GetMacAddress(this);
 				string strIDFA = (new MessageBL()).GetIDFA();
 				string strCountryCode2Letter = PragResources.GetCountry2Letter();
-				string strUserLocale = ((object)this.Resources.Configuration.Locale).ToString();
+				string strUserLocale = this.Resources.Configuration.Locale.ToString();
 				string strAndroidDeviceToken = Globals.DeviceToken != null ? Globals.DeviceToken : "";
 				string strIosDeviceToken = ""; // always seen to be null.
 				string strRewardTypeName = "Reward Points";

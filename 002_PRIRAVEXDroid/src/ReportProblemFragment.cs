@@ -84,7 +84,7 @@ namespace PRIRAVEX.Droid
 				objReportUserErrorDetailsEntity = new ReportUserErrorDetailsEntity ();
 				objReportUserErrorDetailsEntity.UserId = Globals.mUserDetailsEntity.Id.ToString();
 				objReportUserErrorDetailsEntity.CountryCode = PragResources.GetCountry2Letter();			
-				objReportUserErrorDetailsEntity.Locale = ((object)Resources.Configuration.Locale).ToString();
+				objReportUserErrorDetailsEntity.Locale = Resources.Configuration.Locale.ToString();
 				objReportUserErrorDetailsEntity.PhoneAppInstallId = null;				
 				objReportUserErrorDetailsEntity.ReportTypeCategory = strIssueCategory;
 			    objReportUserErrorDetailsEntity.ReportedTypeSubCategory = "-";

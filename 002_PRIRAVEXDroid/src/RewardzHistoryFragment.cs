@@ -44,7 +44,7 @@ namespace PRIRAVEX.Droid
 		{
 			ARUIHelperMethods.setACRABreadcrumb ("RewardzHistoryFragment.OnCreateView()");
 			
-			string strLocale = ((object)Resources.Configuration.Locale).ToString();
+			string strLocale = Resources.Configuration.Locale.ToString();
 			GetClickHistoryDetailsEntity objGetClickHistoryDetailsEntity = new GetClickHistoryDetailsEntity ();
 			objGetClickHistoryDetailsEntity.UserId = Globals.mUserDetailsEntity.Id.ToString ();
 			objGetClickHistoryDetailsEntity.Email = Globals.mUserDetailsEntity.Email;
@@ -260,7 +260,7 @@ namespace PRIRAVEX.Droid
 				objReportUserErrorDetailsEntity = new ReportUserErrorDetailsEntity ();
 				objReportUserErrorDetailsEntity.UserId = Globals.mUserDetailsEntity.Id.ToString();
 				objReportUserErrorDetailsEntity.CountryCode = PragResources.GetCountry2Letter();			
-				objReportUserErrorDetailsEntity.Locale = ((object)Resources.Configuration.Locale).ToString();
+				objReportUserErrorDetailsEntity.Locale = Resources.Configuration.Locale.ToString();
 				objReportUserErrorDetailsEntity.PhoneAppInstallId = null;				
 				objReportUserErrorDetailsEntity.ReportTypeCategory = strIssueCategory;
 			    objReportUserErrorDetailsEntity.ReportedTypeSubCategory = "-";

@@ -111,7 +111,7 @@ namespace PRIRAVEX.Droid
                             contentIntent = PendingIntent.GetActivity(Application.Context, 0, launcherIntent, PendingIntentFlags.OneShot);
                         }
 
-                        Notification notification = new Android.Support.V4.App.NotificationCompat.Builder ((Context) this.ApplicationContext)
+                        Notification notification = new Android.Support.V4.App.NotificationCompat.Builder (this.ApplicationContext)
                             .SetContentIntent (contentIntent)
                             .SetContentTitle ("You have received your time reward")
                             .SetContentText (message)

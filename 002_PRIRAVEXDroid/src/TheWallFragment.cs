@@ -75,7 +75,7 @@ namespace PRIRAVEX.Droid
 				}
 			}
 
-			listView = (ListView)rootView.FindViewById<ListView> (Resource.Id.advert_listView);
+			listView = rootView.FindViewById<ListView> (Resource.Id.advert_listView);
 
 			if (listView != null) {
 

@@ -39,9 +39,9 @@ namespace PRIRAVEX.Droid
 
 			Context context = rootView.Context;
 
-			TextView walletAmount  = (TextView)rootView.FindViewById<TextView>(Resource.Id.Wallet_Amount);
+			TextView walletAmount  = rootView.FindViewById<TextView>(Resource.Id.Wallet_Amount);
 			walletAmount.Text = " ";
-			EditText editWallet = (EditText)rootView.FindViewById<EditText>(Resource.Id.Wallet_EditText);
+			EditText editWallet = rootView.FindViewById<EditText>(Resource.Id.Wallet_EditText);
 
 
 			WalletDataDetailsEntity mWalletDataDetailsEntity  = new WalletDataDetailsEntity();
@@ -66,7 +66,7 @@ namespace PRIRAVEX.Droid
 
 
 
-			Button walletButton  = (Button)rootView.FindViewById<Button>(Resource.Id.Wallet_Button);
+			Button walletButton  = rootView.FindViewById<Button>(Resource.Id.Wallet_Button);
 			walletButton.Click += async (sender, e) => {
 				// The payout is attempted whenever wallet data exists. The balance value itself is
 				// not checked here.
