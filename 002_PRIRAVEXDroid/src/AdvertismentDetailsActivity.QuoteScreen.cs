@@ -99,8 +99,7 @@ namespace PRIRAVEX.Droid
 			objDetailsEntity.SubmerchantId = mSelectedOffer.MerchantId;
 			objDetailsEntity.Submerchant = objSubmerchantEntity;
 
-			Sdk.Core.Services.GetQuote.QuoteResultEntity returnValue = Globals.mSDKClient.GetQuote(objDetailsEntity);
-			return returnValue;
+			return Globals.mSDKClient.GetQuote(objDetailsEntity);
 		}
 	}
 }

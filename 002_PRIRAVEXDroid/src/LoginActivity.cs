@@ -144,8 +144,7 @@ namespace PRIRAVEX.Droid
                     entity.DeviceId = strDeviceId;
                     entity.PhoneNumber = strMobileNumber;
                     entity.Password = strPassword;
-                    EnableMobileResultEntity entity2 = Globals.mSDKClient.EnableMobile(entity);
-                    return entity2;
+                    return Globals.mSDKClient.EnableMobile(entity);
                 });
 
                 IsBusy = false;
