@@ -6,7 +6,7 @@ using PRIRAVEX.Droid;
 using Xunit;
 
 namespace PRIRAVEX.Tests {
-	// Jobs 15 and 16: pushes through the app's receiver and service, crash reports and error reports.
+	// Pushes through the app's receiver and service, crash reports and error reports.
 	public class PushAndReportsTests {
 		[Fact]
 		public void PushWhenSignedInOpensTheWallAndAMessagingPushIsLeftToTheSdk ()

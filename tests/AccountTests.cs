@@ -5,8 +5,8 @@ using AdNetwork = JavaLibs.Dravevia.AdNetwork;
 using AppEventsLogger = Xamarin.Facebook.AppEvents.AppEventsLogger;
 
 namespace PRIRAVEX.Tests {
-	// Issue 9: the account and side jobs of the drawer, run at the launcher after sign-in.
-	public class AccountJobsTests {
+	// The account and side screens of the drawer, run at the launcher after sign-in.
+	public class AccountTests {
 		[Fact]
 		public void MyAccountShowsTheUserRefusesABadEmailAndUpdatesThenAsksForSignIn ()
 		{

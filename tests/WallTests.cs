@@ -6,8 +6,8 @@ using Xunit;
 using RewardsService = JavaLibs.SdkCore.RewardsService;
 
 namespace PRIRAVEX.Tests {
-	// Jobs 5-8: the walls, an offer and its click, the wallet and the rewardz history, after sign-in.
-	public class WallJobsTests {
+	// The walls, an offer and its click, the wallet and the rewardz history, after sign-in.
+	public class WallTests {
 		const string Kenya = "+254 (Kenya)";
 
 		static int UserId (string mobile) => RewardsService.FindUser (mobile).Id;
@@ -50,7 +50,7 @@ namespace PRIRAVEX.Tests {
 		public void AnonymousUsersClickGetsTheWelcomeDialogAndNoClick ()
 		{
 			// The service marks a registered user anonymous until the mobile is enabled (sign-in). The app's way to
-			// the wall with such a user (register, then a push notification) stops at WallsActivity.cs:84 (no UI
+			// the wall with such a user (register, then a push notification) stops at WallsActivity's menu (no UI
 			// state), so the signed-in wall's user is set to one registered through the SDK client.
 			var host = Launcher.SignedIn (out _);
 			var visitor = Launcher.NewMobileNumber ();
