@@ -57,7 +57,7 @@ namespace PRIRAVEX.Droid
             }
         }
 
-        protected override void OnCreate(Bundle bundle)
+        protected override async void OnCreate(Bundle bundle)
         {
             ARUIHelperMethods.setACRABreadcrumb("AdvertismentDetailsActivity.OnCreate()");
             base.OnCreate(bundle);
@@ -107,8 +107,8 @@ namespace PRIRAVEX.Droid
                 {
                     strImageURL = mSelectedOffer.Image[key];
                     ImageView imgLogo = FindViewById<ImageView>(Resource.Id.imgLogo);
-                    // The download runs synchronously on the UI thread during OnCreate.
-                    imgLogo.SetImageBitmap(GetImageBitmapFromUrl(strImageURL));
+                    // The download runs on a worker thread; the rest of OnCreate goes on once it ends.
+                    imgLogo.SetImageBitmap(await Task.Run(() => GetImageBitmapFromUrl(strImageURL)));
                     break;
                 }
 
@@ -241,7 +241,7 @@ namespace PRIRAVEX.Droid
                     new ARUIHelperMethods().reportErrorToAdBroker(mUser, "AdvertismentDetailsActivityOnCreate.btnInstallReward_Click", objException, "This advert can not be loaded.");
                     // Rethrowing from an async void handler ends up as an unhandled exception on
                     // the UI thread.
-                    throw objException;
+                    throw;
                 }
             }
             else
