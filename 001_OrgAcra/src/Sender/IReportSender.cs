@@ -3,10 +3,26 @@ using System;
 using Android.Runtime;
 
 namespace Org.Acra.Sender {
+	/// <summary>
+	/// <para>Interface for classes in charge of sending reports.
+	/// Implementations can use a variety of transports.</para>
+	/// </summary>
 	// Metadata.xml XPath interface reference: path="/api/package[@name='org.acra.sender']/interface[@name='ReportSender']"
 	[Register ("org/acra/sender/ReportSender", DoNotGenerateAcw=true)]
 	public interface IReportSender : IJavaObject {
 
+		/// <summary>
+		/// <para>Sends the crash report.</para>
+		/// </summary>
+		/// <param name="p0">
+		/// <para>Used to send the report.</para>
+		/// </param>
+		/// <param name="p1">
+		/// <para>Holds the report data to send.</para>
+		/// </param>
+		/// <java-name>
+		/// send
+		/// </java-name>
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.acra.sender']/interface[@name='ReportSender']/method[@name='send' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='org.acra.collector.CrashReportData']]"
 		[Register ("send", "(Landroid/content/Context;Lorg/acra/collector/CrashReportData;)V", "GetSend_Landroid_content_Context_Lorg_acra_collector_CrashReportData_Handler:Org.Acra.Sender.IReportSenderInvoker, Acra.Droid.Binding")]
 		void Send (global::Android.Content.Context p0, global::Org.Acra.Collector.CrashReportData p1);
