@@ -572,8 +572,8 @@ namespace Com.Client.Sdk.Android.Internal.Message
         }
 
         /// <summary>
-        /// One button on an interactive message. It is read-only from C#: only PendingIntent and
-        /// UserActionNameForThisButtonClick have Java-to-C# setter callbacks.
+        /// One button on an interactive message. Only PendingIntent and
+        /// UserActionNameForThisButtonClick can be set from C#; the other properties are read-only.
         /// </summary>
         [Register("com/client/sdk/android/internal/message/InteractiveSimpleMessage$NotificationButtonData", DoNotGenerateAcw = true)]
         public class NotificationButtonData : Java.Lang.Object
